@@ -1,0 +1,750 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using JalviZo.BLL;
+using JalviZo.Common;
+using JalviZo.FormUI.Class;
+using JalviZo.FormUI.FormsSMS;
+using JalviZo.Model;
+using JalviZo.OEM;
+using JalviZo.Skin.Control.DEncrypt;
+
+namespace JalviZo.FormUI.FormsMember
+{
+    public partial class MemRegister : FormKeyShortcutSkin
+    {
+        private void btnSave_Click(object e, EventArgs m)
+        {
+            MemberCardData cardData = new MemberCardData();
+            this.RegisterlistCount = new List<TempCountInfo>();
+            decimal num = 0M;
+            decimal num2 = 0M;
+            if (this.memberInfo == null && PrintCardConfig.Enable)
+            {
+                if (DEncrypt.Decrypt(PrintCardConfig.SpPassword).Equals(""))
+                {
+                    MessageBox.Show("请先设置读卡器的密码！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
+                if (!this.OpenPrintDone)
+                {
+                    MessageBox.Show("初始化打印机异常，请确认打印机是否开启！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
+            }
+            if (0 == (int)License.SoftType && this.bllMem.GetList().Tables[0].Rows.Count > INTConfig.LimitNum)
+            {
+                new WarmForm().ShowDialog();
+                return;
+            }
+            if (INTConfig.SysIsFinger)
+            {
+                if (this.Meminfo == null)
+                {
+                    if (this.fingerType == null)
+                    {
+                        INTConfig.AutoClosingMessageBox.Show("请先录入指纹！");
+                        return;
+                    }
+                    if (!this.GetFinegerFlag())
+                    {
+                        INTConfig.AutoClosingMessageBox.Show("指纹录入异常，请联系管理员！");
+                        return;
+                    }
+                }
+                else
+                {
+                    if (this.fingerType == null && this.Meminfo.FingerCode == null)
+                    {
+                        INTConfig.AutoClosingMessageBox.Show("请先录入指纹！");
+                        return;
+                    }
+                    if (!this.IsModify || this.fingerType == null)
+                    {
+                        this.fingerType = this.Meminfo.FingerCode;
+                    }
+                }
+            }
+            else
+            {
+                this.fingerType = new byte[512];
+            }
+            if (!this.IsValueLegal())
+            {
+                return;
+            }
+            if (this.picMemCard.Image != null && this.txtMemCardLabelPhoto.Text == "")
+            {
+                string str = DateTime.Now.ToString("yyyyMMddHHmmssffffff") + ".jpg";
+                if (INTConfig.MemPhotoPath != "")
+                {
+                    if (!Directory.Exists(INTConfig.MemPhotoPath))
+                    {
+                        Directory.CreateDirectory(INTConfig.MemPhotoPath);
+                    }
+                    this.picMemCard.Image.Save(INTConfig.MemPhotoPath + @"\" + str, ImageFormat.Jpeg);
+                    this.txtMemCardLabelPhoto.Text = str;
+                }
+                else
+                {
+                    INTConfig.AutoClosingMessageBox.Show("请先设置照片存储目录！");
+                }
+            }
+            int num3 = (this.txtMemCardLabelPastDay.Text == "") ? 0 : int.Parse(this.txtMemCardLabelPastDay.Text);
+            byte b = this.cbMemCardLabelIsPointAuto.Checked ? (byte)1 : (byte)0;
+            byte b2 = this.cbMemCardLabelIsPast.Checked ? (byte)1 : (byte)0;
+            byte b3 = this.dateTimePickerBirthDate.Checked ? (byte)0 : (byte)1;
+            string str2 = (this.txtMemCardLabelPassword.Text == "") ? "" : ("ME" + DESEncrypt.MD5(this.txtMemCardLabelPassword.Text));
+            string text = this.txtMemCardLabelCard.Text;
+            decimal num4;
+            if (this.memberInfo == null)
+            {
+                num4 = new decimal(0, 0, 0, false, 2);
+            }
+            else
+            {
+                num4 = this.memberInfo.TotalMoney;
+            }
+            cardData.cardInfo = new ModelMemCard();
+            cardData.cardInfo.CardID = text;
+            cardData.cardInfo.Password = str2;
+            cardData.cardInfo.Name = this.txtMemCardLabelName.Text;
+            cardData.cardInfo.Sex = int.Parse(((DictionaryEntry)this.cbMemCardLabelSex.SelectedItem).Value.ToString());
+            cardData.cardInfo.Mobile = this.txtMemCardLabelMobile.Text.Trim();
+            cardData.cardInfo.Photo = ((this.txtMemCardLabelPhoto.Text != "照片") ? this.txtMemCardLabelPhoto.Text : "");
+            cardData.cardInfo.LevelID = (int)((ComplexItemModel)this.ItemLevel.SelectedItem).ValueMember;
+            cardData.cardInfo.Birthday_Month = 0;
+            cardData.cardInfo.Birthday_Day = 0;
+            cardData.cardInfo.BirthdayType = 0;
+            cardData.cardInfo.IsPast = (int)b2;
+            cardData.cardInfo.PastTime = (b2 == 1) ? DateTime.Parse(this.dateTimePickerMemCardLabelPastTime.Value.ToShortDateString()) : DateTime.Parse("3000-01-01");
+            cardData.cardInfo.Point = Convert.ToInt32(this.txtMemCardLabelPoint.Text);
+            cardData.cardInfo.Money = (Convert.ToDecimal(this.txtMemCardLabelCardMoney.Text.Replace("￥", "")) + Convert.ToDecimal(this.txtMemCardLabelGiveMoney.Text.Replace("￥", "")));
+            cardData.cardInfo.TotalMoney = Convert.ToDecimal(num4);
+            cardData.cardInfo.TotalCount = 0;
+            cardData.cardInfo.OverCount = 0;
+            cardData.cardInfo.State = (CardState)int.Parse(((DictionaryEntry)this.cbMemCardLabelState.SelectedItem).Value.ToString());
+            cardData.cardInfo.IsPointAuto = (int)b;
+            cardData.cardInfo.RefererID = ((this.txtMemCardLabelRCardID.Text != "") ? int.Parse(this.txtMemCardLabelRCardID.Text) : 0);
+            cardData.cardInfo.RefererCard = ((this.txtMemCardLabelRCardID.Text != "") ? this.lblMemCardLabelRCard.Text : "");
+            cardData.cardInfo.RefererName = ((this.txtMemCardLabelRCardID.Text != "") ? this.lblMemCardLabelRName.Text : "");
+            cardData.cardInfo.CreateTime = this.dateTimePickerMemCardLabelCreate.Value;
+            cardData.cardInfo.PayMoney = Convert.ToDecimal(this.txtMemCardLabelRMoney.Text.Replace("￥", ""));
+            cardData.cardInfo.Remark = this.txtMemCardLabelRemark.Text;
+            cardData.cardInfo.Email = "";
+            cardData.cardInfo.CardmianID = this.txtMemCardLabelCardmian.Text;
+            cardData.cardInfo.Birthday = this.dateTimePickerBirthDate.Value;
+            cardData.cardInfo.EnableBirthday = (int)b3;
+            cardData.cardInfo.MasterID = INTConfig.CurrentMaster.ID;
+            cardData.cardInfo.PastDay = num3;
+            cardData.cardInfo.FingerCode = this.fingerType;
+            cardData.cardInfo.CarNumber = this.txtMemCardLabelCarNumber.Text;
+            cardData.cardInfo.CarBrand = this.txtMemCardLabelCarBrand.Text;
+            if (this.Meminfo == null)
+            {
+                this.cardlevelInfo = new CardLevel().GetModel(cardData.cardInfo.LevelID);
+                if (this.cbPayType.SelectedIndex == 0 && (this.cardlevelInfo.LevelType == 1 || this.cardlevelInfo.LevelType == 2))
+                {
+                    INTConfig.AutoClosingMessageBox.Show("办理会员卡必须选择相关付款方式！");
+                    return;
+                }
+                if (INTConfig.EnableSMS && this.checkBoxSendSMS.Checked && this.txtMemCardLabelMobile.Text.Trim().Equals(""))
+                {
+                    INTConfig.AutoClosingMessageBox.Show("您当前选择为发送会员办理短信，请输入手机号！");
+                    return;
+                }
+                JalviZo.BLL.Recharge recharge = new JalviZo.BLL.Recharge();
+                List<ModelRechargeLog> list2 = new List<ModelRechargeLog>();
+                List<ModelCardByCount> list3 = new List<ModelCardByCount>();
+                List<ModelRemindRule> list4 = new List<ModelRemindRule>();
+                foreach (TempRemind tempRemind in this.RegisterlistRemind)
+                {
+                    list4.Add(tempRemind.RemindruleInfo);
+                }
+                if (this.cardlevelInfo.LevelType == 1)
+                {
+                    decimal money = 0.00m;
+                    decimal money2 = 0.00m;
+                    decimal money3 = 0.00m;
+                    decimal money4 = 0.00m;
+                    decimal money5 = 0.00m;
+                    decimal money6 = 0.00m;
+                    decimal num5 = 0.00m;
+                    RechargeType type = RechargeType.RechargeCash;
+                    int num6 = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
+                    if (num6 == 1)
+                    {
+                        type = RechargeType.RechargeCash;
+                        money2 = this.cardlevelInfo.LevelMoney;
+                    }
+                    if (num6 == 6)
+                    {
+                        type = RechargeType.RechargeBank;
+                        money3 = this.cardlevelInfo.LevelMoney;
+                    }
+                    if (num6 == 8)
+                    {
+                        type = RechargeType.RechangeWchat;
+                        money4 = this.cardlevelInfo.LevelMoney;
+                    }
+                    if (num6 == 10)
+                    {
+                        type = RechargeType.RechargeAlipay;
+                        money5 = this.cardlevelInfo.LevelMoney;
+                    }
+                    if (15 == num6)
+                    {
+                        type = RechargeType.RechargeNewPay;
+                        num5 = this.cardlevelInfo.LevelMoney;
+                    }
+                    string moneyInfo = money + "元,支付宝支付:" + money2 + "元,银联支付:" + money3 + "元,微信支付:" + money4 + "元,消费宝支付:" + money5 + "元," + money6 + "元," + num5;
+                    ModelRechargeLog modelRechargeLog = new ModelRechargeLog(type, this.cardlevelInfo.LevelMoney, this.cardlevelInfo.LevelGiveMoney, moneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, string.Concat(new object[]
+					{
+						"初次开卡,会员卡类型:",
+						this.cardlevelInfo.LevelName,
+						",所持用户:",
+						cardData.cardInfo.Name,
+						",本金:",
+						this.cardlevelInfo.LevelMoney.ToString("0.00"),
+						"元,赠送金额:",
+						this.cardlevelInfo.LevelGiveMoney.ToString("0.00")
+					}));
+                    num += modelRechargeLog.Money;
+                    num2 += modelRechargeLog.GiveMoney;
+                    if (modelRechargeLog.Money > 0.00m || modelRechargeLog.GiveMoney > 0.00m)
+                    {
+                        list2.Add(modelRechargeLog);
+                    }
+                }
+                if (decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", "")) > 0.00m && this.cardlevelInfo.LevelType == 0)
+                {
+                    decimal d = new decimal(0, 0, 0, false, 2);
+                    decimal num7 = new decimal(0, 0, 0, false, 2);
+                    decimal d2 = new decimal(0, 0, 0, false, 2);
+                    decimal d3 = new decimal(0, 0, 0, false, 2);
+                    decimal d4 = new decimal(0, 0, 0, false, 2);
+                    decimal d5 = new decimal(0, 0, 0, false, 2);
+                    decimal d6 = new decimal(0, 0, 0, false, 2);
+                    int num8 = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
+                    if (num8 == 1)
+                    {
+                        num7 = decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", ""));
+                        this.PayMoneyInfo = "现金支付元.";
+                    }
+                    if (num8 == 6)
+                    {
+                        d2 = decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", ""));
+                        this.PayMoneyInfo = "银联支付元.";
+                    }
+                    if (num8 == 8)
+                    {
+                        d3 = decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", ""));
+                        this.PayMoneyInfo = "微信支付元.";
+                    }
+                    if (num8 == 10)
+                    {
+                        d4 = decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", ""));
+                        this.PayMoneyInfo = "支付宝支付元.";
+                    }
+                    if (num8 == 15)
+                    {
+                        d6 = decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", ""));
+                        this.PayMoneyInfo = "新生支付元.";
+                    }
+                    string moneyInfo2 = d + "元,支付宝支付:" + num7 + "元,银联支付:" + d2 + "元,微信支付:" + d3 + "元,消费宝支付:" + d4 + "元," + d5 + "元," + d6;
+                    JalviZo.Model.ModelRechargeLog modelRechargeLog2 = new JalviZo.Model.ModelRechargeLog((RechargeType)0, decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", "")), new decimal(0), moneyInfo2, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, string.Concat(new string[]
+					{
+						"办理会员卡,余额购卡,所持用户:",
+						cardData.cardInfo.Name,
+						",",
+						this.PayMoneyInfo,
+						",消费金额:",
+						this.txtMemCardLabelRMoney.Text
+					}));
+                    num += modelRechargeLog2.Money;
+                    list2.Add(modelRechargeLog2);
+                }
+                if (decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", "")) > 0.00m && this.cardlevelInfo.LevelType == 0)
+                {
+                    decimal initMoney1 = new decimal(0, 0, 0, false, 2);
+                    decimal initMoney2 = new decimal(0, 0, 0, false, 2);
+                    decimal initMoney3 = new decimal(0, 0, 0, false, 2);
+                    decimal initMoney4 = new decimal(0, 0, 0, false, 2);
+                    decimal initMoney5 = new decimal(0, 0, 0, false, 2);
+                    decimal initMoney6 = new decimal(0, 0, 0, false, 2);
+                    decimal initMoney7 = new decimal(0, 0, 0, false, 2);
+                    int initPayType = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
+                    if (initPayType == 1)
+                    {
+                        initMoney2 = decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", ""));
+                    }
+                    if (initPayType == 6)
+                    {
+                        initMoney3 = decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", ""));
+                    }
+                    if (initPayType == 8)
+                    {
+                        initMoney4 = decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", ""));
+                    }
+                    if (initPayType == 10)
+                    {
+                        initMoney5 = decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", ""));
+                    }
+                    if (initPayType == 15)
+                    {
+                        initMoney7 = decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", ""));
+                    }
+                    string initMoneyInfo = initMoney1 + "元,支付宝支付:" + initMoney2 + "元,银联支付:" + initMoney3 + "元,微信支付:" + initMoney4 + "元,消费宝支付:" + initMoney5 + "元," + initMoney6 + "元," + initMoney7;
+                    JalviZo.Model.ModelRechargeLog modelRechargeLog3 = new JalviZo.Model.ModelRechargeLog(RechargeType.CardInitMoney, decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", "")), new decimal(0), initMoneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "办理会员卡,充原金额,所持用户:" + cardData.cardInfo.Name + ",充原金额:" + this.txtMemCardLabelCardMoney.Text);
+                    num += modelRechargeLog3.Money;
+                    list2.Add(modelRechargeLog3);
+                }
+                decimal feeMoney1 = new decimal(0, 0, 0, false, 2);
+                decimal feeMoney2 = new decimal(0, 0, 0, false, 2);
+                decimal feeMoney3 = new decimal(0, 0, 0, false, 2);
+                decimal feeMoney4 = new decimal(0, 0, 0, false, 2);
+                decimal feeMoney5 = new decimal(0, 0, 0, false, 2);
+                decimal feeMoney6 = new decimal(0, 0, 0, false, 2);
+                decimal feeMoney7 = new decimal(0, 0, 0, false, 2);
+                decimal feePayMoney = decimal.Parse(this.txtMemCardLabelPayMoney.Text.Replace("￥", ""));
+                RechargeType feeType = RechargeType.RechargeCash;
+                int feePayType = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
+                if (feePayType == 1)
+                {
+                    feeType = RechargeType.RechargeCash;
+                    feeMoney2 = feePayMoney;
+                }
+                if (feePayType == 6)
+                {
+                    feeType = RechargeType.RechargeBank;
+                    feeMoney3 = feePayMoney;
+                }
+                if (feePayType == 8)
+                {
+                    feeType = RechargeType.RechangeWchat;
+                    feeMoney4 = feePayMoney;
+                }
+                if (feePayType == 10)
+                {
+                    feeType = RechargeType.RechargeAlipay;
+                    feeMoney5 = feePayMoney;
+                }
+                if (feePayType == 15)
+                {
+                    feeType = RechargeType.RechargeNewPay;
+                    feeMoney7 = feePayMoney;
+                }
+                string feeMoneyInfo = feeMoney1 + "元,支付宝支付:" + feeMoney2 + "元,银联支付:" + feeMoney3 + "元,微信支付:" + feeMoney4 + "元,消费宝支付:" + feeMoney5 + "元," + feeMoney6 + "元," + feeMoney7;
+                ModelRechargeLog feeRechargeLog = new ModelRechargeLog(feeType, feePayMoney, decimal.Parse(this.txtMemCardLabelFeeGiveMoney.Text.Replace("￥", "")), feeMoneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "办理会员卡,所持用户:" + cardData.cardInfo.Name + ",缴纳会费:" + this.txtMemCardLabelFeeMoney.Text);
+                num += feeRechargeLog.Money;
+                num2 += feeRechargeLog.GiveMoney;
+                if (feeRechargeLog.Money > 0.00m || feeRechargeLog.GiveMoney > 0.00m)
+                {
+                    this.RegisterRecharge = feeRechargeLog;
+                    list2.Add(feeRechargeLog);
+                }
+                if (this.cardlevelInfo.LevelType == 2)
+                {
+                    decimal money7 = new decimal(0, 0, 0, false, 2);
+                    decimal money8 = new decimal(0, 0, 0, false, 2);
+                    decimal money9 = new decimal(0, 0, 0, false, 2);
+                    decimal money10 = new decimal(0, 0, 0, false, 2);
+                    decimal money11 = new decimal(0, 0, 0, false, 2);
+                    decimal num9 = new decimal(0, 0, 0, false, 2);
+                    decimal num10 = new decimal(0, 0, 0, false, 2);
+                    RechargeType countType = RechargeType.CountCash;
+                    int num11 = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
+                    if (num11 == 1)
+                    {
+                        countType = RechargeType.CountCash;
+                        money8 = this.cardlevelInfo.LevelCountMoney;
+                    }
+                    if (num11 == 6)
+                    {
+                        countType = RechargeType.CountBank;
+                        money9 = this.cardlevelInfo.LevelCountMoney;
+                    }
+                    if (num11 == 8)
+                    {
+                        countType = RechargeType.CountWchat;
+                        money10 = this.cardlevelInfo.LevelCountMoney;
+                    }
+                    if (num11 == 10)
+                    {
+                        countType = RechargeType.CountAlipay;
+                        money11 = this.cardlevelInfo.LevelCountMoney;
+                    }
+                    if (15 == num11)
+                    {
+                        countType = RechargeType.CountNewPay;
+                        num10 = this.cardlevelInfo.LevelCountMoney;
+                    }
+                    string moneyInfo3 = money7 + "元,支付宝支付:" + money8 + "元,银联支付:" + money9 + "元,微信支付:" + money10 + "元,消费宝支付:" + money11 + "元," + num9 + "元," + num10;
+                    JalviZo.BLL.Goods bllgood = new JalviZo.BLL.Goods();
+                    ModelGoods model = bllgood.GetModel(this.cardlevelInfo.LevelGoodsID);
+                    string operateInfo = string.Concat(new object[]
+					{
+						0,
+						"[",
+						this.cardlevelInfo.LevelGoodsID,
+						"],计次:",
+						this.cardlevelInfo.LevelCount,
+						"次->",
+						model.Name
+					});
+                    ModelRechargeLog modelRechargeLog4 = new ModelRechargeLog(countType, this.cardlevelInfo.LevelCountMoney, new decimal(0), moneyInfo3, operateInfo, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "办理会员卡,所持用户:" + cardData.cardInfo.Name + ",会员卡类型:" + this.cardlevelInfo.LevelName + ",计次" + model.Name + ",数量:" + this.cardlevelInfo.LevelCount + ",金额:" + this.cardlevelInfo.LevelCountMoney.ToString("0.00"));
+                    num += modelRechargeLog4.Money;
+                    ModelCardByCount modelCardByCount = new ModelCardByCount(this.cardlevelInfo.LevelGoodsID, 0, 0, model.Name, new decimal(0), DateTime.Now, DateTime.Now, this.cardlevelInfo.LevelCount, this.cardlevelInfo.LevelCount);
+                    TempCountInfo registerCountInfo = new TempCountInfo(modelCardByCount, modelRechargeLog4, null);
+                    this.listCountInfo.Add(registerCountInfo);
+                }
+                decimal d7 = new decimal(0);
+                using (List<TempCountInfo>.Enumerator enumerator = this.listCountInfo.GetEnumerator())
+                {
+                    while (enumerator.MoveNext())
+                    {
+                        TempCountInfo tempCountInfo = enumerator.Current;
+                        d7 += tempCountInfo.RecInfo.Money;
+                    }
+                }
+                num += d7;
+                List<ModelPointLog> list5 = new List<ModelPointLog>();
+                if (cardData.cardInfo.RefererCard != "" && INTConfig.Point_RefererRegNumber > 0)
+                {
+                    list5.Add(new ModelPointLog(cardData.cardInfo.RefererCard, cardData.cardInfo.RefererName, (decimal)INTConfig.Point_RefererRegNumber, (PointLogType)10, "推荐人:" + cardData.cardInfo.CardID + ",会员:" + cardData.cardInfo.Name + ".", System.DateTime.Now, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "", cardData.cardInfo.CardID));
+                }
+                if (cardData.cardInfo.Point > 0)
+                {
+                    list5.Add(new ModelPointLog(cardData.cardInfo.CardID, cardData.cardInfo.Name, (decimal)cardData.cardInfo.Point, PointLogType.InitRegisterPoint, "开卡赠送积分获得:" + cardData.cardInfo.Point, System.DateTime.Now, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "", cardData.cardInfo.CardID));
+                }
+                int num12 = this.bllMem.Exists(cardData.cardInfo.CardID, cardData.cardInfo.Mobile, cardData.cardInfo.CardmianID);
+                if (num12 == -2 && INTConfig.Member_IsRepeatMobile)
+                {
+                    if (MessageBox.Show("此手机号:" + this.txtMemCardLabelMobile.Text + "已存在,继续开卡?", "手机号重复确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                    {
+                        return;
+                    }
+                }
+                else if (num12 == -2 && !INTConfig.Member_IsRepeatMobile)
+                {
+                    INTConfig.AutoClosingMessageBox.Show("此手机号:" + this.txtMemCardLabelMobile.Text + "已存在,系统设置不允许重复添加！");
+                    return;
+                }
+                if (num12 == -1)
+                {
+                    INTConfig.AutoClosingMessageBox.Show("此卡号:" + this.txtMemCardLabelCard.Text + "已存在,系统设置不允许重复添加！");
+                    return;
+                }
+                if (num12 == -3)
+                {
+                    INTConfig.AutoClosingMessageBox.Show("此会员ID:" + this.txtMemCardLabelCardmian.Text + "已存在,系统设置不允许重复添加！");
+                    return;
+                }
+                if (this.cbPayType.SelectedIndex == 0 && num > 0m)
+                {
+                    INTConfig.AutoClosingMessageBox.Show("未选择付款方式！");
+                    return;
+                }
+                int num13 = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
+                int addmemresult = 0;
+                if (num13 == 15 && INTConfig.SysIsNewPayCode)
+                {
+                    NewPaySubmit newPaySubmit = new NewPaySubmit();
+                    newPaySubmit.OrderCode = "CK" + DateTime.Now.ToString("yyyyMMddHHmmssfff");
+                    newPaySubmit.NewPayMoney = num;
+                    newPaySubmit.eventNewPay += new NewPayHandler(this.memRegister_eventNewPay);
+                    newPaySubmit.ShowDialog();
+                }
+                else
+                {
+                    this.bAddMemResult = true;
+                }
+                if (this.bAddMemResult)
+                {
+                    addmemresult = new MemCard().AddMem(cardData.cardInfo, (Hashtable)this.lHashtable(), list3, list2, list5, list4);
+                }
+                if (addmemresult == 0)
+                {
+                    INTConfig.AutoClosingMessageBox.Show("办理会员失败！");
+                    return;
+                }
+                ModelMemCard memCard = new ModelMemCard();
+                memCard = this.bllMem.NewGetModel(cardData.cardInfo.CardID);
+                if (INTConfig.IsStaffCommission && this.cbPersonCommission.SelectedIndex != 0)
+                {
+                    int staffid = int.Parse(((DictionaryEntry)this.cbPersonCommission.SelectedItem).Value.ToString());
+                    PublicMethod.AddCommissionLog(0, staffid, decimal.Parse(this.txtPersonCommission.Text.Replace("￥", "")), memCard, "支付卡号:" + memCard.CardID + ".", "");
+                }
+                this.RegisterlistCount = this.listCountInfo;
+                foreach (TempCountInfo tempCountInfo2 in this.listCountInfo)
+                {
+                    string recCode = "CZ" + System.DateTime.Now.ToString("yyyyMMddHHmmssffffff");
+                    tempCountInfo2.CountInfo.CardID = cardData.cardInfo.CardID;
+                    tempCountInfo2.CountInfo.ReCountCode = recCode;
+                    tempCountInfo2.RecInfo.MemID = memCard.ID;
+                    tempCountInfo2.RecInfo.CardID = cardData.cardInfo.CardID;
+                    tempCountInfo2.RecInfo.MemName = cardData.cardInfo.Name;
+                    tempCountInfo2.RecInfo.ReCode = recCode;
+                    tempCountInfo2.RecInfo.Type = RechargeType.CountCash;
+                    decimal money12 = new decimal(0, 0, 0, false, 2);
+                    decimal money13 = new decimal(0, 0, 0, false, 2);
+                    decimal money14 = new decimal(0, 0, 0, false, 2);
+                    decimal money15 = new decimal(0, 0, 0, false, 2);
+                    decimal money16 = new decimal(0, 0, 0, false, 2);
+                    decimal money17 = new decimal(0, 0, 0, false, 2);
+                    decimal num14 = new decimal(0, 0, 0, false, 2);
+                    RechargeType rechargeType = RechargeType.CountCash;
+                    int num15 = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
+                    if (num15 == 1)
+                    {
+                        rechargeType = RechargeType.CountCash;
+                        money13 = tempCountInfo2.RecInfo.Money;
+                    }
+                    if (num15 == 6)
+                    {
+                        rechargeType = RechargeType.CountBank;
+                        money14 = tempCountInfo2.RecInfo.Money;
+                    }
+                    if (num15 == 8)
+                    {
+                        rechargeType = RechargeType.CountWchat;
+                        money15 = tempCountInfo2.RecInfo.Money;
+                    }
+                    if (num15 == 10)
+                    {
+                        rechargeType = RechargeType.CountAlipay;
+                        money16 = tempCountInfo2.RecInfo.Money;
+                    }
+                    if (15 == num15)
+                    {
+                        rechargeType = RechargeType.CountNewPay;
+                        num14 = tempCountInfo2.RecInfo.Money;
+                    }
+                    string moneyInfo4 = money12 + "元,支付宝支付:" + money13 + "元,银联支付:" + money14 + "元,微信支付:" + money15 + "元,消费宝支付:" + money16 + "元," + money17 + "元," + num14;
+                    tempCountInfo2.RecInfo.MoneyInfo = moneyInfo4;
+                    tempCountInfo2.RecInfo.Type = rechargeType;
+                    if (tempCountInfo2.StaffMoneyInfo != null)
+                    {
+                        tempCountInfo2.StaffMoneyInfo.OrderCode = recCode;
+                        tempCountInfo2.StaffMoneyInfo.GoodsID = tempCountInfo2.CountInfo.GoodsID;
+                        tempCountInfo2.StaffMoneyInfo.GoodsName = tempCountInfo2.CountInfo.Msg;
+                        tempCountInfo2.StaffMoneyInfo.MemCard = memCard.CardID;
+                        tempCountInfo2.StaffMoneyInfo.MemID = memCard.ID;
+                        tempCountInfo2.StaffMoneyInfo.Remark = string.Concat(new object[]
+						{
+							"会员卡号:",
+							memCard.CardID,
+							",会员姓名:",
+							memCard.Name,
+							",购卡金额:",
+							tempCountInfo2.RecInfo.Money,
+							",购买计次类型,给员工提成."
+						});
+                    }
+                    recharge.Add(tempCountInfo2.RecInfo, tempCountInfo2.CountInfo, tempCountInfo2.StaffMoneyInfo);
+                }
+                this.RegisterMem = cardData.cardInfo;
+                if (INTConfig.EnableSMS && this.checkBoxSendSMS.Checked)
+                {
+                    SMSFunction.SendSmsToMem(6, cardData.cardInfo, 0, new decimal(0), new decimal(0), 0, "");
+                    if (cardData.cardInfo.Money > 0)
+                    {
+                        SMSFunction.SendSmsToMem(2, cardData.cardInfo, 0, cardData.cardInfo.Money, num2, 0, "");
+                    }
+                    if (this.listCountInfo != null && this.listCountInfo.Count > 0)
+                    {
+                        int num16 = 0;
+                        string text2 = "";
+                        foreach (TempCountInfo tempCountInfo3 in this.listCountInfo)
+                        {
+                            num16 += tempCountInfo3.CountInfo.TotalCount;
+                            string str3 = text2;
+                            object obj;
+                            if (text2 != "")
+                            {
+                                obj = "_";
+                            }
+                            else
+                            {
+                                obj = "";
+                            }
+                            text2 = string.Concat(new object[]
+							{
+								str3,
+								obj,
+								tempCountInfo3.CountInfo.Msg,
+								tempCountInfo3.CountInfo.TotalCount,
+								"(次)"
+							});
+                        }
+                        SMSFunction.SendSmsToMem(3, cardData.cardInfo, num16, d7, new decimal(0), 0, text2);
+                    }
+                }
+                string text3 = string.Format("办理会员,卡号:{0},会员:{1}[卡级别:{2}]", cardData.cardInfo.CardID, cardData.cardInfo.Name, Program.LevelIDToName(cardData.cardInfo.LevelID));
+                PublicMethod.AddSysLog(INTConfig.CurrentMaster, "办理会员", text3);
+                INTConfig.AutoClosingMessageBox.Show("办理会员成功！");
+                if (INTConfig.Print_AutoPrint && this.checkBoxAutoPrint.Checked)
+                {
+                    this.PrintMemberCard();
+                }
+                if (INTConfig.Print_AutoPrint && INTConfig.RechargePrint && this.RegisterRecharge != null)
+                {
+                    this.RechargePrint();
+                }
+                if (INTConfig.Print_AutoPrint && INTConfig.CountPrint && this.RegisterlistCount != null && this.RegisterlistCount.Count > 0)
+                {
+                    this.CountPrint();
+                }
+                if (this.memRegisterReload != null)
+                {
+                    this.memRegisterReload();
+                }
+            }
+            else
+            {
+                if (this.txtMemCardLabelCard.Text == this.lblMemCardLabelRCard.Text)
+                {
+                    INTConfig.AutoClosingMessageBox.Show("添加的会员和推荐人相同，不符合逻辑！");
+                    this.lblMemCardLabelRCard.Text = "";
+                    this.lblMemCardLabelRCard.Focus();
+                    return;
+                }
+                List<ModelRemindRule> list6 = new List<ModelRemindRule>();
+                foreach (TempRemind tempRemind2 in this.RegisterlistRemind)
+                {
+                    list6.Add(tempRemind2.RemindruleInfo);
+                }
+                cardData.cardInfo.ID = this.Meminfo.ID;
+                bool flag = true;
+                if (cardData.cardInfo.Mobile != "")
+                {
+                    int num17 = this.bllMem.Exists(cardData.cardInfo.ID, cardData.cardInfo.Mobile);
+                    if (num17 == -1 && INTConfig.Member_IsRepeatMobile)
+                    {
+                        if (MessageBox.Show("此手机号:" + this.txtMemCardLabelMobile.Text + "已存在,继续修改?", "手机号重复确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                        {
+                            flag = false;
+                            return;
+                        }
+                    }
+                    else if (num17 == -1 && !INTConfig.Member_IsRepeatMobile)
+                    {
+                        flag = false;
+                        INTConfig.AutoClosingMessageBox.Show("此手机号已存在,系统设置不允许重复添加！");
+                        return;
+                    }
+                }
+                int modmemresult = 0;
+                if (flag)
+                {
+                    modmemresult = new MemCard().UpdateMem(cardData.cardInfo, (Hashtable)this.lHashtable(), list6);
+                }
+                if (modmemresult == 0)
+                {
+                    INTConfig.AutoClosingMessageBox.Show("修改会员资料失败！");
+                    return;
+                }
+                INTConfig.AutoClosingMessageBox.Show("修改会员信息成功！");
+                decimal num24 = 0.00m;
+                decimal num18 = 0.00m;
+                decimal num19 = 0.00m;
+                decimal num20 = 0.00m;
+                decimal num21 = 0.00m;
+                decimal num25 = 0.00m;
+                decimal num26 = 0.00m;
+                decimal num22 = decimal.Parse(this.txtMemCardLabelPayMoney.Text.Replace("￥", ""));
+                RechargeType type2 = RechargeType.RechargeCash;
+                int num23 = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
+                if (num23 == 1)
+                {
+                    type2 = RechargeType.RechargeCash;
+                    num18 = num22;
+                }
+                if (num23 == 6)
+                {
+                    type2 = RechargeType.RechargeBank;
+                    num19 = num22;
+                }
+                if (num23 == 8)
+                {
+                    type2 = RechargeType.RechangeWchat;
+                    num20 = num22;
+                }
+                if (num23 == 10)
+                {
+                    type2 = RechargeType.RechargeAlipay;
+                    num21 = num22;
+                }
+                if (15 == num23)
+                {
+                    type2 = RechargeType.RechargeNewPay;
+                    num26 = num22;
+                }
+                string moneyInfo5 = num24 + "元,支付宝支付:" + num18 + "元,银联支付:" + num19 + "元,微信支付:" + num20 + "元,消费宝支付:" + num21 + "元," + num25 + "元," + num26;
+                JalviZo.Model.ModelRechargeLog modelRechargeLog5 = new JalviZo.Model.ModelRechargeLog(cardData.cardInfo.ID, cardData.cardInfo.CardID, cardData.cardInfo.Name, type2, num22, moneyInfo5, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "修改会员卡信息,所持用户:" + cardData.cardInfo.Name + ",缴纳会费:" + this.txtMemCardLabelFeeMoney.Text, "", decimal.Parse(this.txtMemCardLabelFeeGiveMoney.Text.Replace("￥", "")));
+                if (modelRechargeLog5.Money > 0.00m || modelRechargeLog5.GiveMoney > 0.00m)
+                {
+                    this.RegisterRecharge = modelRechargeLog5;
+                    new JalviZo.BLL.Recharge().Adds(modelRechargeLog5);
+                }
+                if (INTConfig.Print_AutoPrint && INTConfig.RechargePrint && this.RegisterRecharge != null)
+                {
+                    this.RechargePrint();
+                }
+                string text4 = string.Format("修改会员卡信息,卡号:{0}/会员:{1}[级别:{2},余额:{3}元,积分:{4}]", new object[]
+				{
+					cardData.cardInfo.CardID,
+					cardData.cardInfo.Name,
+					Program.LevelIDToName(cardData.cardInfo.LevelID),
+					cardData.cardInfo.Money,
+					cardData.cardInfo.Point
+				});
+                PublicMethod.AddSysLog(INTConfig.CurrentMaster, "修改会员卡信息", text4);
+                if (this.memRegisterReload != null)
+                {
+                    this.memRegisterReload();
+                }
+            }
+            if (INTConfig.IsStaffCommission && this.cbStaffCommission.SelectedIndex != 0)
+            {
+                ModelMemCard memCard2 = this.bllMem.NewGetModel(cardData.cardInfo.CardID);
+                int staffid2 = int.Parse(((DictionaryEntry)this.cbStaffCommission.SelectedItem).Value.ToString());
+                int recordType = 1;
+                int staffid3 = staffid2;
+                decimal recMoney = decimal.Parse(this.txtStaffCommission.Text.Replace("￥", ""));
+                ModelMemCard memCard3 = memCard2;
+                string remark = string.Concat(new object[]
+				{
+					"支付卡号:",
+					memCard2.CardID,
+					",支付金额:",
+					this.txtMemCardLabelPayMoney.Text,
+					".请人介绍员工提成"
+				});
+                PublicMethod.AddCommissionLog(recordType, staffid3, recMoney, memCard3, remark, "");
+            }
+            if (this.Meminfo == null && PrintCardConfig.Enable)
+            {
+                PrintCardWorker worker = new PrintCardWorker();
+                worker.cardData = cardData;
+                worker.opera = PrintCardBuilderFactory.BuildPrintOpera();
+                try
+                {
+                    worker.opera.BuildMemberCar(this.txtMemCardLabelCard.Text);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "发卡异常");
+                    return;
+                }
+                new Thread(new ThreadStart(worker.PrintCard)).Start();
+            }
+            this.CloseForm();
+        }
+    }
+}

@@ -1,0 +1,365 @@
+namespace JalviZo.FormUI.FormsMember
+{
+    using JalviZo.BLL;
+    using JalviZo.Common;
+    using JalviZo.Controls;
+    using JalviZo.FormUI.Class;
+    using JalviZo.FormUI.Controls;
+    using JalviZo.FormUI.FormsMain;
+    using JalviZo.FormUI.FormsReport;
+    using JalviZo.FormUI.FormsSetup;
+    using JalviZo.FormUI.FormsSMS;
+    using JalviZo.Model;
+    using System;
+    using System.Collections.Generic;
+    using System.Data;
+    using System.Drawing;
+    using System.Text;
+    using System.Threading;
+    using System.Windows.Forms;
+
+    public partial class RechargeMoney : FormKeyShortcutSkin
+    {
+        private void StartRecharge(object sender, EventArgs e)
+        {
+            if (this.selectedCard == null)
+            {
+                INTConfig.AutoClosingMessageBox.Show(StringTable.StringDecoder.cSH4EVvjj(338982));
+            }
+            else if (this.selectedCard.State != CardState.Normal)
+            {
+                string str = (this.selectedCard.State == CardState.Locked) ? StringTable.StringDecoder.cSH4EVvjj(339024) : StringTable.StringDecoder.cSH4EVvjj(339016);
+                INTConfig.AutoClosingMessageBox.Show(StringTable.StringDecoder.cSH4EVvjj(339032) + str + StringTable.StringDecoder.cSH4EVvjj(339052));
+            }
+            else if (this.countItems.Count > 0)
+            {
+                this.RechargeCountMoney = 0M;
+                // One code is built per checkout and reused for the summary log, every item, every
+                // commission and the printed log. This lets all saved rows be matched back to a
+                // single top-up.
+                this.RechargeCountCode = StringTable.StringDecoder.cSH4EVvjj(339084) + DateTime.Now.ToString(StringTable.StringDecoder.cSH4EVvjj(339092));
+                for (int i = 0; i < this.countItems.Count; i++)
+                {
+                    // The amount due is the sum of the item amounts. For example, items of 100 and
+                    // 50 give 150, which is passed to the payment dialog.
+                    this.RechargeCountMoney += this.countItems[i].RecInfo.Money;
+                }
+                CountPayType type = new CountPayType(this.selectedCard, this.RechargeCountMoney, this.RechargeCountCode);
+                // ConfirmCountPay runs only if the payment dialog raises its confirm event.
+                // Closing the dialog any other way saves nothing.
+                type.CountPayConfirm += new CountPayHandler(this.ConfirmCountPay);
+                type.ShowDialog(this);
+            }
+            else
+            {
+                this.payTypeTabs.SelectedIndex = 0;
+                this.countGrid.Rows.Clear();
+                this.RefreshCountItems();
+                INTConfig.AutoClosingMessageBox.Show(StringTable.StringDecoder.cSH4EVvjj(339124));
+            }
+        }
+
+        private void ConfirmCountPay(RechargeType type, decimal cashMoney, decimal bankMoney, decimal wchatMoney, decimal alipayMoney, decimal cardMoney, decimal otherMoney, decimal newpayMoney)
+        {
+            try
+            {
+                List<ModelRechargeLog> modelLogList = new List<ModelRechargeLog>();
+                List<ModelCardByCount> modelCardByCountList = new List<ModelCardByCount>();
+                List<ModelStaffMoney> staffMoneyList = new List<ModelStaffMoney>();
+                JalviZo.BLL.Recharge recharge = new JalviZo.BLL.Recharge();
+                DateTime now = DateTime.Now;
+                string memo = cashMoney + StringTable.StringDecoder.cSH4EVvjj(339160) + bankMoney + StringTable.StringDecoder.cSH4EVvjj(339166) + wchatMoney + StringTable.StringDecoder.cSH4EVvjj(339172) + alipayMoney + StringTable.StringDecoder.cSH4EVvjj(339178) + cardMoney + StringTable.StringDecoder.cSH4EVvjj(339184) + otherMoney + StringTable.StringDecoder.cSH4EVvjj(339190) + newpayMoney;
+                
+                ModelRechargeLog countLog = new ModelRechargeLog(
+                    int.Parse(memIdLabel.Text),
+                    memNameLabel.Text, 
+                    cardIdLabel.Text, 
+                    type, 
+                    this.RechargeCountMoney, 
+                    memo, "", 
+                    INTConfig.CurrentMaster.ID, 
+                    INTConfig.CurrentMaster.Name, 
+                    StringTable.StringDecoder.cSH4EVvjj(339196), 
+                    this.RechargeCountCode, 0M);
+                string msg = "";
+                StringBuilder builder = new StringBuilder();
+                int num = 1;
+                foreach (TempCountInfo info in this.countItems)
+                {
+                    decimal d = 0M;
+                    decimal num4 = 0M;
+                    decimal num5 = 0M;
+                    decimal num6 = 0M;
+                    decimal num7 = 0M;
+                    decimal num8 = 0M;
+                    decimal num9 = 0M;
+                    // The whole item amount goes into the one column that matches the chosen
+                    // payment type. Every other column stays at zero. A type not listed here
+                    // leaves every column at zero.
+                    switch (type)
+                    {
+                        case RechargeType.CountCash:
+                            num4 = info.RecInfo.Money;
+                            break;
+                        case RechargeType.CountBank:
+                            num5 = info.RecInfo.Money;
+                            break;
+                        case RechargeType.CountWchat:
+                            num6 = info.RecInfo.Money;
+                            break;
+                        case RechargeType.CountAlipay:
+                            num7 = info.RecInfo.Money;
+                            break;
+                        case RechargeType.CountCard:
+                            d = info.RecInfo.Money;
+                            break;
+                        case RechargeType.CountNewPay:
+                            num9 = info.RecInfo.Money;
+                            break;
+                    }
+                    // Each item is stamped with the card, member and checkout code before saving,
+                    // so the item rows and the summary log refer to the same order.
+                    info.CountInfo.CardID = countLog.CardID;
+                    info.CountInfo.ReCountCode = this.RechargeCountCode;
+                    info.RecInfo.MemID = countLog.MemID;
+                    info.RecInfo.CardID = countLog.CardID;
+                    info.RecInfo.MemName = countLog.MemName;
+                    info.RecInfo.ReCode = this.RechargeCountCode;
+                    info.RecInfo.Type = type;
+                    info.RecInfo.MoneyInfo = d + StringTable.StringDecoder.cSH4EVvjj(339212) + num4 + StringTable.StringDecoder.cSH4EVvjj(339218) + num5 + StringTable.StringDecoder.cSH4EVvjj(339224) + num6 + StringTable.StringDecoder.cSH4EVvjj(339230) + num7 + StringTable.StringDecoder.cSH4EVvjj(339236) + num8 + StringTable.StringDecoder.cSH4EVvjj(339242) + num9;
+                    // A commission row is written only for items that carry staff information.
+                    // Items without it are saved with no commission.
+                    if (info.StaffMoneyInfo != null)
+                    {
+                        info.StaffMoneyInfo.GoodsName = info.CountInfo.Msg;
+                        info.StaffMoneyInfo.OrderCode = this.RechargeCountCode;
+                        info.StaffMoneyInfo.Remark = StringTable.StringDecoder.cSH4EVvjj(339248) + countLog.CardID + StringTable.StringDecoder.cSH4EVvjj(339258) + countLog.MemName + StringTable.StringDecoder.cSH4EVvjj(339270) + info.RecInfo.Money.ToString(StringTable.StringDecoder.cSH4EVvjj(339284)) + StringTable.StringDecoder.cSH4EVvjj(339298);
+                        staffMoneyList.Add(info.StaffMoneyInfo);
+                    }
+                    modelLogList.Add(info.RecInfo);
+                    modelCardByCountList.Add(info.CountInfo);
+                    // Items are numbered from 1 in the log text. For example, three items give the
+                    // prefixes 1, 2 and 3.
+                    msg = num.ToString() + StringTable.StringDecoder.cSH4EVvjj(339310);
+                    builder.AppendFormat(msg, new object[] { info.CountInfo.Msg, (info.CountInfo.GoodsID == 0) ? StringTable.StringDecoder.cSH4EVvjj(339388) : StringTable.StringDecoder.cSH4EVvjj(339380), info.CountInfo.Money.ToString(StringTable.StringDecoder.cSH4EVvjj(339396)), info.CountInfo.TotalCount.ToString() });
+                    num++;
+                }
+                // All lists and the cash amount are saved in one call. A false result shows the
+                // failure message, and the grid is still reset.
+                bool flag = recharge.RechargeCount(modelLogList, modelCardByCountList, staffMoneyList, cashMoney, int.Parse(memIdLabel.Text), now);
+                if (flag)
+                {
+                    // The card is reloaded after saving so the text message and the printout see
+                    // the new balances, not the copy held before the top-up.
+                    this.selectedCard = new MemCard().GetModel(this.selectedCard.ID);
+                    if (INTConfig.EnableSMS && this.sendSmsCheckBox.Checked)
+                    {
+                        int num11 = 0;
+                        string str = "";
+                        foreach (TempCountInfo info in this.countItems)
+                        {
+                            // The message sums the counts of all items. For example, items of 3
+                            // and 5 report 8.
+                            num11 += info.CountInfo.TotalCount;
+                            object obj2 = str;
+                            str = obj2 + ((str != "") ? StringTable.StringDecoder.cSH4EVvjj(339410) : "") + info.CountInfo.Msg + info.CountInfo.TotalCount + StringTable.StringDecoder.cSH4EVvjj(339416);
+                        }
+                        SMSFunction.SendSmsToMem(3, this.selectedCard, num11, this.RechargeCountMoney, 0M, 0, str);
+                    }
+                    // The history is refreshed before the grid is cleared, so the new top-up
+                    // appears while the form is reset for the next one.
+                    this.RefreshLog();
+                    PublicMethod.AddSysLog(INTConfig.CurrentMaster, StringTable.StringDecoder.cSH4EVvjj(339422), string.Format(StringTable.StringDecoder.cSH4EVvjj(339434), this.memNameLabel.Text, this.cardIdLabel.Text, this.RechargeCountCode) + builder.ToString());
+                    INTConfig.AutoClosingMessageBox.Show(StringTable.StringDecoder.cSH4EVvjj(339492));
+                    this.payTypeTabs.SelectedIndex = 0;
+                    this.countGrid.Rows.Clear();
+                    this.RefreshCountItems();
+                    this.CountPayGoodsList();
+                }
+                else
+                {
+                    INTConfig.AutoClosingMessageBox.Show(StringTable.StringDecoder.cSH4EVvjj(339510));
+                    this.payTypeTabs.SelectedIndex = 0;
+                    this.countGrid.Rows.Clear();
+                    this.RefreshCountItems();
+                    this.CountPayGoodsList();
+                }
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show(exception.Message, StringTable.StringDecoder.cSH4EVvjj(339528), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+            // Printing is started whether the save succeeded, returned false or threw. It runs on
+            // its own thread so the form is not blocked while the card prints.
+            if (PrintCardConfig.Enable)
+            {
+                PrintCardWorker worker = new PrintCardWorker();
+                worker.owner = this;
+                worker.opera = PrintCardBuilderFactory.BuildPrintOpera();
+                new Thread(new ThreadStart(worker.Print)).Start();
+            }
+        }
+
+        private void HandleFormClosing(object sender, FormClosingEventArgs e)
+        {
+            // Pending items are discarded only for a usable card, and only when the user closes
+            // the form. Closes started by the system leave the grid as it is.
+            if ((this.selectedCard != null) && (this.selectedCard.State == CardState.Normal))
+            {
+                if ((this.countGrid.Rows.Count != 0) && (e.CloseReason == CloseReason.UserClosing))
+                {
+                    this.countGrid.Rows.Clear();
+                    this.countItems.Clear();
+                    base.Close();
+                }
+            }
+        }
+
+        private void SetSelectedCard(ModelMemCard member)
+        {
+            this.selectedCard = member;
+            // A card with the expiry flag set whose expiry time is now or earlier is refused. The
+            // selection and the search box are both cleared.
+            if ((this.selectedCard.IsPast == 1) && (this.selectedCard.PastTime <= DateTime.Now))
+            {
+                this.selectedCard = null;
+                this.activityRule = null;
+                this.SetEvent();
+                INTConfig.AutoClosingMessageBox.Show(StringTable.StringDecoder.cSH4EVvjj(339536));
+                this.memberSearch.CardID = "";
+            }
+            else
+            {
+                // With a confirm dialog present, the warning label is hidden and the item list is
+                // left as it is. Without one, the list is rebuilt when the form is in mode 2.
+                if (this.confirmDialog != null)
+                {
+                    this.warningLabel.Visible = false;
+                    this.selectedCard = member;
+                    this.LoadMemInfo(this.selectedCard);
+                }
+                else
+                {
+                    this.warningLabel.Visible = true;
+                    this.selectedCard = member;
+                    this.LoadMemInfo(this.selectedCard);
+                    if (this.CurrentRecType == 2)
+                    {
+                        this.RefreshCountItems();
+                    }
+                }
+                // Past records are loaded for every card that passes the expiry check, in either
+                // branch.
+                this.LoadRecords();
+            }
+        }
+
+        private void ShowRecordsView(object sender, EventArgs e)
+        {
+            // Showing the record view swaps the empty-state label for the grid before the rows are
+            // loaded.
+            this.emptyLabel.Visible = false;
+            this.recordGrid.Visible = true;
+            this.LoadRecords();
+        }
+
+        private void LoadRecords()
+        {
+            // Rows are cleared on every load, so switching cards never mixes histories.
+            this.recordGrid.Rows.Clear();
+            if (this.CurrentRecType == 1)
+            {
+                // Columns are built only while the grid has none. Later loads reuse them, and the
+                // first column holds a hidden row id.
+                if (this.recordGrid.Columns.Count == 0)
+                {
+                    DataGridViewTextBoxColumn idColumn = new DataGridViewTextBoxColumn();
+                    idColumn.Visible = false;
+                    this.recordGrid.Columns.Add(idColumn);
+                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.cSH4EVvjj(339592), 90));
+                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.cSH4EVvjj(339604), 90));
+                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.cSH4EVvjj(339616), 90));
+                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.cSH4EVvjj(339626), 90));
+                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.cSH4EVvjj(339638), 160));
+                }
+                // Without a card, only the empty grid with its headers is shown.
+                if (this.selectedCard == null)
+                {
+                    return;
+                }
+                // The card number is quoted into a filter text. Each single quote is doubled
+                // first, so O'Neil becomes O''Neil.
+                string where = StringTable.StringDecoder.cSH4EVvjj(339650) + this.EscapeSql(this.selectedCard.CardID) + StringTable.StringDecoder.cSH4EVvjj(339780);
+                DataTable table = new JalviZo.BLL.Recharge().GetList(where).Tables[0];
+                foreach (DataRow row in table.Rows)
+                {
+                    // An empty value in this column is replaced before display, so the grid never
+                    // shows a blank cell there.
+                    if (row[StringTable.StringDecoder.cSH4EVvjj(339786)].ToString() == "")
+                    {
+                        row[StringTable.StringDecoder.cSH4EVvjj(339808)] = StringTable.StringDecoder.cSH4EVvjj(339830);
+                    }
+                    // Both amount cells are parsed as decimals. A non-numeric value in the table
+                    // throws here. The path cell must have a matching key in the map.
+                    this.recordGrid.Rows.Add(new object[] { row[StringTable.StringDecoder.cSH4EVvjj(339842)].ToString(), decimal.Parse(row[StringTable.StringDecoder.cSH4EVvjj(339850)].ToString()).ToString(StringTable.StringDecoder.cSH4EVvjj(339864)), decimal.Parse(row[StringTable.StringDecoder.cSH4EVvjj(339878)].ToString()).ToString(StringTable.StringDecoder.cSH4EVvjj(339900)), row[StringTable.StringDecoder.cSH4EVvjj(339912)].ToString(), StringResources.StringTables.PathMap[row[StringTable.StringDecoder.cSH4EVvjj(339936)].ToString()], row[StringTable.StringDecoder.cSH4EVvjj(339948)].ToString() });
+                }
+            }
+            else
+            {
+                if (this.recordGrid.Columns.Count == 0)
+                {
+                    DataGridViewTextBoxColumn idColumn = new DataGridViewTextBoxColumn();
+                    idColumn.Visible = false;
+                    this.recordGrid.Columns.Add(idColumn);
+                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.cSH4EVvjj(339972), 100));
+                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.cSH4EVvjj(339984), 100));
+                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.cSH4EVvjj(339992), 60));
+                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.cSH4EVvjj(340000), 100));
+                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.cSH4EVvjj(340010), 145));
+                }
+                if (this.selectedCard == null)
+                {
+                    return;
+                }
+                string where = StringTable.StringDecoder.cSH4EVvjj(340022) + this.EscapeSql(this.selectedCard.CardID) + StringTable.StringDecoder.cSH4EVvjj(340198);
+                DataTable table = new JalviZo.BLL.Recharge().GetList(where).Tables[0];
+                foreach (DataRow row in table.Rows)
+                {
+                    // The stored text is split on the given separator characters. Pieces 2 and 3
+                    // fill two columns and show empty when the text has fewer parts.
+                    string[] parts = row[StringTable.StringDecoder.cSH4EVvjj(340204)].ToString().Split(StringTable.StringDecoder.cSH4EVvjj(340226).ToCharArray());
+                    this.recordGrid.Rows.Add(new object[] { row[StringTable.StringDecoder.cSH4EVvjj(340232)].ToString(), decimal.Parse(row[StringTable.StringDecoder.cSH4EVvjj(340240)].ToString()).ToString(StringTable.StringDecoder.cSH4EVvjj(340254)), (parts.Length > 3) ? parts[3] : "", (parts.Length > 2) ? parts[2] : "", row[StringTable.StringDecoder.cSH4EVvjj(340268)].ToString(), row[StringTable.StringDecoder.cSH4EVvjj(340292)].ToString() });
+                }
+            }
+        }
+
+        private DataGridViewTextBoxColumn CreateColumn(string headerText, int width)
+        {
+            DataGridViewTextBoxColumn column = new DataGridViewTextBoxColumn();
+            column.HeaderText = headerText;
+            column.Width = width;
+            return column;
+        }
+
+        private string EscapeSql(string value)
+        {
+            // Null is returned unchanged. Otherwise every single quote is doubled, so a value with
+            // no quotes passes through as is.
+            return (value == null) ? value : value.Replace("'", "''");
+        }
+
+        private void HandleRecordGridCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            // Only a right click on a data row opens the menu. Clicks on the header row have a row
+            // index of -1 and are ignored.
+            if ((e.Button == MouseButtons.Right) && (e.RowIndex >= 0))
+            {
+                // The clicked row is selected first, so the menu acts on the row under the cursor
+                // rather than on an earlier selection.
+                this.recordGrid.Rows[e.RowIndex].Selected = true;
+                Point point = this.recordGrid.PointToClient(Cursor.Position);
+                this.gridContextMenu.Show(this.recordGrid, point);
+            }
+        }
+    }
+}

@@ -1,0 +1,429 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing.Printing;
+using System.Windows.Forms;
+using StringTable;
+using JalviZo.Common;
+using JalviZo.Controls;
+using JalviZo.FormUI.Class;
+
+namespace JalviZo.FormUI.FormsSetup
+{
+    public partial class SystemSetting : FormKeyShortcutSkin
+    {
+        /// <summary>
+        /// Copies every saved INTConfig option into its control. It reads only and writes nothing
+        /// back.
+        /// </summary>
+        private void LoadSettings()
+        {
+            // The shop information array is read by position: 0 name, 1 phone, 2 the next field, 3
+            // address. It needs at least four entries.
+            string[] array = INTConfig.GetShopInformation();
+            this.shopNameBox.Text = array[0];
+            this.shopPhoneBox.Text = array[1];
+            this.iKl487Spym.Text = array[2];
+            this.shopAddressBox.Text = array[3];
+            this.pointNumberBox.Text = INTConfig.Point_Number.ToString();
+            this.pointCashBox.Text = INTConfig.Point_Cash.ToString();
+            this.allowEmptyPasswordCheck.Checked = INTConfig.Member_AllowEmptyPwd;
+            this.autoLessenLevelCheck.Checked = INTConfig.Member_AutoLessenLevel;
+            this.enablePasswordCheck.Checked = INTConfig.Member_EnablePassword;
+            this.allowEditMoneyCheck.Checked = INTConfig.Member_AllowEditMoneyInfo;
+            // The recharge limit is shown with a text prefix and two decimals, for example 50
+            // shows as the prefix followed by 50.00. This box's text is not a bare number.
+            this.rechargeLimitBox.Text = "小于" + INTConfig.Member_RechargeLimit.ToString("0.00");
+            this.rechargeCountLimitBox.Text = INTConfig.Member_RechargeCountLimit.ToString();
+            this.allowInitMoneyCheck.Checked = (!INTConfig.Member_NotAllowInitMoney);
+            this.initPointForbidCheck.Checked = INTConfig.Member_NotAllowInitPoint;
+            this.plushCardCheck.Checked = INTConfig.Member_IsPlushCard;
+            this.cardIdCheck.Checked = INTConfig.Member_IsCardmianID;
+            this.uLBAXBFOCi.Checked = INTConfig.Member_IsRepeatMobile;
+            this.YtSAMWkhjB.Checked = INTConfig.Exp_IsMustCardPay;
+            this.signInCheck.Checked = INTConfig.Member_IsQianDao;
+            // When sign-in is off, the box shows 0 and is made read-only, so the saved point value
+            // is hidden rather than shown.
+            if (this.signInCheck.Checked)
+            {
+                this.signInPointBox.Text = INTConfig.Member_QianDaoGivePoint.ToString();
+                this.signInPointBox.ReadOnly = false;
+            }
+            else
+            {
+                this.signInPointBox.Text = "0";
+                this.signInPointBox.ReadOnly = true;
+            }
+            this.firstSignCheck.Checked = INTConfig.Sys_IsFirstSign;
+            this.pastSmsCheck.Checked = INTConfig.Remind_SendPastSms;
+            // Same rule as sign-in: when the reminder is off, the day count shows 0 and cannot be
+            // edited.
+            if (this.pastSmsCheck.Checked)
+            {
+                this.pastSmsDayBox.Text = INTConfig.PastSmsSendDay.ToString();
+                this.pastSmsDayBox.ReadOnly = false;
+            }
+            else
+            {
+                this.pastSmsDayBox.Text = "0";
+                this.pastSmsDayBox.ReadOnly = true;
+            }
+            this.birthSmsCheck.Checked = INTConfig.Remind_SendBirthSms;
+            if (this.birthSmsCheck.Checked)
+            {
+                this.birthSmsDayBox.Text = INTConfig.BirthSmsSendDay.ToString();
+                this.birthSmsDayBox.ReadOnly = false;
+            }
+            else
+            {
+                this.birthSmsDayBox.Text = "0";
+                this.birthSmsDayBox.ReadOnly = true;
+            }
+            this.memPriceCheck.Checked = INTConfig.SysIsMemPrice;
+            this.Vpde0LAIF5.Checked = INTConfig.SysIsMemDay;
+            // The enabled state follows the member-day check as it was loaded. Edits to the check
+            // afterwards are not reflected here.
+            if (this.Vpde0LAIF5.Checked)
+            {
+                this.memDayStartPicker.Enabled = true;
+                this.memDayEndPicker.Enabled = true;
+                this.memDayMonthTimeBox.Enabled = true;
+                this.memDayDiscountBox.Enabled = true;
+                this.memDayTypeOneRadio.Enabled = true;
+                this.memDayTypeZeroRadio.Enabled = true;
+            }
+            else
+            {
+                this.memDayStartPicker.Enabled = false;
+                this.memDayEndPicker.Enabled = false;
+                this.memDayMonthTimeBox.Enabled = false;
+                this.memDayDiscountBox.Enabled = false;
+                this.memDayTypeZeroRadio.Enabled = false;
+                this.memDayTypeOneRadio.Enabled = false;
+            }
+            // The pickers and type radios are filled whether or not member day is on. Switching it
+            // on later shows the saved times rather than blanks.
+            this.memDayEndPicker.Value = INTConfig.SysMemDayEndTime;
+            this.memDayStartPicker.Value = INTConfig.SysMemDayStartTime;
+            this.memDayTypeOneRadio.Checked = (INTConfig.SysMemDayTimeType == 1);
+            this.memDayTypeZeroRadio.Checked = (INTConfig.SysMemDayTimeType == 0);
+            this.memDayMonthTimeBox.Text = INTConfig.SysMemDayMonthTime.ToString();
+            this.memDayDiscountBox.Text = INTConfig.SysMemDayDiscount.ToString();
+            this.clearMemPointCheck.Checked = INTConfig.Batch_ClearMemPoint;
+            this.clearAllMemPointCheck.Checked = INTConfig.Batch_ClearAllMemPoint;
+            this.refererRegNumberBox.Text = INTConfig.Point_RefererRegNumber.ToString();
+            this.rechargeTimeCheck.Checked = INTConfig.Sys_RechargeTime;
+            this.hourMoneyBox.Text = INTConfig.HourMoney.ToString("0.00");
+            this.thanTimeBox.Text = INTConfig.ThanTime.ToString();
+            // Type 0 fills the fixed-value box, and any other type fills the percent box. The same
+            // saved number goes into exactly one of the two boxes.
+            if (INTConfig.Point_RefererOrderType == 0)
+            {
+                this.refererFixedRadio.Checked = true;
+                this.refererFixedPercentBox.Text = INTConfig.Point_RefererOrderPercent.ToString();
+            }
+            else
+            {
+                this.refererPercentRadio.Checked = true;
+                this.refererPercentBox.Text = INTConfig.Point_RefererOrderPercent.ToString();
+            }
+            // Only types 1 and 2 select a radio. Any other value leaves both radios as the
+            // designer set them.
+            int staffMoneyType = INTConfig.StaffMoneyType;
+            if (staffMoneyType != 1)
+            {
+                if (staffMoneyType == 2)
+                {
+                    this.icoeUQck4M.Checked = true;
+                }
+            }
+            else
+            {
+                this.staffMoneyTypeOneRadio.Checked = true;
+            }
+            this.countOrderPointCheck.Checked = INTConfig.Order_AllowCountOrderPoint;
+            this.emptyBillsCheck.Checked = INTConfig.Order_AllowEmptyBills;
+            this.noMoneyOrderCheck.Checked = INTConfig.Order_AllowNoMoney;
+            this.travelerMemCheck.Checked = INTConfig.Order_AllowTravelerMem;
+            this.completedClearMemCheck.Checked = INTConfig.Order_ComplededClearMem;
+            this.changeMoneyCheck.Checked = INTConfig.Order_AllowChangeMoney;
+            this.noMoneyPointCheck.Checked = INTConfig.Order_AllowNoMoneyPoint;
+            this.staffCommissionCheck.Checked = INTConfig.IsStaffCommission;
+            this.changeMoneyRePointCheck.Checked = INTConfig.Order_ChangeMoneyRePoint;
+            // Decimal types 0 and 1 have their own radio. Every other value, including negatives,
+            // falls back to the third radio.
+            if (INTConfig.Order_DecimalType == 0)
+            {
+                this.decimalZeroRadio.Checked = true;
+            }
+            else if (INTConfig.Order_DecimalType == 1)
+            {
+                this.cameN5LcMD.Checked = true;
+            }
+            else
+            {
+                this.decimalTwoRadio.Checked = true;
+            }
+
+            this.systemRemindCheck.Checked = INTConfig.EnableSystemRemind;
+            this.birthdayRemindCheck.Checked = INTConfig.EnableRemindBirthday;
+            this.productRemindCheck.Checked = INTConfig.EnableRemindProduct;
+
+            this.goodsWarningBox.Text = INTConfig.Remind_GoodsWarningNumber.ToString();
+
+            this.discountMoneyCheck.Checked = INTConfig.Activity_DiscountMoney;
+            // Activity values 0 and 1 map to birthday and custom. Anything else selects both.
+            if (INTConfig.Activity_BirthdayAndCustom == 0)
+            {
+                this.birthdayActivityRadio.Checked = true;
+            }
+            else if (INTConfig.Activity_BirthdayAndCustom == 1)
+            {
+                this.customActivityRadio.Checked = true;
+            }
+            else
+            {
+                this.bothActivityRadio.Checked = true;
+            }
+
+            this.autoClearLogCheck.Checked = INTConfig.Sys_AutoClearLog;
+
+            this.clearLogDaysBox.Text = INTConfig.Sys_ClearLogBeforeDays.ToString();
+
+            // A saved hour of -1 means automatic backup is off. A fixed message is shown instead
+            // of the number, so this box does not always hold a numeric hour.
+            this.backupHourBox.Text = (INTConfig.SysBakDataHour.ToString() == "-1") ? "自动备份关闭" : INTConfig.SysBakDataHour.ToString();
+
+            this.clearDataMonthBox.Text = INTConfig.SysClearDataMonth.ToString();
+            this.backupPathBox.Text = INTConfig.DBBakupPath;
+            this.memPhotoPathBox.Text = INTConfig.MemPhotoPath;
+
+            this.showMessageCheck.Checked = INTConfig.Sys_ShowZhiLuoMessage;
+            this.autoUpdateCheck.Checked = INTConfig.Sys_AutoUpdate;
+            // Only the Normal card type counts as not using an IC card. Every other member turns
+            // the check on.
+            if (INTConfig.Sys_UseICCard == JalviZo.Common.ICCardType.Normal)
+            {
+                this.useIcCardCheck.Checked = false;
+            }
+            else
+            {
+                this.useIcCardCheck.Checked = true;
+            }
+            // The combo index is the enum value minus one. The box's item order must stay in step
+            // with the ICCardType members that follow Normal.
+            this.icCardTypeBox.SelectedIndex = (int)(INTConfig.Sys_UseICCard - 1);
+            this.memPhotoPathBox.Text = INTConfig.MemPhotoPath;
+            this.emailSenderNameBox.Text = INTConfig.Sys_ReEmailName;
+            this.emailPasswordBox.Text = INTConfig.Sys_EmailPassword;
+            this.fingerCheck.Checked = INTConfig.SysIsFinger;
+            this.fingerPasswordCheck.Checked = INTConfig.SysIsFingerPwd;
+
+            this.autoPrintCheck.Checked = INTConfig.Print_AutoPrint;
+            // Print types outside 0 to 3 check no radio, leaving the designer default.
+            switch (INTConfig.Print_Type)
+            {
+                case 0:
+                    printTypeZeroRadio.Checked = true;
+                    break;
+
+                case 1:
+                    printTypeOneRadio.Checked = true;
+                    break;
+
+                case 2:
+                    DS3ArPIDD4.Checked = true;
+                    break;
+
+                case 3:
+                    printTypeThreeRadio.Checked = true;
+                    break;
+            }
+            printerBox.Text = INTConfig.Print_Printer;
+            gaugeWidthBox.Text = INTConfig.Print_GaugeWidth.ToString();
+            printTitleBox.Text = INTConfig.Print_Title;
+            footNoteBox.Text = INTConfig.Print_FootNote;
+            printNumberBox.Value = INTConfig.Print_Number;
+            printBalanceCheck.Checked = INTConfig.Print_Balance;
+            printPointCheck.Checked = INTConfig.Print_Point;
+
+            this.registerPrintCheck.Checked= INTConfig.RegisterPrint;
+            this.registerPrintCount.Value= INTConfig.num_RegisterPrint;
+            this.rechargePrintCheck.Checked= INTConfig.RechargePrint;
+            this.rechargePrintCount.Value=INTConfig.num_RechargePrint;
+            this.countPrintCheck.Checked= INTConfig.CountPrint;
+            this.countPrintCount.Value=INTConfig.num_CountPrint;
+            this.goodsExpPrintCheck.Checked= INTConfig.GoodsExpPrint;
+            this.goodsExpPrintCount.Value=INTConfig.num_GoodsExpPrint;
+            this.quickExpPrintCheck.Checked= INTConfig.QuickExpPrint;
+            this.cDVlLoqugE.Value= INTConfig.num_QuickExpPrint;
+            this.countExpPrintCheck.Checked= INTConfig.CountExpPrint;
+            this.countExpPrintCount.Value=INTConfig.num_CountExpPrint;
+            this.pointExpPrintCheck.Checked= INTConfig.PointExpPrint;
+            this.pointExpPrintCount.Value=INTConfig.num_PointExpPrint;
+            this.signPrintCheck.Checked= INTConfig.SignPrint;
+            this.signPrintCount.Value=INTConfig.num_SignPrint;
+            this.reportPrintCheck.Checked= INTConfig.ReportPrint;
+            this.reportPrintCount.Value=INTConfig.num_ReportPrint;
+
+            // Order types outside 0 to 7 check no radio.
+            switch (INTConfig.Order_Type)
+            {
+                case 0:
+                    this.orderTypeRadio0.Checked = true;
+                    break;
+
+                case 1:
+                    oRjetexNpI.Checked = true;
+                    break;
+
+                case 2:
+                    orderTypeRadio2.Checked = true;
+                    break;
+
+                case 3:
+                    orderTypeRadio3.Checked = true;
+                    break;
+
+                case 4:
+                    t2newXIoC2.Checked = true;
+                    break;
+
+                case 5:
+                    orderTypeRadio5.Checked = true;
+                    break;
+
+                case 6:
+                    orderTypeRadio6.Checked = true;
+                    break;
+                case 7:
+                    orderTypeRadio7.Checked = true;
+                    break;
+            }
+            this.autoPhoneCheck.Checked = INTConfig.Sys_AutoPhone;
+            this.autoRecordCheck.Checked = INTConfig.Sys_AutoRecord;
+            // SelectedIndex is set only when the list has items, because setting an index on an
+            // empty list would throw. BindRecFormat fills this list and runs after LoadSettings,
+            // so on first load this branch may be skipped.
+            if (this.recordFormatBox.Items.Count != 0)
+            {
+                this.recordFormatBox.SelectedIndex = INTConfig.Sys_Recformat;
+            }
+            this.recordPathBox.Text = INTConfig.Sys_RecPath;
+            this.portBaudCheck.Checked = INTConfig.G_PortBuad;
+            this.portBox.Text = INTConfig.G_Port;
+            this.baudBox.Text = INTConfig.G_Buad;
+
+            this.newPayCodeCheck.Checked = INTConfig.SysIsNewPayCode;
+            this.newPayIdBox.Text = INTConfig.NewPayID;
+            this.newPayKeyBox.Text = INTConfig.NewPayKey;
+        }
+
+        /// <summary>
+        /// Fills printerBox with every installed printer, with the default first and no duplicates.
+        /// </summary>
+        private void LoadPrinters()
+        {
+            // Any failure to reach the print system is swallowed. The printer list is then left
+            // partly or wholly empty, and the form still opens.
+            try
+            {
+                PrintDocument printDocument = new PrintDocument();
+                List<string> list = new List<string>();
+                // The default printer goes in first, so it heads the list. The Contains check
+                // keeps it from appearing twice when the installed printers are added.
+                list.Add(printDocument.PrinterSettings.PrinterName);
+                foreach (string item in PrinterSettings.InstalledPrinters)
+                {
+                    if (!list.Contains(item))
+                    {
+                        list.Add(item);
+                    }
+                }
+                foreach (string item2 in list)
+                {
+                    this.printerBox.Items.Add(item2);
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Fills the form on opening. Order matters: the image and license settings come first,
+        /// then printers, settings, the record format list, and the controls whose state depends on
+        /// loaded values.
+        /// </summary>
+        private void OnFormLoad(object e, EventArgs m)
+        {
+            // The image tab is removed, not hidden, when the license disallows it. The image
+            // fields below are still filled, only out of view.
+            if (!JalviZo.OEM.License.IsShowSystemImg)
+            {
+                this.settingsTabs.TabPages.Remove(this.imageTab);
+            }
+            string text = this.iniFile.IniReadLongValue(StringDecoder.cSH4EVvjj(478812), StringDecoder.cSH4EVvjj(478830));
+            string text2 = this.iniFile.IniReadLongValue(StringDecoder.cSH4EVvjj(478850), StringDecoder.cSH4EVvjj(478868));
+            string text3 = this.iniFile.IniReadLongValue(StringDecoder.cSH4EVvjj(478886), StringDecoder.cSH4EVvjj(478904));
+            this.topImagePathBox.Text = text;
+            this.middleImagePathBox.Text = text2;
+            this.bottomImagePathBox.Text = text3;
+            // bool.Parse throws if the stored text is not "True" or "False", and that stops the
+            // rest of the load.
+            this.showImagesCheck.Checked = bool.Parse(this.iniFile.IniReadLongValue(StringDecoder.cSH4EVvjj(478922), StringDecoder.cSH4EVvjj(478940)));
+            string text4 = this.iniFile.IniReadLongValue(StringDecoder.cSH4EVvjj(478966), StringDecoder.cSH4EVvjj(478992));
+            string text5 = this.iniFile.IniReadLongValue(StringDecoder.cSH4EVvjj(479006), StringDecoder.cSH4EVvjj(479032));
+            string text6 = this.iniFile.IniReadLongValue(StringDecoder.cSH4EVvjj(479042), StringDecoder.cSH4EVvjj(479068));
+            // The stored image paths are appended directly to the startup path. They must begin
+            // with a path separator to resolve.
+            this.topImagePicture.ImageLocation = System.Windows.Forms.Application.StartupPath + text4;
+            this.middleImagePicture.ImageLocation = System.Windows.Forms.Application.StartupPath + text5;
+            this.bottomImagePicture.ImageLocation = System.Windows.Forms.Application.StartupPath + text6;
+            // Printers are listed before LoadSettings sets printerBox.Text, so the saved printer
+            // can match an entry.
+            this.LoadPrinters();
+            this.LoadSettings();
+            this.BindRecFormat();
+            // The second tab is selected on open, not the first.
+            settingsTabs.SelectedIndex = 1;
+            // The two staff-money radios are enabled only while staff commission is checked. This
+            // has to run after LoadSettings, because only then does the check box hold the saved
+            // value.
+            this.icoeUQck4M.Enabled = (this.staffMoneyTypeOneRadio.Enabled = this.staffCommissionCheck.Checked);
+            this.printCardEnableCheck.Checked = PrintCardConfig.Enable;
+            // The license group shows only when the key string matches one fixed value.
+            this.licenseGroupBox.Visible = (StringDecoder.cSH4EVvjj(479076) == JalviZo.OEM.License.KeyDogString);
+            string text7 = PrintCardConfig.PrintType.Trim();
+            // Both password boxes get the same decrypted value, so the confirm field matches on
+            // open.
+            this.spPasswordBox.Text = (this.spPasswordConfirmBox.Text = Skin.Control.DEncrypt.DEncrypt.Decrypt(PrintCardConfig.SpPassword));
+            // The print card type is matched exactly after trimming. An unknown or empty type
+            // selects the first entry, the same as the first match.
+            if (text7.Equals(StringDecoder.cSH4EVvjj(479118)))
+            {
+                this.printCardTypeBox.SelectedIndex = 0;
+            }
+            else if (text7.Equals(StringDecoder.cSH4EVvjj(479160)))
+            {
+                this.printCardTypeBox.SelectedIndex = 1;
+            }
+            else if (text7.Equals(StringDecoder.cSH4EVvjj(479202)))
+            {
+                this.printCardTypeBox.SelectedIndex = 2;
+            }
+            else
+            {
+                this.printCardTypeBox.SelectedIndex = 0;
+            }
+        }
+
+        /// <summary>
+        /// Saving is delegated entirely to SaveSettings.
+        /// </summary>
+        private void OnSaveRequested(object e, EventArgs m)
+        {
+            this.SaveSettings();
+        }
+    }
+}

@@ -1,0 +1,58 @@
+using System.Runtime.CompilerServices;
+using NPOI.SS.UserModel;
+using NPOI.HSSF.UserModel;
+using NPOI.HSSF.Util;
+namespace Styles
+{
+    internal class StyleFactory
+    {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            public static ICellStyle CreateHeaderCellStyle(IWorkbook isw, short bgColor, short fontHeight, short fontColor)
+            {
+                // Each call adds a new style and font to the workbook, so callers should create
+                // the style once and reuse it across cells.
+                ICellStyle style = isw.CreateCellStyle();
+                // Both fill colours get the same index, so the banded pattern looks like one solid
+                // colour.
+                style.FillForegroundColor = bgColor;
+                style.FillPattern = FillPatternType.THIN_VERT_BANDS;
+                style.FillBackgroundColor = bgColor;
+                IFont font = isw.CreateFont();
+                font.Color = fontColor;
+                font.FontHeightInPoints = fontHeight;
+                font.Boldweight = 10;
+                style.SetFont(font);
+
+                return style;
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            public static ICellStyle CreateBorderedCellStyle(HSSFWorkbook isw, IFont font, HSSFColor bgColor, FillPatternType pattern, HSSFColor bgFontColor, HorizontalAlignment alignment, VerticalAlignment verticalAlignment)
+            {
+                ICellStyle style = isw.CreateCellStyle();
+                style.FillPattern = pattern;
+                style.Alignment = alignment;
+                style.VerticalAlignment = verticalAlignment;
+                // A null colour leaves that fill colour at the workbook's default.
+                if (bgColor != null)
+                {
+                    style.FillForegroundColor = bgColor.GetIndex();
+                }
+                if (bgFontColor != null)
+                {
+                    // The second fill colour only shows through the gaps of a patterned fill.
+                    style.FillBackgroundColor = bgFontColor.GetIndex();
+                }
+                if (font != null)
+                {
+                    // The font is shared, not copied, so later changes to it affect this style.
+                    style.SetFont(font);
+                }
+                style.BorderBottom = BorderStyle.THIN;
+                style.BorderLeft = BorderStyle.THIN;
+                style.BorderRight = BorderStyle.THIN;
+                style.BorderTop = BorderStyle.THIN;
+                return style;
+            }
+    }
+}

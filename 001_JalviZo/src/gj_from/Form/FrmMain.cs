@@ -1,0 +1,242 @@
+using JalviZo.BLL;
+using JalviZo.Common;
+using JalviZo.FormUI.ConsumePanel;
+using JalviZo.FormUI.FormsSetup;
+using JalviZo.FormUI.Member;
+using JalviZo.FormUI.Rechage;
+using JalviZo.FormUI.Users;
+using JalviZo.WebAPI.UserLogin;
+using JalviZo.WebAPI.UserLogin.ReturnData;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Net;
+using System.Runtime.CompilerServices;
+using System.Windows;
+using System.Windows.Media;
+using Visifire.Charts;
+using Zluo.CTMoney.Entity.ApiResult;
+
+namespace gj_from.Form
+{
+	/// <summary>
+	/// 主窗体
+	/// </summary>
+	public partial class FrmMain : System.Windows.Window, System.Windows.Markup.IComponentConnector
+	{
+		/// <summary>
+		/// 加载活动参数
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void LoadADParams()
+		{
+			try
+			{
+				Advertisement advertisement = new Advertisement();
+				// Cleared before fetching so a failed request leaves no stale entries from the
+				// last load.
+				advertisement.ClearADImagList();
+				WebResult<List<Api_AdverPop>> popResult = WebApi.GetPopList(cs, JalviZo.Common.Cache.Instance["PopListKey"].ToString());
+				if (popResult != null && checkPop(popResult))
+				{
+					advertisement.AddImg(popResult.data);
+				}
+				WebResult<List<Api_AdverImg>> imgResult = WebApi.GetImgList(cs, JalviZo.Common.Cache.Instance["f757979afafc4b3e82c62de58c512014"].ToString());
+				if (imgResult != null && checkImg(imgResult))
+				{
+					advertisement.AddImg(imgResult.data);
+				}
+				WebResult<List<Api_AdverText>> textResult = WebApi.GetTextList(cs, JalviZo.Common.Cache.Instance["acc67a3724c44bdf893d6984a574d2ab"].ToString());
+				if (textResult != null && checkText(textResult))
+				{
+					advertisement.AddText(textResult.data);
+				}
+				// Images are downloaded whenever data is present, even if the check above rejected
+				// the result.
+				if (imgResult != null && imgResult.data != null)
+				{
+					LoadADImages(imgResult.data);
+				}
+				if (popResult != null && popResult.data != null)
+				{
+					LoadPopImages(popResult.data);
+				}
+			}
+			catch
+			{
+			}
+			// Runs even when loading failed, since the empty catch swallows every error; ShowAD
+			// then works with whatever was cleared or added.
+			YyWAflulr.Start();
+			ShowAD();
+		}
+
+		/// <summary>
+		/// 加载轮播图
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void LoadADImages(List<Api_AdverImg> adList)
+		{
+			WebClient webClient;
+			string text;
+			// One client is reused for every file; a failed download skips only that ad.
+			webClient = new WebClient();
+			foreach (Api_AdverImg ad in adList)
+			{
+				try
+				{
+					text = cs + ad.AD_ImgUrl;
+					string imgDownloadPath = AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "ADImg\\";
+					// The local name is the URL's file name, so ads sharing a name overwrite each
+					// other.
+					webClient.DownloadFile(text, string.Concat(imgDownloadPath, Path.GetFileName(text)));
+				}
+				catch
+				{
+				}
+			}
+		}
+
+		/// <summary>
+		/// 加载弹出广告
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void LoadPopImages(List<Api_AdverPop> adList)
+		{
+			WebClient webClient;
+			string text;
+			webClient = new WebClient();
+			foreach (Api_AdverPop ad in adList)
+			{
+				try
+				{
+					text = cs + ad.AD_ImgUrl;
+					string imgDownloadPath = AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "ADPop\\";
+					webClient.DownloadFile(text, string.Concat(imgDownloadPath, Path.GetFileName(text)));
+				}
+				catch
+				{
+				}
+			}
+		}
+
+		/// <summary>
+		/// 显示统计信息
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void ShowTotalData()
+		{
+			MemCard memCard = new MemCard();
+			ct = memCard.GetReportList("TodayFilter").Tables[0].Rows.Count;
+			aaFFHZ05c = memCard.GetReportList("YesterdayFilter").Tables[0].Rows.Count;
+			// Growth ratio is (today - yesterday) / yesterday; zero yesterday yields 0 rather than
+			// dividing by zero. Example: 12 today, 8 yesterday gives 0.5.
+			DaOPR4BnQ = (aaFFHZ05c == 0) ? 0m : ((decimal)ct - aaFFHZ05c) / aaFFHZ05c;
+			OrderLog orderLog = new OrderLog();
+			TGCIw3KqY = orderLog.GetTodayMoney("TodayFilter").ToString("#0.00");
+			sMIeeyK6m = orderLog.GetTodayMoney("YesterdayFilter").ToString("#0.00");
+			// Amounts are rounded to two decimals as strings first, so the ratio uses the
+			// displayed values, not the raw totals.
+			Impz9RGle = (Convert.ToDecimal(sMIeeyK6m) == 0m) ? 0m : (Convert.ToDecimal(TGCIw3KqY) - Convert.ToDecimal(sMIeeyK6m)) / Convert.ToDecimal(sMIeeyK6m);
+			Recharge recharge = new Recharge();
+			yHMxZUPgc = recharge.GetRecMoney("TodayFilter").ToString("#0.00");
+			cu = recharge.GetRecMoney("YesterdayFilter").ToString("#0.00");
+			nS9NKqb0Y = (Convert.ToDecimal(cu) == 0m) ? 0m : (Convert.ToDecimal(yHMxZUPgc) - Convert.ToDecimal(cu)) / Convert.ToDecimal(cu);
+			InitChart();
+			// Statistics are computed by the caller's thread; only the UI update is marshalled to
+			// the dispatcher.
+			Dispatcher.Invoke(new MainFormHistoryHandler(InitComplete), new object[0]);
+		}
+
+		/// <summary>
+		/// 初始化协实现
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void InitComplete()
+		{
+			// Uses the dictionary built by InitChart, so it must run after ShowTotalData has
+			// filled it.
+			CreateChartSpline(JNKCE41dHN);
+			loading.Visibility = Visibility.Hidden;
+			loading_1.Visibility = Visibility.Hidden;
+			loading_2.Visibility = Visibility.Hidden;
+			loading_3.Visibility = Visibility.Hidden;
+			loading_4.Visibility = Visibility.Hidden;
+			loading_5.Visibility = Visibility.Hidden;
+			loading_Arrow1.Visibility = Visibility.Hidden;
+			loading_Arrow2.Visibility = Visibility.Hidden;
+			loading_Arrow3.Visibility = Visibility.Hidden;
+			newMen_Today.Text = ct.ToString();
+			newMen_Yesterday.Text = aaFFHZ05c.ToString();
+			newCash_Today.Text = TGCIw3KqY;
+			newCash_Yesterday.Text = sMIeeyK6m;
+			newMoney_Today.Text = yHMxZUPgc;
+			newMoney_Yesterday.Text = cu;
+			ScaleTransform renderTransform = new ScaleTransform();
+			renderTransform.ScaleY = -1.0;
+			renderTransform.ScaleX = 1.0;
+			ScaleTransform renderTransform2 = new ScaleTransform();
+			renderTransform2.ScaleY = 1.0;
+			renderTransform2.ScaleX = 1.0;
+			TransformGroup transformGroup = new TransformGroup();
+			transformGroup.Children.Add(renderTransform);
+			TransformGroup transformGroup2 = new TransformGroup();
+			transformGroup2.Children.Add(renderTransform2);
+			Arrow_NewMem.RenderTransformOrigin = new Point(0.5, 0.5);
+			Arrow_RMoney.RenderTransformOrigin = new Point(0.5, 0.5);
+			Arrow_CMoney.RenderTransformOrigin = new Point(0.5, 0.5);
+			// A positive ratio flips the arrow vertically around its centre; zero or negative
+			// keeps it unflipped, so "no change" looks the same as a decline.
+			Arrow_NewMem.RenderTransform = (DaOPR4BnQ > 0m) ? transformGroup : transformGroup2;
+			Arrow_RMoney.RenderTransform = (nS9NKqb0Y > 0m) ? transformGroup : transformGroup2;
+			Arrow_CMoney.RenderTransform = (Impz9RGle > 0m) ? transformGroup : transformGroup2;
+			decimal num = new decimal(9.999);
+			// Ratios beyond ±9.999 (over ±999.99%) show "--" instead of a percentage; e.g. 0.25
+			// shows "25.00%".
+			Arrow_NewMem_P.Text = ((DaOPR4BnQ > num || DaOPR4BnQ < -num) ? "--" : ((DaOPR4BnQ * 100m).ToString("#0.00") + "%"));
+			Arrow_RMoney_P.Text = ((nS9NKqb0Y > num || nS9NKqb0Y < -num) ? "--" : ((nS9NKqb0Y * 100m).ToString("#0.00") + "%"));
+			Arrow_CMoney_P.Text = ((Impz9RGle > num || Impz9RGle < -num) ? "--" : ((Impz9RGle * 100m).ToString("#0.00") + "%"));
+			Arrow_NewMem.Visibility = Visibility.Visible;
+			Arrow_RMoney.Visibility = Visibility.Visible;
+			Arrow_CMoney.Visibility = Visibility.Visible;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void InitChart()
+		{
+			DataSet memCountList = new MemCard().GetMemCountList();
+			JNKCE41dHN = new Dictionary<string, int>();
+			// Seeds all 16 days, oldest first, with zero so days without rows still plot and the
+			// chart keeps date order.
+			for (int days = 15; days >= 0; days--)
+			{
+				JNKCE41dHN.Add(DateTime.Now.AddDays(-days).ToString("MM月dd日"), 0);
+			}
+			foreach (DataRow row in memCountList.Tables[0].Rows)
+			{
+				// Keys must match the "MM月dd日" format above; a C_DAY not among the seeded days
+				// adds a new key instead of failing.
+				JNKCE41dHN[row["C_DAY"].ToString()] = ConvertHelper.ToInt(row["C_COUNT"].ToString());
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void btnRemind_Click(object sender, RoutedEventArgs e)
+		{
+			SystemRemind systemRemind;
+			// The reminder dot is hidden before the modal dialog opens, whatever the dialog does.
+			dot.Visibility = Visibility.Hidden;
+			systemRemind = new SystemRemind();
+			systemRemind.ShowDialog();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void GetSystemRemind()
+		{
+			RemindLog remindLog;
+			remindLog = new RemindLog();
+			remindLog.GetModelList(DateTime.Now);
+		}
+	}
+}
