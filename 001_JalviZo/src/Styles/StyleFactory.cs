@@ -15,7 +15,7 @@ namespace Styles
                 // Both fill colours get the same index, so the banded pattern looks like one solid
                 // colour.
                 style.FillForegroundColor = bgColor;
-                style.FillPattern = FillPatternType.THIN_VERT_BANDS;
+                style.FillPattern = FillPattern.ThinVerticalBands;
                 style.FillBackgroundColor = bgColor;
                 IFont font = isw.CreateFont();
                 font.Color = fontColor;
@@ -27,7 +27,7 @@ namespace Styles
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public static ICellStyle CreateBorderedCellStyle(HSSFWorkbook isw, IFont font, HSSFColor bgColor, FillPatternType pattern, HSSFColor bgFontColor, HorizontalAlignment alignment, VerticalAlignment verticalAlignment)
+            public static ICellStyle CreateBorderedCellStyle(HSSFWorkbook isw, IFont font, HSSFColor bgColor, FillPattern pattern, HSSFColor bgFontColor, HorizontalAlignment alignment, VerticalAlignment verticalAlignment)
             {
                 ICellStyle style = isw.CreateCellStyle();
                 style.FillPattern = pattern;
@@ -36,22 +36,22 @@ namespace Styles
                 // A null colour leaves that fill colour at the workbook's default.
                 if (bgColor != null)
                 {
-                    style.FillForegroundColor = bgColor.GetIndex();
+                    style.FillForegroundColor = bgColor.Indexed;
                 }
                 if (bgFontColor != null)
                 {
                     // The second fill colour only shows through the gaps of a patterned fill.
-                    style.FillBackgroundColor = bgFontColor.GetIndex();
+                    style.FillBackgroundColor = bgFontColor.Indexed;
                 }
                 if (font != null)
                 {
                     // The font is shared, not copied, so later changes to it affect this style.
                     style.SetFont(font);
                 }
-                style.BorderBottom = BorderStyle.THIN;
-                style.BorderLeft = BorderStyle.THIN;
-                style.BorderRight = BorderStyle.THIN;
-                style.BorderTop = BorderStyle.THIN;
+                style.BorderBottom = BorderStyle.Thin;
+                style.BorderLeft = BorderStyle.Thin;
+                style.BorderRight = BorderStyle.Thin;
+                style.BorderTop = BorderStyle.Thin;
                 return style;
             }
     }
