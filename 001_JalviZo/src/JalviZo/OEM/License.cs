@@ -14,5 +14,18 @@ namespace JalviZo.OEM
 		{
 			get { return OBDEDEXType.Normal; }
 		}
+
+		// added by h-setup: the settings form's licence checks.
+		/// <summary>The trial shows the system images tab.</summary>
+		public static bool IsShowSystemImg
+		{
+			get { return true; }
+		}
+
+		/// <summary>No key dongle: empty.</summary>
+		public static string KeyDogString
+		{
+			get { return ""; }
+		}
 	}
 }

@@ -159,8 +159,8 @@ namespace JalviZo.FormUI.FormsSetup
             strSysConfig.Append(StringTable.StringDecoder.cSH4EVvjj(481576) + (initPointForbidCheck.Checked ? 1 : 0) + StringTable.StringDecoder.cSH4EVvjj(481632));
             strSysConfig.Append(StringTable.StringDecoder.cSH4EVvjj(481640) + (plushCardCheck.Checked ? 1 : 0) + StringTable.StringDecoder.cSH4EVvjj(481684));
             strSysConfig.Append(StringTable.StringDecoder.cSH4EVvjj(481692) + (cardIdCheck.Checked ? 1 : 0) + StringTable.StringDecoder.cSH4EVvjj(481738));
-            strSysConfig.Append(StringTable.StringDecoder.cSH4EVvjj(481746) + (cardOptionCheck.Checked ? 1 : 0) + StringTable.StringDecoder.cSH4EVvjj(481796));
-            strSysConfig.Append(StringTable.StringDecoder.cSH4EVvjj(481804) + (memOptionCheck.Checked ? 1 : 0) + StringTable.StringDecoder.cSH4EVvjj(481846));
+            strSysConfig.Append(StringTable.StringDecoder.cSH4EVvjj(481746) + (newPayOptionCheck.Checked ? 1 : 0) + StringTable.StringDecoder.cSH4EVvjj(481796));
+            strSysConfig.Append(StringTable.StringDecoder.cSH4EVvjj(481804) + (memberOptionCheck.Checked ? 1 : 0) + StringTable.StringDecoder.cSH4EVvjj(481846));
             strSysConfig.Append(StringTable.StringDecoder.cSH4EVvjj(481854) + (signInCheck.Checked ? 1 : 0) + StringTable.StringDecoder.cSH4EVvjj(481894));
             strSysConfig.Append(StringTable.StringDecoder.cSH4EVvjj(481902) + signInPointBox.Text + StringTable.StringDecoder.cSH4EVvjj(481956));
             strSysConfig.Append(StringTable.StringDecoder.cSH4EVvjj(481964) + (firstSignCheck.Checked ? 1 : 0) + StringTable.StringDecoder.cSH4EVvjj(482002));

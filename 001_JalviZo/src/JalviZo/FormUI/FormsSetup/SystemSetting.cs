@@ -23,7 +23,7 @@ namespace JalviZo.FormUI.FormsSetup
             string[] array = INTConfig.GetShopInformation();
             this.shopNameBox.Text = array[0];
             this.shopPhoneBox.Text = array[1];
-            this.iKl487Spym.Text = array[2];
+            this.shopNoteBox.Text = array[2];
             this.shopAddressBox.Text = array[3];
             this.pointNumberBox.Text = INTConfig.Point_Number.ToString();
             this.pointCashBox.Text = INTConfig.Point_Cash.ToString();
@@ -39,8 +39,8 @@ namespace JalviZo.FormUI.FormsSetup
             this.initPointForbidCheck.Checked = INTConfig.Member_NotAllowInitPoint;
             this.plushCardCheck.Checked = INTConfig.Member_IsPlushCard;
             this.cardIdCheck.Checked = INTConfig.Member_IsCardmianID;
-            this.uLBAXBFOCi.Checked = INTConfig.Member_IsRepeatMobile;
-            this.YtSAMWkhjB.Checked = INTConfig.Exp_IsMustCardPay;
+            this.memberOptionCheck.Checked = INTConfig.Member_IsRepeatMobile;
+            this.newPayOptionCheck.Checked = INTConfig.Exp_IsMustCardPay;
             this.signInCheck.Checked = INTConfig.Member_IsQianDao;
             // When sign-in is off, the box shows 0 and is made read-only, so the saved point value
             // is hidden rather than shown.
@@ -80,10 +80,10 @@ namespace JalviZo.FormUI.FormsSetup
                 this.birthSmsDayBox.ReadOnly = true;
             }
             this.memPriceCheck.Checked = INTConfig.SysIsMemPrice;
-            this.Vpde0LAIF5.Checked = INTConfig.SysIsMemDay;
+            this.memDayCheck.Checked = INTConfig.SysIsMemDay;
             // The enabled state follows the member-day check as it was loaded. Edits to the check
             // afterwards are not reflected here.
-            if (this.Vpde0LAIF5.Checked)
+            if (this.memDayCheck.Checked)
             {
                 this.memDayStartPicker.Enabled = true;
                 this.memDayEndPicker.Enabled = true;
@@ -134,7 +134,7 @@ namespace JalviZo.FormUI.FormsSetup
             {
                 if (staffMoneyType == 2)
                 {
-                    this.icoeUQck4M.Checked = true;
+                    this.staffMoneyTypeTwoRadio.Checked = true;
                 }
             }
             else
@@ -158,7 +158,7 @@ namespace JalviZo.FormUI.FormsSetup
             }
             else if (INTConfig.Order_DecimalType == 1)
             {
-                this.cameN5LcMD.Checked = true;
+                this.decimalOneRadio.Checked = true;
             }
             else
             {
@@ -232,7 +232,7 @@ namespace JalviZo.FormUI.FormsSetup
                     break;
 
                 case 2:
-                    DS3ArPIDD4.Checked = true;
+                    printTypeTwoRadio.Checked = true;
                     break;
 
                 case 3:
@@ -256,7 +256,7 @@ namespace JalviZo.FormUI.FormsSetup
             this.goodsExpPrintCheck.Checked= INTConfig.GoodsExpPrint;
             this.goodsExpPrintCount.Value=INTConfig.num_GoodsExpPrint;
             this.quickExpPrintCheck.Checked= INTConfig.QuickExpPrint;
-            this.cDVlLoqugE.Value= INTConfig.num_QuickExpPrint;
+            this.quickExpPrintCount.Value= INTConfig.num_QuickExpPrint;
             this.countExpPrintCheck.Checked= INTConfig.CountExpPrint;
             this.countExpPrintCount.Value=INTConfig.num_CountExpPrint;
             this.pointExpPrintCheck.Checked= INTConfig.PointExpPrint;
@@ -274,7 +274,7 @@ namespace JalviZo.FormUI.FormsSetup
                     break;
 
                 case 1:
-                    oRjetexNpI.Checked = true;
+                    orderTypeRadio1.Checked = true;
                     break;
 
                 case 2:
@@ -286,7 +286,7 @@ namespace JalviZo.FormUI.FormsSetup
                     break;
 
                 case 4:
-                    t2newXIoC2.Checked = true;
+                    orderTypeRadio4.Checked = true;
                     break;
 
                 case 5:
@@ -390,7 +390,7 @@ namespace JalviZo.FormUI.FormsSetup
             // The two staff-money radios are enabled only while staff commission is checked. This
             // has to run after LoadSettings, because only then does the check box hold the saved
             // value.
-            this.icoeUQck4M.Enabled = (this.staffMoneyTypeOneRadio.Enabled = this.staffCommissionCheck.Checked);
+            this.staffMoneyTypeTwoRadio.Enabled = (this.staffMoneyTypeOneRadio.Enabled = this.staffCommissionCheck.Checked);
             this.printCardEnableCheck.Checked = PrintCardConfig.Enable;
             // The license group shows only when the key string matches one fixed value.
             this.licenseGroupBox.Visible = (StringDecoder.cSH4EVvjj(479076) == JalviZo.OEM.License.KeyDogString);
