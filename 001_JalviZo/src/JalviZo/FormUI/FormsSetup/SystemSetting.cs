@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.Drawing.Printing;
+using System.IO;
+using System.IO.Ports;
 using System.Windows.Forms;
 using StringTable;
 using JalviZo.Common;
@@ -12,6 +15,42 @@ namespace JalviZo.FormUI.FormsSetup
 {
     public partial class SystemSetting : FormKeyShortcutSkin
     {
+        private INIFile iniFile;
+
+        /// <summary>
+        /// Raised after a save that changed the shop name, so the main window can retitle itself.
+        /// </summary>
+        public event Action UpdateTitleEvent;
+
+        public SystemSetting()
+        {
+            this.InitializeControls();
+            this.iniFile = new INIFile();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// Fills the recording format list and selects the saved format.
+        /// </summary>
+        private void BindRecFormat()
+        {
+            this.recordFormatBox.Items.Clear();
+            this.recordFormatBox.Items.Add("WAV");
+            this.recordFormatBox.Items.Add("MP3");
+            if (INTConfig.Sys_Recformat >= 0 && INTConfig.Sys_Recformat < this.recordFormatBox.Items.Count)
+            {
+                this.recordFormatBox.SelectedIndex = INTConfig.Sys_Recformat;
+            }
+        }
+
         /// <summary>
         /// Copies every saved INTConfig option into its control. It reads only and writes nothing
         /// back.
@@ -424,6 +463,358 @@ namespace JalviZo.FormUI.FormsSetup
         private void OnSaveRequested(object e, EventArgs m)
         {
             this.SaveSettings();
+        }
+
+        // ---- The handlers the designer wires. ----
+
+        private void OnFormActivated(object sender, EventArgs e)
+        {
+            // Nothing is kept in step with other windows; the values were read on Load.
+        }
+
+        private void OnFormClosed(object sender, FormClosedEventArgs e)
+        {
+            this.directoryEntry.Dispose();
+        }
+
+        private void OnCloseClick(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        /// <summary>
+        /// Puts the saved settings back into the form, dropping the edits not yet saved.
+        /// </summary>
+        private void OnResetClick(object sender, EventArgs e)
+        {
+            this.LoadSettings();
+            this.BindRecFormat();
+            this.staffMoneyTypeTwoRadio.Enabled = (this.staffMoneyTypeOneRadio.Enabled = this.staffCommissionCheck.Checked);
+            this.OnLicenseResetClick(sender, e);
+        }
+
+        /// <summary>
+        /// Number boxes take digits, one decimal point and editing keys only.
+        /// </summary>
+        private void OnNumberKeyPress(object sender, KeyPressEventArgs e)
+        {
+            TextBox box = sender as TextBox;
+            if (char.IsDigit(e.KeyChar) || char.IsControl(e.KeyChar))
+            {
+                return;
+            }
+            if (e.KeyChar == '.' && box != null && box.Text.IndexOf('.') == -1)
+            {
+                return;
+            }
+            e.Handled = true;
+        }
+
+        private void OnSignInCheckedChanged(object sender, EventArgs e)
+        {
+            this.signInPointBox.ReadOnly = !this.signInCheck.Checked;
+        }
+
+        private void OnFirstSignLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            this.infoToolTip.Show("Checked: points are given for a member's first sign-in only.", this.firstSignLink, 0, this.firstSignLink.Height, 5000);
+        }
+
+        private void OnPastSmsCheckedChanged(object sender, EventArgs e)
+        {
+            this.pastSmsDayBox.ReadOnly = !this.pastSmsCheck.Checked;
+        }
+
+        private void OnBirthSmsCheckedChanged(object sender, EventArgs e)
+        {
+            this.birthSmsDayBox.ReadOnly = !this.birthSmsCheck.Checked;
+        }
+
+        /// <summary>
+        /// Confirms the option when it is switched on by a click.
+        /// </summary>
+        private void OnAutoLessenLevelClick(object sender, EventArgs e)
+        {
+            this.ConfirmOption(this.autoLessenLevelCheck, "Members will be moved down a level automatically when they no longer meet their level. Switch it on?");
+        }
+
+        private void OnAllowEditMoneyClick(object sender, EventArgs e)
+        {
+            this.ConfirmOption(this.allowEditMoneyCheck, "Operators will be able to edit members' balances and points directly. Switch it on?");
+        }
+
+        private void ConfirmOption(CheckBox box, string question)
+        {
+            if (box.Checked && MessageBox.Show(question, this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            {
+                box.Checked = false;
+            }
+        }
+
+        private void OnMemDayCheckedChanged(object sender, EventArgs e)
+        {
+            bool on = this.memDayCheck.Checked;
+            this.memDayStartPicker.Enabled = on;
+            this.memDayEndPicker.Enabled = on;
+            this.memDayMonthTimeBox.Enabled = on;
+            this.memDayDiscountBox.Enabled = on;
+            this.memDayTypeOneRadio.Enabled = on;
+            this.memDayTypeZeroRadio.Enabled = on;
+        }
+
+        private void OnMemDayMonthLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            this.infoToolTip.Show("By month: the day of each month (1-31) that is member day.", this.memDayMonthLink, 0, this.memDayMonthLink.Height, 5000);
+        }
+
+        private void OnMemDayDiscountLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            this.infoToolTip.Show("The discount rate members get on member day, e.g. 0.9 for 10% off.", this.memDayDiscountLink, 0, this.memDayDiscountLink.Height, 5000);
+        }
+
+        private void OnStaffCommissionCheckedChanged(object sender, EventArgs e)
+        {
+            this.staffMoneyTypeTwoRadio.Enabled = (this.staffMoneyTypeOneRadio.Enabled = this.staffCommissionCheck.Checked);
+        }
+
+        /// <summary>
+        /// The print items and their copy counts can be set only while automatic printing is on.
+        /// </summary>
+        private void OnAutoPrintCheckedChanged(object sender, EventArgs e)
+        {
+            bool on = this.autoPrintCheck.Checked;
+            foreach (Control control in new Control[] {
+                this.registerPrintCheck, this.registerPrintCount, this.rechargePrintCheck, this.rechargePrintCount,
+                this.countPrintCheck, this.countPrintCount, this.goodsExpPrintCheck, this.goodsExpPrintCount,
+                this.quickExpPrintCheck, this.quickExpPrintCount, this.countExpPrintCheck, this.countExpPrintCount,
+                this.pointExpPrintCheck, this.pointExpPrintCount, this.signPrintCheck, this.signPrintCount,
+                this.reportPrintCheck, this.reportPrintCount })
+            {
+                control.Enabled = on;
+            }
+        }
+
+        private void OnAutoPhoneCheckedChanged(object sender, EventArgs e)
+        {
+            bool on = this.autoPhoneCheck.Checked;
+            this.autoRecordCheck.Enabled = on;
+            this.recordFormatBox.Enabled = on;
+            this.recordPathBox.Enabled = on;
+            this.recordPathBrowseButton.Enabled = on;
+        }
+
+        private void OnUseIcCardCheckedChanged(object sender, EventArgs e)
+        {
+            this.icCardTypeBox.Enabled = this.useIcCardCheck.Checked;
+            this.icCardTestButton.Enabled = this.useIcCardCheck.Checked;
+        }
+
+        private void OnPrintCardEnableCheckedChanged(object sender, EventArgs e)
+        {
+            bool on = this.printCardEnableCheck.Checked;
+            this.printCardTypeBox.Enabled = on;
+            this.spPasswordLink.Enabled = on;
+            if (!on)
+            {
+                this.spPasswordBox.Enabled = false;
+                this.spPasswordConfirmBox.Enabled = false;
+            }
+        }
+
+        /// <summary>
+        /// Opens the password boxes for a new card printer password.
+        /// </summary>
+        private void OnSpPasswordLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            this.spPasswordBox.Enabled = true;
+            this.spPasswordConfirmBox.Enabled = true;
+            this.spPasswordBox.Focus();
+            this.spPasswordBox.SelectAll();
+        }
+
+        private void OnPrintCardTypeLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            this.infoToolTip.Show("Card printer in use: " + this.printCardTypeBox.Text, this.printCardTypeLink, 0, this.printCardTypeLink.Height, 5000);
+        }
+
+        /// <summary>
+        /// This edition is the trial: no key is accepted and nothing is saved.
+        /// </summary>
+        private void OnLicenseSaveClick(object sender, EventArgs e)
+        {
+            MessageBox.Show("This is the trial edition: no licence key is accepted, nothing was changed.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            this.OnLicenseResetClick(sender, e);
+        }
+
+        /// <summary>
+        /// Puts the saved card printer settings back into the group.
+        /// </summary>
+        private void OnLicenseResetClick(object sender, EventArgs e)
+        {
+            this.printCardEnableCheck.Checked = PrintCardConfig.Enable;
+            this.spPasswordBox.Text = (this.spPasswordConfirmBox.Text = Skin.Control.DEncrypt.DEncrypt.Decrypt(PrintCardConfig.SpPassword));
+            this.spPasswordBox.Enabled = false;
+            this.spPasswordConfirmBox.Enabled = false;
+        }
+
+        private void OnBackupBrowseClick(object sender, EventArgs e)
+        {
+            this.BrowseFolder(this.backupPathBox);
+        }
+
+        private void OnMemPhotoBrowseClick(object sender, EventArgs e)
+        {
+            this.BrowseFolder(this.memPhotoPathBox);
+        }
+
+        private void OnRecordPathBrowseClick(object sender, EventArgs e)
+        {
+            this.BrowseFolder(this.recordPathBox);
+        }
+
+        private void BrowseFolder(TextBox box)
+        {
+            if (Directory.Exists(box.Text))
+            {
+                this.folderDialog.SelectedPath = box.Text;
+            }
+            if (this.folderDialog.ShowDialog(this) == DialogResult.OK)
+            {
+                box.Text = this.folderDialog.SelectedPath;
+            }
+        }
+
+        private void OnBackupOpenClick(object sender, EventArgs e)
+        {
+            this.OpenFolder(this.backupPathBox.Text);
+        }
+
+        private void OnMemPhotoOpenClick(object sender, EventArgs e)
+        {
+            this.OpenFolder(this.memPhotoPathBox.Text);
+        }
+
+        private void OpenFolder(string path)
+        {
+            if (path.Trim() == "" || !Directory.Exists(path))
+            {
+                MessageBox.Show("The folder does not exist: " + path, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            try
+            {
+                Process.Start(path);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("The folder cannot be opened: " + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+
+        /// <summary>
+        /// Copies the database file into the backup folder under a name with the date and time.
+        /// </summary>
+        private void OnBackupRunClick(object sender, EventArgs e)
+        {
+            string folder = this.backupPathBox.Text.Trim();
+            if (folder == "")
+            {
+                MessageBox.Show("Choose the backup folder first.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            try
+            {
+                Directory.CreateDirectory(folder);
+                string source = DbHelperSQL.DbPath;
+                string target = Path.Combine(folder, Path.GetFileNameWithoutExtension(source) + "_" + DateTime.Now.ToString("yyyyMMddHHmmss") + Path.GetExtension(source));
+                File.Copy(source, target, true);
+                PublicMethod.AddSysLog(INTConfig.CurrentMaster, "Backup", target);
+                MessageBox.Show("The database was backed up to " + target, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("The backup failed: " + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void OnTopImageClick(object sender, EventArgs e)
+        {
+            this.firstImageDialog.ShowDialog(this);
+        }
+
+        private void OnMiddleImageClick(object sender, EventArgs e)
+        {
+            this.secondImageDialog.ShowDialog(this);
+        }
+
+        private void OnBottomImageClick(object sender, EventArgs e)
+        {
+            this.thirdImageDialog.ShowDialog(this);
+        }
+
+        private void OnFirstImageFileOk(object sender, CancelEventArgs e)
+        {
+            this.topImagePathBox.Text = this.firstImageDialog.FileName;
+            this.topImagePicture.ImageLocation = this.firstImageDialog.FileName;
+        }
+
+        private void OnSecondImageFileOk(object sender, CancelEventArgs e)
+        {
+            this.middleImagePathBox.Text = this.secondImageDialog.FileName;
+            this.middleImagePicture.ImageLocation = this.secondImageDialog.FileName;
+        }
+
+        private void OnThirdImageFileOk(object sender, CancelEventArgs e)
+        {
+            this.bottomImagePathBox.Text = this.thirdImageDialog.FileName;
+            this.bottomImagePicture.ImageLocation = this.thirdImageDialog.FileName;
+        }
+
+        /// <summary>
+        /// Writes the test text to the serial port chosen here (else the saved one).
+        /// </summary>
+        private void OnPortTestClick(object sender, EventArgs e)
+        {
+            string port = this.portBox.Text != "" ? this.portBox.Text : INTConfig.G_Port;
+            string baud = this.baudBox.Text != "" ? this.baudBox.Text : INTConfig.G_Buad;
+            try
+            {
+                using (SerialPort serial = new SerialPort(port, int.Parse(baud)))
+                {
+                    serial.WriteTimeout = 2000;
+                    serial.Open();
+                    serial.WriteLine(this.portTestBox.Text);
+                }
+                MessageBox.Show("Sent to " + port + ": " + this.portTestBox.Text, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("The port " + port + " (" + baud + ") cannot be used: " + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+
+        /// <summary>
+        /// Reads one card from the reader on the serial port chosen here (else the saved one): the
+        /// reader sends the card number as a line.
+        /// </summary>
+        private void OnIcCardTestClick(object sender, EventArgs e)
+        {
+            string port = this.portBox.Text != "" ? this.portBox.Text : INTConfig.G_Port;
+            string baud = this.baudBox.Text != "" ? this.baudBox.Text : INTConfig.G_Buad;
+            try
+            {
+                using (SerialPort serial = new SerialPort(port, int.Parse(baud)))
+                {
+                    serial.ReadTimeout = 5000;
+                    serial.Open();
+                    string card = serial.ReadLine().Trim();
+                    MessageBox.Show("Card read (" + this.icCardTypeBox.Text + "): " + card, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("No card was read from " + port + ": " + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
         }
     }
 }
