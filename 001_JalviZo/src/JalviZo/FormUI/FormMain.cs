@@ -70,6 +70,9 @@ namespace JalviZo.FormUI
 		{
 			switch (((Control)sender).Tag.ToString())
 			{
+				case "系统全局设置":
+					OpenSystemSetting();
+					break;
 				default:
 					break;
 			}
