@@ -17,5 +17,9 @@ namespace JalviZo.Model
 		public int LevelCount { get; set; }
 		public decimal Percent { get; set; }
 		public decimal Point { get; set; }
+
+		// added by h-member: the points at which a member is raised to this level (0 = not by points);
+		// read by Program.UpdateMemberLevel.
+		public int LevelPoint { get; set; }
 	}
 }

@@ -1,0 +1,24 @@
+using System;
+using JalviZo.Common;
+using JalviZo.Model;
+
+namespace JalviZo.DAL
+{
+	public class CardByCount : JalviZo.IDAL.ICardByCount
+	{
+		/// <summary>
+		/// Remaining count of the member's count cards; the member is named by its member ID (CardmianID) or card number.
+		/// </summary>
+		public int GetCountNumber(string cardmianId)
+		{
+			object obj = DbHelperSQL.GetSingle("SELECT SUM(OverCount) FROM CardByCount WHERE CardID=@p0 OR CardID IN (SELECT CardID FROM MemCard WHERE CardmianID=@p0 AND CardmianID<>'')", cardmianId);
+			return obj == null ? 0 : Convert.ToInt32(obj);
+		}
+
+		internal static int Insert(DbTran tran, ModelCardByCount m)
+		{
+			return tran.Insert("INSERT INTO CardByCount(CardID,ReCountCode,GoodsID,MemID,IsPast,Msg,Money,CreateTime,PastTime,TotalCount,OverCount) VALUES(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10)",
+				m.CardID, m.ReCountCode, m.GoodsID, m.MemID, m.IsPast, m.Msg, m.Money, m.CreateTime, m.PastTime, m.TotalCount, m.OverCount);
+		}
+	}
+}

@@ -1,0 +1,175 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Text.RegularExpressions;
+using JalviZo.Common;
+using JalviZo.Model;
+
+namespace JalviZo.DAL
+{
+	public class MemCard : JalviZo.IDAL.IMemCard
+	{
+		/// <summary>
+		/// Table columns written from the model, in the order of Values(); CardState holds model.State.
+		/// </summary>
+		static readonly string[] columns = new string[] { "CardID", "Password", "Name", "Sex", "Mobile", "Photo", "LevelID", "Birthday_Month", "Birthday_Day", "BirthdayType", "IsPast", "PastTime", "Point", "Money", "TotalMoney", "PayMoney", "CardState", "IsPointAuto", "RefererID", "RefererCard", "RefererName", "CreateTime", "Remark", "Email", "CardmianID", "Birthday", "EnableBirthday", "MasterID", "PastDay", "FingerCode", "CarNumber", "CarBrand", "TotalCount", "OverCount" };
+		static readonly string[] fields = new string[] { "ID", "CardID", "Password", "Name", "Sex", "Mobile", "Photo", "LevelID", "Birthday_Month", "Birthday_Day", "BirthdayType", "IsPast", "PastTime", "Point", "Money", "TotalMoney", "PayMoney", "IsPointAuto", "RefererID", "RefererCard", "RefererName", "CreateTime", "Remark", "Email", "CardmianID", "Birthday", "EnableBirthday", "MasterID", "PastDay", "FingerCode", "CarNumber", "CarBrand", "TotalCount", "OverCount" };
+
+		static object[] Values(ModelMemCard m)
+		{
+			return new object[] { m.CardID, m.Password, m.Name, m.Sex, m.Mobile, m.Photo, m.LevelID, m.Birthday_Month, m.Birthday_Day, m.BirthdayType, m.IsPast, m.PastTime, m.Point, m.Money, m.TotalMoney, m.PayMoney, (int)m.State, m.IsPointAuto, m.RefererID, m.RefererCard, m.RefererName, m.CreateTime, m.Remark, m.Email, m.CardmianID, m.Birthday, m.EnableBirthday, m.MasterID, m.PastDay, m.FingerCode, m.CarNumber, m.CarBrand, m.TotalCount, m.OverCount };
+		}
+
+		public DataSet GetList(string strWhere)
+		{
+			return DbHelperSQL.Query("SELECT *,PastTime AS EndDate FROM MemCard" + DbHelperSQL.Where(strWhere));
+		}
+
+		/// <summary>
+		/// -1 the card number is taken, -3 the member ID (CardmianID) is taken, -2 the mobile is taken, 0 none.
+		/// </summary>
+		public int Exists(string cardId, string mobile, string cardmianId)
+		{
+			if (DbHelperSQL.Exists("SELECT COUNT(1) FROM MemCard WHERE CardID=@p0", cardId)) return -1;
+			if (!string.IsNullOrEmpty(cardmianId) && DbHelperSQL.Exists("SELECT COUNT(1) FROM MemCard WHERE CardmianID=@p0", cardmianId)) return -3;
+			if (!string.IsNullOrEmpty(mobile) && DbHelperSQL.Exists("SELECT COUNT(1) FROM MemCard WHERE Mobile=@p0", mobile)) return -2;
+			return 0;
+		}
+
+		/// <summary>
+		/// -1 when another member holds the mobile, else 0.
+		/// </summary>
+		public int Exists(int id, string mobile)
+		{
+			return DbHelperSQL.Exists("SELECT COUNT(1) FROM MemCard WHERE Mobile=@p0 AND ID<>@p1", mobile, id) ? -1 : 0;
+		}
+
+		public ModelMemCard GetModel(int id)
+		{
+			return ToModel(DbHelperSQL.Query("SELECT * FROM MemCard WHERE ID=@p0", id));
+		}
+
+		public ModelMemCard GetModel(string cardId)
+		{
+			return ToModel(DbHelperSQL.Query("SELECT * FROM MemCard WHERE CardID=@p0", cardId));
+		}
+
+		static ModelMemCard ToModel(DataSet ds)
+		{
+			if (ds.Tables[0].Rows.Count == 0) return null;
+			DataRow row = ds.Tables[0].Rows[0];
+			ModelMemCard model = new ModelMemCard();
+			DB2ModelConver.DataRow2Model(row, model, fields);
+			if (row["CardState"] != DBNull.Value) model.State = (CardState)Convert.ToInt32(row["CardState"]);
+			return model;
+		}
+
+		/// <summary>
+		/// Adds the member with its opening logs in one transaction; returns the new ID, 0 on failure.
+		/// </summary>
+		public int AddMem(ModelMemCard model, Hashtable custom, List<ModelCardByCount> counts, List<ModelRechargeLog> recharges, List<ModelPointLog> points, List<ModelRemindRule> reminds)
+		{
+			try
+			{
+				using (DbTran tran = DbHelperSQL.BeginTran())
+				{
+					int id = tran.Insert("INSERT INTO MemCard(" + string.Join(",", columns) + ") VALUES(" + Marks(0, columns.Length) + ")", Values(model));
+					model.ID = id;
+					SetCustom(tran, id, custom);
+					foreach (ModelRechargeLog log in recharges)
+					{
+						log.MemID = id;
+						log.CardID = model.CardID;
+						log.MemName = model.Name;
+						Recharge.Insert(tran, log);
+					}
+					foreach (ModelCardByCount count in counts)
+					{
+						count.CardID = model.CardID;
+						count.MemID = id;
+						CardByCount.Insert(tran, count);
+					}
+					foreach (ModelPointLog log in points)
+					{
+						PointLog.Insert(tran, log);
+						// Points given to another card (the referrer) are added to its balance of points.
+						if (log.CardID != model.CardID)
+						{
+							tran.Execute("UPDATE MemCard SET Point=Point+@p0 WHERE CardID=@p1", (int)log.Point, log.CardID);
+						}
+					}
+					foreach (ModelRemindRule rule in reminds)
+					{
+						RemindRule.Insert(tran, rule);
+					}
+					tran.Commit();
+					return id;
+				}
+			}
+			catch (Exception)
+			{
+				return 0;
+			}
+		}
+
+		/// <summary>
+		/// Saves the member's details on its row (ID); counts stay as the count cards keep them. Returns 0 on failure.
+		/// </summary>
+		public int UpdateMem(ModelMemCard model, Hashtable custom, List<ModelRemindRule> reminds)
+		{
+			try
+			{
+				using (DbTran tran = DbHelperSQL.BeginTran())
+				{
+					int n = columns.Length - 2;
+					string sets = string.Join(",", columns.Take(n).Select((c, i) => c + "=@p" + i));
+					List<object> values = Values(model).Take(n).ToList();
+					values.Add(model.ID);
+					int rows = tran.Execute("UPDATE MemCard SET " + sets + " WHERE ID=@p" + n, values.ToArray());
+					if (rows == 0) return 0;
+					SetCustom(tran, model.ID, custom);
+					foreach (ModelRemindRule rule in reminds)
+					{
+						RemindRule.Insert(tran, rule);
+					}
+					tran.Commit();
+					return model.ID;
+				}
+			}
+			catch (Exception)
+			{
+				return 0;
+			}
+		}
+
+		/// <summary>
+		/// Adds the given amounts to the member's balance, total stored value and points.
+		/// </summary>
+		public bool UpdateMoneyPoint(int id, decimal money, decimal totalMoney, int point)
+		{
+			return DbHelperSQL.ExecuteSql("UPDATE MemCard SET Money=Money+@p0,TotalMoney=TotalMoney+@p1,Point=Point+@p2 WHERE ID=@p3", money, totalMoney, point, id) > 0;
+		}
+
+		/// <summary>
+		/// Custom-field values: column name -> value, written to the member columns listed in CustomField.
+		/// </summary>
+		static void SetCustom(DbTran tran, int id, Hashtable custom)
+		{
+			if (custom == null) return;
+			foreach (DictionaryEntry entry in custom)
+			{
+				string column = entry.Key.ToString();
+				if (!Regex.IsMatch(column, "^[A-Za-z_][A-Za-z0-9_]*$")) continue;
+				if (tran.Query("SELECT ID FROM CustomField WHERE ColumnName=@p0", column).Tables[0].Rows.Count == 0) continue;
+				tran.Execute("UPDATE MemCard SET " + column + "=@p0 WHERE ID=@p1", entry.Value, id);
+			}
+		}
+
+		internal static string Marks(int first, int count)
+		{
+			return string.Join(",", Enumerable.Range(first, count).Select(i => "@p" + i));
+		}
+	}
+}

@@ -1,0 +1,53 @@
+using System;
+using JalviZo.Common;
+using JalviZo.Model;
+
+namespace JalviZo.DAL
+{
+	public class Recharge : JalviZo.IDAL.IRecharge
+	{
+		/// <summary>
+		/// Writes a recharge log, with its count card and staff commission when given.
+		/// </summary>
+		public bool Add(ModelRechargeLog recLog, ModelCardByCount countInfo, ModelStaffMoney staffMoney)
+		{
+			using (DbTran tran = DbHelperSQL.BeginTran())
+			{
+				Insert(tran, recLog);
+				if (countInfo != null) CardByCount.Insert(tran, countInfo);
+				if (staffMoney != null) StaffMoneyInsert(tran, staffMoney);
+				tran.Commit();
+				return true;
+			}
+		}
+
+		/// <summary>
+		/// Writes one recharge log.
+		/// </summary>
+		public bool Adds(ModelRechargeLog recLog)
+		{
+			using (DbTran tran = DbHelperSQL.BeginTran())
+			{
+				Insert(tran, recLog);
+				tran.Commit();
+				return true;
+			}
+		}
+
+		internal static int Insert(DbTran tran, ModelRechargeLog m)
+		{
+			if (string.IsNullOrEmpty(m.ReCode)) m.ReCode = "CZ" + DateTime.Now.ToString("yyyyMMddHHmmssffffff");
+			return tran.Insert("INSERT INTO RechargeLog(MemID,CardID,MemName,ReCode,Type,Money,GiveMoney,MoneyInfo,OperateInfo,MasterID,MasterName,Remark,RechargeTime) VALUES(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12)",
+				m.MemID, m.CardID, m.MemName, m.ReCode, (int)m.Type, m.Money, m.GiveMoney, m.MoneyInfo, m.OperateInfo, m.MasterID, m.MasterName, m.Remark, DateTime.Now);
+		}
+
+		/// <summary>
+		/// Writes one staff commission (StaffMoney); Type is the record type (0 person, 1 staff referral).
+		/// </summary>
+		internal static int StaffMoneyInsert(DbTran tran, ModelStaffMoney m)
+		{
+			return tran.Insert("INSERT INTO StaffMoney(StaffID,StaffName,Type,Money,OrderCode,GoodsID,GoodsName,MemID,MemCard,Remark,LogTime) VALUES(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10)",
+				m.StaffID, m.StaffName, m.Type, m.Money, m.OrderCode, m.GoodsID, m.GoodsName, m.MemID, m.MemCard, m.Remark, DateTime.Now);
+		}
+	}
+}

@@ -1,0 +1,7 @@
+namespace JalviZo.IDAL
+{
+	public interface ICardByCount
+	{
+		int GetCountNumber(string cardmianId);
+	}
+}

@@ -1,0 +1,10 @@
+using JalviZo.Model;
+
+namespace JalviZo.IDAL
+{
+	public interface IGoods
+	{
+		ModelGoods GetModel(int ID);
+		ModelGoods GetModelByCode(string goodsCode);
+	}
+}

@@ -1,0 +1,19 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using JalviZo.Model;
+
+namespace JalviZo.IDAL
+{
+	public interface IMemCard
+	{
+		DataSet GetList(string strWhere);
+		int Exists(string cardId, string mobile, string cardmianId);
+		int Exists(int id, string mobile);
+		ModelMemCard GetModel(int id);
+		ModelMemCard GetModel(string cardId);
+		int AddMem(ModelMemCard model, Hashtable custom, List<ModelCardByCount> counts, List<ModelRechargeLog> recharges, List<ModelPointLog> points, List<ModelRemindRule> reminds);
+		int UpdateMem(ModelMemCard model, Hashtable custom, List<ModelRemindRule> reminds);
+		bool UpdateMoneyPoint(int id, decimal money, decimal totalMoney, int point);
+	}
+}

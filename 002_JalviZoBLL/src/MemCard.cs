@@ -1,0 +1,106 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using JalviZo.Model;
+
+namespace JalviZo.BLL
+{
+	/// <summary>
+	/// 会员卡
+	/// </summary>
+	public class MemCard
+	{
+		private readonly JalviZo.IDAL.IMemCard dal = (JalviZo.IDAL.IMemCard)JalviZo.DALFty.DataAccess.CreateTypeObjectFactory("MemCard");
+
+		/// <summary>
+		/// 获得全部会员
+		/// </summary>
+		public DataSet GetList()
+		{
+			return dal.GetList("");
+		}
+
+		/// <summary>
+		/// 获得数据列表
+		/// </summary>
+		public DataSet GetList(string strWhere)
+		{
+			return dal.GetList(strWhere);
+		}
+
+		/// <summary>
+		/// 卡号 -1, 手机号 -2, 会员ID -3 已存在; 0 都不存在
+		/// </summary>
+		public int Exists(string cardId, string mobile, string cardmianId)
+		{
+			return dal.Exists(cardId, mobile, cardmianId);
+		}
+
+		/// <summary>
+		/// 手机号被其他会员使用时 -1
+		/// </summary>
+		public int Exists(int id, string mobile)
+		{
+			return dal.Exists(id, mobile);
+		}
+
+		/// <summary>
+		/// 按卡号得到会员
+		/// </summary>
+		public ModelMemCard NewGetModel(string cardId)
+		{
+			return dal.GetModel(cardId);
+		}
+
+		public ModelMemCard GetModel(int id)
+		{
+			return dal.GetModel(id);
+		}
+
+		/// <summary>
+		/// 会员及其卡级别
+		/// </summary>
+		public ModelMemCard GetMemCardInfoByID(int id)
+		{
+			return WithLevel(dal.GetModel(id));
+		}
+
+		/// <summary>
+		/// 按卡号得到会员及其卡级别
+		/// </summary>
+		public ModelMemCard GetMemCardInfo(string cardId)
+		{
+			return WithLevel(dal.GetModel(cardId));
+		}
+
+		ModelMemCard WithLevel(ModelMemCard model)
+		{
+			if (model != null) model.CardLevel = new CardLevel().GetModel(model.LevelID);
+			return model;
+		}
+
+		/// <summary>
+		/// 办理会员: returns the new ID, 0 on failure.
+		/// </summary>
+		public int AddMem(ModelMemCard model, Hashtable custom, List<ModelCardByCount> counts, List<ModelRechargeLog> recharges, List<ModelPointLog> points, List<ModelRemindRule> reminds)
+		{
+			return dal.AddMem(model, custom, counts, recharges, points, reminds);
+		}
+
+		/// <summary>
+		/// 修改会员资料: returns 0 on failure.
+		/// </summary>
+		public int UpdateMem(ModelMemCard model, Hashtable custom, List<ModelRemindRule> reminds)
+		{
+			return dal.UpdateMem(model, custom, reminds);
+		}
+
+		/// <summary>
+		/// 余额/累计储值/积分 增减
+		/// </summary>
+		public bool UpdateMoneyPoint(int id, decimal money, decimal totalMoney, int point)
+		{
+			return dal.UpdateMoneyPoint(id, money, totalMoney, point);
+		}
+	}
+}
