@@ -102,5 +102,13 @@ namespace JalviZo.BLL
 		{
 			return dal.UpdateMoneyPoint(id, money, totalMoney, point);
 		}
+
+		/// <summary>
+		/// 修改会员等级
+		/// </summary>
+		public bool UpdateLevel(int id, int levelId)
+		{
+			return dal.UpdateLevel(id, levelId);
+		}
 	}
 }

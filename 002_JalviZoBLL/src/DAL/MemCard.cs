@@ -124,7 +124,8 @@ namespace JalviZo.DAL
 				using (DbTran tran = DbHelperSQL.BeginTran())
 				{
 					int n = columns.Length - 2;
-					string sets = string.Join(",", columns.Take(n).Select((c, i) => c + "=@p" + i));
+					// An empty password keeps the stored one (the edit form never shows it).
+					string sets = string.Join(",", columns.Take(n).Select((c, i) => c == "Password" ? "Password=COALESCE(NULLIF(@p" + i + ",''),Password)" : c + "=@p" + i));
 					List<object> values = Values(model).Take(n).ToList();
 					values.Add(model.ID);
 					int rows = tran.Execute("UPDATE MemCard SET " + sets + " WHERE ID=@p" + n, values.ToArray());
@@ -150,6 +151,11 @@ namespace JalviZo.DAL
 		public bool UpdateMoneyPoint(int id, decimal money, decimal totalMoney, int point)
 		{
 			return DbHelperSQL.ExecuteSql("UPDATE MemCard SET Money=Money+@p0,TotalMoney=TotalMoney+@p1,Point=Point+@p2 WHERE ID=@p3", money, totalMoney, point, id) > 0;
+		}
+
+		public bool UpdateLevel(int id, int levelId)
+		{
+			return DbHelperSQL.ExecuteSql("UPDATE MemCard SET LevelID=@p0 WHERE ID=@p1", levelId, id) > 0;
 		}
 
 		/// <summary>

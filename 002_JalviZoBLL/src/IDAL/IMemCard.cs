@@ -15,5 +15,6 @@ namespace JalviZo.IDAL
 		int AddMem(ModelMemCard model, Hashtable custom, List<ModelCardByCount> counts, List<ModelRechargeLog> recharges, List<ModelPointLog> points, List<ModelRemindRule> reminds);
 		int UpdateMem(ModelMemCard model, Hashtable custom, List<ModelRemindRule> reminds);
 		bool UpdateMoneyPoint(int id, decimal money, decimal totalMoney, int point);
+		bool UpdateLevel(int id, int levelId);
 	}
 }
