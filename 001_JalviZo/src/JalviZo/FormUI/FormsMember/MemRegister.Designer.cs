@@ -140,13 +140,13 @@ namespace JalviZo.FormUI.FormsMember
             this.cbPayType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.Controls.Add(this.cbPayType);
             // txtMemCardLabelPayMoney
-            this.AddCaption("会费", 310, 183);
+            this.AddCaption("实缴会费", 310, 183);
             this.txtMemCardLabelPayMoney.Location = new System.Drawing.Point(410, 180);
             this.txtMemCardLabelPayMoney.Name = "txtMemCardLabelPayMoney";
             this.txtMemCardLabelPayMoney.Size = new System.Drawing.Size(180, 21);
             this.Controls.Add(this.txtMemCardLabelPayMoney);
             // txtMemCardLabelFeeMoney
-            this.AddCaption("会费说明", 10, 211);
+            this.AddCaption("会费", 10, 211);
             this.txtMemCardLabelFeeMoney.Location = new System.Drawing.Point(110, 208);
             this.txtMemCardLabelFeeMoney.Name = "txtMemCardLabelFeeMoney";
             this.txtMemCardLabelFeeMoney.Size = new System.Drawing.Size(180, 21);
@@ -162,6 +162,7 @@ namespace JalviZo.FormUI.FormsMember
             this.txtMemCardLabelRCardID.Location = new System.Drawing.Point(110, 236);
             this.txtMemCardLabelRCardID.Name = "txtMemCardLabelRCardID";
             this.txtMemCardLabelRCardID.Size = new System.Drawing.Size(180, 21);
+            this.txtMemCardLabelRCardID.Leave += new System.EventHandler(this.txtMemCardLabelRCardID_Leave);
             this.Controls.Add(this.txtMemCardLabelRCardID);
             // lblMemCardLabelRCard
             this.AddCaption("推荐人卡号", 310, 239);
@@ -182,6 +183,7 @@ namespace JalviZo.FormUI.FormsMember
             this.dateTimePickerBirthDate.Location = new System.Drawing.Point(410, 264);
             this.dateTimePickerBirthDate.Name = "dateTimePickerBirthDate";
             this.dateTimePickerBirthDate.Size = new System.Drawing.Size(180, 21);
+            this.dateTimePickerBirthDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePickerBirthDate.ShowCheckBox = true;
             this.Controls.Add(this.dateTimePickerBirthDate);
             // dateTimePickerMemCardLabelCreate
@@ -189,12 +191,14 @@ namespace JalviZo.FormUI.FormsMember
             this.dateTimePickerMemCardLabelCreate.Location = new System.Drawing.Point(110, 292);
             this.dateTimePickerMemCardLabelCreate.Name = "dateTimePickerMemCardLabelCreate";
             this.dateTimePickerMemCardLabelCreate.Size = new System.Drawing.Size(180, 21);
+            this.dateTimePickerMemCardLabelCreate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.Controls.Add(this.dateTimePickerMemCardLabelCreate);
             // dateTimePickerMemCardLabelPastTime
             this.AddCaption("到期日期", 310, 295);
             this.dateTimePickerMemCardLabelPastTime.Location = new System.Drawing.Point(410, 292);
             this.dateTimePickerMemCardLabelPastTime.Name = "dateTimePickerMemCardLabelPastTime";
             this.dateTimePickerMemCardLabelPastTime.Size = new System.Drawing.Size(180, 21);
+            this.dateTimePickerMemCardLabelPastTime.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.Controls.Add(this.dateTimePickerMemCardLabelPastTime);
             // txtMemCardLabelPastDay
             this.AddCaption("有效天数", 10, 323);

@@ -21,10 +21,10 @@ namespace JalviZo.FormUI.FormsMember
         private void btnSave_Click(object e, EventArgs m)
         {
             MemberCardData cardData = new MemberCardData();
-            this.RegisterlistCount = new List<TempCountInfo>();
+            this.RegisterlistCount = this.listCountInfo = new List<TempCountInfo>();
             decimal num = 0M;
             decimal num2 = 0M;
-            if (this.memberInfo == null && PrintCardConfig.Enable)
+            if (this.Meminfo == null && PrintCardConfig.Enable)
             {
                 if (DEncrypt.Decrypt(PrintCardConfig.SpPassword).Equals(""))
                 {
@@ -37,7 +37,7 @@ namespace JalviZo.FormUI.FormsMember
                     return;
                 }
             }
-            if (0 == (int)License.SoftType && this.bllMem.GetList().Tables[0].Rows.Count > INTConfig.LimitNum)
+            if (0 == (int)License.SoftType && this.bllMem.GetList().Tables[0].Rows.Count >= INTConfig.LimitNum)
             {
                 new WarmForm().ShowDialog();
                 return;
@@ -102,13 +102,13 @@ namespace JalviZo.FormUI.FormsMember
             string str2 = (this.txtMemCardLabelPassword.Text == "") ? "" : ("ME" + DESEncrypt.MD5(this.txtMemCardLabelPassword.Text));
             string text = this.txtMemCardLabelCard.Text;
             decimal num4;
-            if (this.memberInfo == null)
+            if (this.Meminfo == null)
             {
                 num4 = new decimal(0, 0, 0, false, 2);
             }
             else
             {
-                num4 = this.memberInfo.TotalMoney;
+                num4 = this.Meminfo.TotalMoney;
             }
             cardData.cardInfo = new ModelMemCard();
             cardData.cardInfo.CardID = text;
@@ -600,9 +600,9 @@ namespace JalviZo.FormUI.FormsMember
                 {
                     this.CountPrint();
                 }
-                if (this.memRegisterReload != null)
+                if (this.MemListRefresh != null)
                 {
-                    this.memRegisterReload();
+                    this.MemListRefresh();
                 }
             }
             else
@@ -705,9 +705,9 @@ namespace JalviZo.FormUI.FormsMember
 					cardData.cardInfo.Point
 				});
                 PublicMethod.AddSysLog(INTConfig.CurrentMaster, "修改会员卡信息", text4);
-                if (this.memRegisterReload != null)
+                if (this.MemListRefresh != null)
                 {
-                    this.memRegisterReload();
+                    this.MemListRefresh();
                 }
             }
             if (INTConfig.IsStaffCommission && this.cbStaffCommission.SelectedIndex != 0)
