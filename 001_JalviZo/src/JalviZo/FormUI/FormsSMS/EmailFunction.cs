@@ -1,0 +1,34 @@
+using System;
+using System.Configuration;
+using System.Net;
+using System.Net.Mail;
+using System.Text;
+using JalviZo.FormUI.Class;
+
+namespace JalviZo.FormUI.FormsSMS
+{
+	/// <summary>
+	/// 邮件发送: sends one mail through the SMTP server of the settings, as the sender account of the settings.
+	/// </summary>
+	public static class EmailFunction
+	{
+		public static bool SendMail(string to, string subject, string body)
+		{
+			try
+			{
+				using (SmtpClient client = new SmtpClient(ConfigurationManager.AppSettings["SmtpHost"], int.Parse(ConfigurationManager.AppSettings["SmtpPort"] ?? "25")))
+				using (MailMessage mail = new MailMessage("", to, subject, body))
+				{
+					mail.SubjectEncoding = Encoding.UTF8;
+					mail.BodyEncoding = Encoding.UTF8;
+					client.Send(mail);
+				}
+				return true;
+			}
+			catch (Exception)
+			{
+				return false;
+			}
+		}
+	}
+}
