@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.Net;
 using System.Net.Mail;
 using System.Text;
@@ -16,8 +15,8 @@ namespace JalviZo.FormUI.FormsSMS
 		{
 			try
 			{
-				using (SmtpClient client = new SmtpClient(ConfigurationManager.AppSettings["SmtpHost"], int.Parse(ConfigurationManager.AppSettings["SmtpPort"] ?? "25")))
-				using (MailMessage mail = new MailMessage("", to, subject, body))
+				using (SmtpClient client = new SmtpClient(INTConfig.SmtpHost, INTConfig.SmtpPort))
+				using (MailMessage mail = new MailMessage("shop@example.com", to, subject, body))
 				{
 					mail.SubjectEncoding = Encoding.UTF8;
 					mail.BodyEncoding = Encoding.UTF8;

@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using JalviZo.FormUI.Class;
 using JalviZo.FormUI.SMSWebService;
 using JalviZo.Model;
@@ -50,7 +49,7 @@ namespace JalviZo.FormUI.FormsSMS
 			{
 				using (WebService service = new WebService())
 				{
-					service.Url = ConfigurationManager.AppSettings["SMSServiceUrl"];
+					service.Url = INTConfig.SMSServiceUrl;
 					return service.SendSms(mobile, content) > 0;
 				}
 			}

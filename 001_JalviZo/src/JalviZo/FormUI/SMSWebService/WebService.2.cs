@@ -5,6 +5,7 @@ namespace JalviZo.FormUI.SMSWebService
 	/// <summary>
 	/// 短信网关的 Web 方法
 	/// </summary>
+	[System.Web.Services.WebServiceBinding(Name = "WebServiceSoap", Namespace = "http://tempuri.org/")]
 	public partial class WebService : SoapHttpClientProtocol
 	{
 		/// <summary>
