@@ -82,7 +82,7 @@ namespace JalviZo.Stubs
 		{
 			lock (fileLock)
 			{
-				File.AppendAllText(OutPath, sb.ToString(), Encoding.UTF8);
+				File.AppendAllText(OutPath, sb.ToString(), new UTF8Encoding(false));
 			}
 		}
 	}

@@ -124,7 +124,7 @@ namespace JalviZo.Stubs
 				id = messages.Count;
 				if (logFile != null)
 				{
-					File.AppendAllText(logFile, m.Time.ToString("yyyy-MM-dd HH:mm:ss") + "\t" + m.Mobile + "\t" + m.Content + Environment.NewLine, Encoding.UTF8);
+					File.AppendAllText(logFile, m.Time.ToString("yyyy-MM-dd HH:mm:ss") + "\t" + m.Mobile + "\t" + m.Content + Environment.NewLine, new UTF8Encoding(false));
 				}
 			}
 			Answer(ctx, 200, "<SendSmsResponse xmlns=\"http://tempuri.org/\"><SendSmsResult>" + id + "</SendSmsResult></SendSmsResponse>");
