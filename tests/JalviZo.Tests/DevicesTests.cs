@@ -68,5 +68,26 @@ namespace JalviZo.Tests
 				Assert.Equal("本周六全场八折", mails[0].Body);
 			}
 		}
+
+		[Fact]
+		public void NewPayAnswersUnpaidAndTheCallerIsToldSo()
+		{
+			string state = null;
+			List<bool> results = new List<bool>();
+			TestDb.Sta(() =>
+			{
+				using (NewPaySubmit form = new NewPaySubmit { OrderCode = "CK20250101120000001", NewPayMoney = 50M })
+				{
+					form.eventNewPay += r => results.Add(r);
+					form.Show();
+					form.btnQuery_Click(null, null);
+					state = form.lblState.Text;
+					form.Close();
+				}
+			});
+			Assert.Equal("订单未支付", state);
+			Assert.Equal(new[] { false }, results);
+			Assert.Contains(NewPayStandIn.Queries, q => q.OrderCode == "CK20250101120000001" && q.Money == 50M);
+		}
 	}
 }
