@@ -156,9 +156,9 @@ namespace JalviZo.FormUI.FormsMember
                         {
                             ModelMemCard m = new ModelMemCard();
                             m.CardID = o.Cells[2].Value.ToString();
-                            m.CardmianID = o.Cells[3].Value.ToString();
-                            m.Name = o.Cells[4].Value.ToString();
-                            m.Mobile = o.Cells[5].Value.ToString();
+                            m.CardmianID = ((DataRowView)o.DataBoundItem)["CardmianID"].ToString();
+                            m.Name = ((DataRowView)o.DataBoundItem)["Name"].ToString();
+                            m.Mobile = ((DataRowView)o.DataBoundItem)["Mobile"].ToString();
                             listSmsList.Add(m);
                         }
                     }
@@ -195,7 +195,7 @@ namespace JalviZo.FormUI.FormsMember
                             ModelMemCard m = new ModelMemCard();
                             m.CardID = o.Cells[2].Value.ToString();
                             m.Name = o.Cells[3].Value.ToString();
-                            m.Email = o.Cells[5].Value.ToString();
+                            m.Email = ((DataRowView)o.DataBoundItem)["Email"].ToString();
                             listEmailList.Add(m);
                         }
                     }
@@ -281,7 +281,7 @@ namespace JalviZo.FormUI.FormsMember
         {
             var mMember = new MemCard();
             var str2 = new[] {cardFilter};
-            var memList = mMember.GetList(1000000, 0, ref pageOffset, str2);
+            var memList = mMember.GetList(pager.PageSize, pageIndex, ref pageOffset, str2);
             var dtList = memList.Tables[0];
             decimal dTotalMoney = 0;
             int iTotalScore = 0;
@@ -301,15 +301,31 @@ namespace JalviZo.FormUI.FormsMember
             BuildGridColumns();
             BindMemberGrid(dtList);
             pager.PageSize = 20;
-            pager.CurrentPage = 0;
+            pager.CurrentPage = pageIndex;
             pager.RecordCount = pageOffset;
             pager.PagerBind();
+        }
+
+        private void RefreshMemberList()
+        {
+            LoadMembers();
+        }
+
+        private void PrepareMemberGrid()
+        {
+            memberGrid.AutoGenerateColumns = false;
+            memberGrid.DataSource = null;
+        }
+
+        private void BindMemberGrid(DataTable dt)
+        {
+            memberGrid.DataSource = dt;
         }
 
         private void BuildGridColumns()
         {
             ArrayList removeName = new ArrayList();
-            foreach (DataGridViewColumn col in fieldGrid.Columns)
+            foreach (DataGridViewColumn col in memberGrid.Columns)
             {
                 if (col.Name != "_Select" && col.Name != "MemID" && col.Name != "CardState" && col.Name != "CardmianIDInt"
                    && col.Name != "CardmianID" && col.Name != "CardTypeID" && col.Name != "Point"
@@ -320,14 +336,14 @@ namespace JalviZo.FormUI.FormsMember
             }
             for (int i = 0; i < removeName.Count; i++)
             {
-                fieldGrid.Columns.Remove(removeName[i].ToString());
+                memberGrid.Columns.Remove(removeName[i].ToString());
             }
 
             DataGridViewCellStyle dgvcs = new DataGridViewCellStyle();
             dgvcs.Alignment = DataGridViewContentAlignment.MiddleCenter;
             dgvcs.WrapMode = DataGridViewTriState.True;
             dgvcs.BackColor = SystemColors.Control;
-            fieldGrid.ColumnHeadersDefaultCellStyle = dgvcs;
+            memberGrid.ColumnHeadersDefaultCellStyle = dgvcs;
             var fArray = INTConfig.Face_MListField.Split('|');
             foreach (var f in fArray)
             {
@@ -355,7 +371,7 @@ namespace JalviZo.FormUI.FormsMember
                         {
                             dgvtbColumn.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                         }
-                        fieldGrid.Columns.Add(dgvtbColumn);
+                        memberGrid.Columns.Add(dgvtbColumn);
                     }
                 }
             }

@@ -14,6 +14,59 @@ namespace JalviZo.FormUI.FormsMember
     /// </summary>
     public partial class MemberList : FormKeyShortcutSkin
     {
+        #region 窗体
+        private System.Collections.Generic.List<GridField> GridFields = new System.Collections.Generic.List<GridField>();
+        private System.Collections.Generic.List<ModelCardLevel> cardLevels;
+        private string cardFilter = " 1=1 ";
+        private int pageIndex;
+        private int pageOffset;
+
+        public MemberList()
+        {
+            InitializeComponent();
+        }
+
+        private void MemberList_Load(object sender, EventArgs e)
+        {
+            InitGridFields();
+            cardLevels = new BLL.CardLevel().GetModelList("");
+            PopulateFilterCombos();
+            LoadMemberTree();
+            RefreshMemberList();
+        }
+
+        /// <summary>
+        /// 分类树: all members, then each level (l_t_ID) and each card state (s_t_code)
+        /// </summary>
+        private void LoadMemberTree()
+        {
+            TreeNode all = memberTree.Nodes.Add("all", "全部会员");
+            TreeNode levels = all.Nodes.Add("levels", "会员等级");
+            foreach (ModelCardLevel model in cardLevels)
+            {
+                levels.Nodes.Add("l_t_" + model.ID, model.LevelName);
+            }
+            TreeNode states = all.Nodes.Add("states", "卡状态");
+            states.Nodes.Add("s_t_0", "正常");
+            states.Nodes.Add("s_t_2", "挂失");
+            states.Nodes.Add("s_t_1", "停用");
+            all.ExpandAll();
+        }
+
+        /// <summary>
+        /// 等级列显示等级名称
+        /// </summary>
+        private void OnGridCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            int levelID;
+            if (memberGrid.Columns[e.ColumnIndex].Name == "i6" && e.Value != null && int.TryParse(e.Value.ToString(), out levelID))
+            {
+                e.Value = GetLevelName(levelID);
+                e.FormattingApplied = true;
+            }
+        }
+        #endregion
+
         #region 会员列
         
         /// <summary>
@@ -271,15 +324,15 @@ namespace JalviZo.FormUI.FormsMember
             string nodeName = e.Node.Name;
             if (nodeName.IndexOf("l_t_") != -1)
             {
-                // Node names are expected to start with the six-character prefix "l_t_" or "s_t_",
-                // so the level ID or state code begins at index 6. The match is made with IndexOf,
-                // not StartsWith, and the value is appended to the filter without any check.
-                string levelID = nodeName.Substring(6, nodeName.Length - 6);
+                // Node names start with the four-character prefix "l_t_" or "s_t_", so the level ID
+                // or state code begins at index 4. The match is made with IndexOf, not StartsWith,
+                // and the value is appended to the filter without any check.
+                string levelID = nodeName.Substring(4, nodeName.Length - 4);
                 cardFilter += " AND i6=" + levelID;
             }
             else if (nodeName.IndexOf("s_t_") != -1)
             {
-                string state = nodeName.Substring(6, nodeName.Length - 6);
+                string state = nodeName.Substring(4, nodeName.Length - 4);
                 cardFilter += " AND i9=" + state;
             }
 
