@@ -49,6 +49,8 @@ namespace JalviZo.FormUI.FormsMember
             this.customFieldValueBox = new System.Windows.Forms.TextBox();
             this.searchButton = new JalviZo.Skin.Control.INTButton();
             this.resetButton = new JalviZo.Skin.Control.INTButton();
+            this.lblCardSearch = new System.Windows.Forms.Label();
+            this.cardSearch = new JalviZo.FormUI.Controls.INTSearchMember();
             this.panelBottom = new System.Windows.Forms.Panel();
             this.pager = new JalviZo.FormUI.Controls.Pager();
             this.lblTotalCount = new System.Windows.Forms.Label();
@@ -57,7 +59,6 @@ namespace JalviZo.FormUI.FormsMember
             this.totalAmountLabel = new System.Windows.Forms.Label();
             this.memberGrid = new System.Windows.Forms.DataGridView();
             this._Select = new System.Windows.Forms.DataGridViewCheckBoxColumn();
-            this.MemID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.cmsMemberList = new JalviZo.Skin.Control.INTContextMenuStrip();
             this._tsmiLookinfo = new System.Windows.Forms.ToolStripMenuItem();
             this._tsmiModifyPwd = new System.Windows.Forms.ToolStripMenuItem();
@@ -116,8 +117,10 @@ namespace JalviZo.FormUI.FormsMember
             this.panelFilter.Controls.Add(this.customFieldValueBox);
             this.panelFilter.Controls.Add(this.searchButton);
             this.panelFilter.Controls.Add(this.resetButton);
+            this.panelFilter.Controls.Add(this.lblCardSearch);
+            this.panelFilter.Controls.Add(this.cardSearch);
             this.panelFilter.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panelFilter.Height = 100;
+            this.panelFilter.Height = 106;
             this.panelFilter.Name = "panelFilter";
             // 
             // row 1: card number, level, state, stored value, total stored value
@@ -217,6 +220,18 @@ namespace JalviZo.FormUI.FormsMember
             this.resetButton.Text = "清空";
             this.resetButton.Click += new System.EventHandler(this.OnResetFiltersClick);
             // 
+            // row 3: open one card by its number (card reader or typed, Enter)
+            // 
+            this.lblCardSearch.Location = new System.Drawing.Point(8, 78);
+            this.lblCardSearch.Size = new System.Drawing.Size(40, 20);
+            this.lblCardSearch.Name = "lblCardSearch";
+            this.lblCardSearch.Text = "读卡";
+            this.cardSearch.IsSmallControl = true;
+            this.cardSearch.Location = new System.Drawing.Point(50, 75);
+            this.cardSearch.Size = new System.Drawing.Size(272, 23);
+            this.cardSearch.Name = "cardSearch";
+            this.cardSearch.EventMemberSelected += new JalviZo.FormUI.Controls.EventMemberSelectedHandler(this.OnCardSelected);
+            // 
             // panelBottom
             // 
             this.panelBottom.Controls.Add(this.pager);
@@ -256,8 +271,7 @@ namespace JalviZo.FormUI.FormsMember
             this.memberGrid.AutoGenerateColumns = false;
             this.memberGrid.BackgroundColor = System.Drawing.SystemColors.Window;
             this.memberGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this._Select,
-            this.MemID});
+            this._Select});
             this.memberGrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.memberGrid.MultiSelect = false;
             this.memberGrid.Name = "memberGrid";
@@ -272,14 +286,6 @@ namespace JalviZo.FormUI.FormsMember
             this._Select.HeaderText = "选择";
             this._Select.Name = "_Select";
             this._Select.Width = 40;
-            // 
-            // MemID
-            // 
-            this.MemID.DataPropertyName = "ID";
-            this.MemID.HeaderText = "编号";
-            this.MemID.Name = "MemID";
-            this.MemID.ReadOnly = true;
-            this.MemID.Visible = false;
             // 
             // cmsMemberList
             // 
@@ -404,6 +410,8 @@ namespace JalviZo.FormUI.FormsMember
         private System.Windows.Forms.TextBox customFieldValueBox;
         private JalviZo.Skin.Control.INTButton searchButton;
         private JalviZo.Skin.Control.INTButton resetButton;
+        private System.Windows.Forms.Label lblCardSearch;
+        private JalviZo.FormUI.Controls.INTSearchMember cardSearch;
         private System.Windows.Forms.Panel panelBottom;
         private JalviZo.FormUI.Controls.Pager pager;
         private System.Windows.Forms.Label lblTotalCount;
@@ -412,7 +420,6 @@ namespace JalviZo.FormUI.FormsMember
         private System.Windows.Forms.Label totalAmountLabel;
         private System.Windows.Forms.DataGridView memberGrid;
         private System.Windows.Forms.DataGridViewCheckBoxColumn _Select;
-        private System.Windows.Forms.DataGridViewTextBoxColumn MemID;
         private JalviZo.Skin.Control.INTContextMenuStrip cmsMemberList;
         private System.Windows.Forms.ToolStripMenuItem _tsmiLookinfo;
         private System.Windows.Forms.ToolStripMenuItem _tsmiModifyPwd;

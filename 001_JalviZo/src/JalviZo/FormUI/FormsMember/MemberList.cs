@@ -29,7 +29,7 @@ namespace JalviZo.FormUI.FormsMember
         private void MemberList_Load(object sender, EventArgs e)
         {
             InitGridFields();
-            cardLevels = new BLL.CardLevel().GetModelList("");
+            cardLevels = new BLL.CardLevel().GetModelList();
             PopulateFilterCombos();
             LoadMemberTree();
             RefreshMemberList();
