@@ -838,7 +838,7 @@ namespace JalviZo.FormUI.FormsMember
             recordGrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             recordGrid.Size = new Size(520, 418);
             recordGrid.TabIndex = 0;
-            recordGrid.CellMouseClick += new DataGridViewCellMouseEventHandler(HandleRecordGridMouseClick);
+            recordGrid.CellMouseClick += new DataGridViewCellMouseEventHandler(HandleRecordGridCellMouseClick);
             // gridContextMenu
             gridContextMenu.Items.AddRange(new ToolStripItem[] { firstMenuItem, secondMenuItem });
             gridContextMenu.Name = StringTable.StringDecoder.Decode(346120);
@@ -938,5 +938,109 @@ namespace JalviZo.FormUI.FormsMember
             gridContextMenu.ResumeLayout(false);
             ResumeLayout(false);
         }
+
+        /// <summary>
+        /// Releases the components container with the form.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private IContainer components;
+        private MemberPhoto memberPhoto;
+        private INTButton rechargeButton;
+        private INTButton closeButton;
+        private Panel searchPanel;
+        private INTButton searchExtraButton;
+        private INTButton searchActionButton;
+        private INTSearchMember memberSearch;
+        private Label searchHintLabel;
+        private INTGroupBox rechargeGroup;
+        private CheckBox optionCheckBox;
+        private ComboBox typeComboBox;
+        private Label noticeLabel;
+        private Label totalCaptionLabel;
+        private Label totalValueLabel;
+        private Label infoLabel;
+        private Label secondAmountLabel;
+        private TextBox secondAmountTextBox;
+        private TextBox amountTextBox;
+        private Label amountLabel;
+        private Label hintLabel;
+        private Label warningLabel;
+        private CheckBox rechargeCheckBox;
+        private TextBox remarkTextBox;
+        private Label remarkLabel;
+        private Panel payPanel;
+        private TextBox payValueTextBox;
+        private Label payValueLabel;
+        private ComboBox payComboBox;
+        private Label payLabel;
+        private INTTabControl payTypeTabs;
+        private TabPage countTab;
+        private DataGridView countGrid;
+        private DataGridViewTextBoxColumn countColumn1;
+        private DataGridViewTextBoxColumn countColumn2;
+        private DataGridViewTextBoxColumn countColumn3;
+        private DataGridViewTextBoxColumn countColumn4;
+        private DataGridViewTextBoxColumn countColumn5;
+        private DataGridViewTextBoxColumn countColumn6;
+        private DataGridViewTextBoxColumn countColumn7;
+        private DataGridViewTextBoxColumn countColumn8;
+        private CheckBox sendSmsCheckBox;
+        private CheckBox countPrintCheckBox;
+        private INTButton countCloseButton;
+        private INTButton countRechargeButton;
+        private LinkLabel secondLink;
+        private LinkLabel thirdLink;
+        private LinkLabel firstLink;
+        private TabPage historyTab;
+        private DataGridView historyGrid;
+        private DataGridViewTextBoxColumn historyColumn1;
+        private DataGridViewTextBoxColumn historyColumn2;
+        private DataGridViewTextBoxColumn historyColumn3;
+        private DataGridViewTextBoxColumn historyColumn4;
+        private DataGridViewTextBoxColumn historyColumn5;
+        private DataGridViewTextBoxColumn historyColumn6;
+        private DataGridViewTextBoxColumn historyColumn7;
+        private INTTabControl mainTabs;
+        private TabPage memberTab;
+        private INTGroupBox memberInfoGroup;
+        private Label memIdLabel;
+        private Label rightValue4Label;
+        private Label rightCaption3Label;
+        private Label rightValue3Label;
+        private Label rightCaption4Label;
+        private Label rightValue2Label;
+        private Label rightCaption2Label;
+        private Label cardIdLabel;
+        private Label cardIdCaptionLabel;
+        private Label leftValue4Label;
+        private Label leftCaption4Label;
+        private Label leftValue3Label;
+        private Label leftCaption3Label;
+        private Label leftValue2Label;
+        private Label leftCaption2Label;
+        private Label memNameLabel;
+        private Label memNameCaptionLabel;
+        private TabPage rechargeTab;
+        private Label emptyLabel;
+        private DataGridView recordGrid;
+        private ContextMenuStrip gridContextMenu;
+        private ToolStripMenuItem firstMenuItem;
+        private ToolStripMenuItem secondMenuItem;
+        private INTSearchMember spareSearch;
+        private DataGridViewTextBoxColumn recordColumn1;
+        private DataGridViewTextBoxColumn recordColumn2;
+        private DataGridViewTextBoxColumn recordColumn3;
+        private DataGridViewTextBoxColumn recordColumn4;
+        private DataGridViewTextBoxColumn recordColumn5;
+        private DataGridViewTextBoxColumn recordColumn6;
+        private DataGridViewTextBoxColumn recordColumn7;
     }
 }

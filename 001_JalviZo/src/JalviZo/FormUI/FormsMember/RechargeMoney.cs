@@ -11,6 +11,7 @@ namespace JalviZo.FormUI.FormsMember
     using JalviZo.FormUI.FormsSMS;
     using JalviZo.Model;
     using System;
+    using System.Collections;
     using System.Collections.Generic;
     using System.Data;
     using System.Drawing;
@@ -72,8 +73,8 @@ namespace JalviZo.FormUI.FormsMember
                 
                 ModelRechargeLog countLog = new ModelRechargeLog(
                     int.Parse(memIdLabel.Text),
-                    memNameLabel.Text, 
                     cardIdLabel.Text, 
+                    memNameLabel.Text, 
                     type, 
                     this.RechargeCountMoney, 
                     memo, "", 
@@ -144,9 +145,9 @@ namespace JalviZo.FormUI.FormsMember
                     builder.AppendFormat(msg, new object[] { info.CountInfo.Msg, (info.CountInfo.GoodsID == 0) ? StringTable.StringDecoder.cSH4EVvjj(339388) : StringTable.StringDecoder.cSH4EVvjj(339380), info.CountInfo.Money.ToString(StringTable.StringDecoder.cSH4EVvjj(339396)), info.CountInfo.TotalCount.ToString() });
                     num++;
                 }
-                // All lists and the cash amount are saved in one call. A false result shows the
+                // All lists and the amount paid from the card are saved in one call. A false result shows the
                 // failure message, and the grid is still reset.
-                bool flag = recharge.RechargeCount(modelLogList, modelCardByCountList, staffMoneyList, cashMoney, int.Parse(memIdLabel.Text), now);
+                bool flag = recharge.RechargeCount(modelLogList, modelCardByCountList, staffMoneyList, cardMoney, int.Parse(memIdLabel.Text), now);
                 if (flag)
                 {
                     // The card is reloaded after saving so the text message and the printout see
@@ -360,6 +361,436 @@ namespace JalviZo.FormUI.FormsMember
                 Point point = this.recordGrid.PointToClient(Cursor.Position);
                 this.gridContextMenu.Show(this.recordGrid, point);
             }
+        }
+
+        // ---- added by h-recharge: the parts of the form the first commit lacks ----
+
+        private ModelMemCard selectedCard;
+        private List<TempCountInfo> countItems = new List<TempCountInfo>();
+        private decimal RechargeCountMoney;
+        private string RechargeCountCode;
+        private object activityRule;
+        private Form confirmDialog;
+        private readonly int memId;
+        private readonly ContextMenuStrip countGoodsMenu = new ContextMenuStrip();
+
+        /// <summary>
+        /// 1: stored-value top-up (储值卡充值); 2: count-card top-up (计次卡充次).
+        /// </summary>
+        public int CurrentRecType = 1;
+
+        /// <summary>
+        /// Raised after a top-up has changed the member, so the member list reloads.
+        /// </summary>
+        public event RefreshHandler MemListRefresh;
+
+        public RechargeMoney() : this(0)
+        {
+        }
+
+        /// <summary>
+        /// Opens the screen with the member of this ID picked (0: none).
+        /// </summary>
+        public RechargeMoney(int memId)
+        {
+            InitializeComponent();
+            this.memId = memId;
+        }
+
+        private void HandleLoad(object sender, EventArgs e)
+        {
+            typeComboBox.Items.AddRange(new object[] { "会员充值", "充原金额" });
+            typeComboBox.SelectedIndex = 0;
+            payComboBox.DisplayMember = "Key";
+            payComboBox.Items.AddRange(new object[] { new DictionaryEntry("现金", 1), new DictionaryEntry("银联卡", 6), new DictionaryEntry("微信", 8), new DictionaryEntry("支付宝", 10), new DictionaryEntry("新生支付", 15) });
+            payComboBox.SelectedIndex = 0;
+            amountTextBox.Text = "0";
+            secondAmountTextBox.Text = "0";
+            optionCheckBox.Visible = INTConfig.EnableSMS;
+            optionCheckBox.Checked = INTConfig.EnableSMS;
+            sendSmsCheckBox.Checked = INTConfig.EnableSMS;
+            rechargeCheckBox.Checked = INTConfig.Print_AutoPrint && INTConfig.RechargePrint;
+            countPrintCheckBox.Checked = INTConfig.Print_AutoPrint && INTConfig.CountPrint;
+            if (CurrentRecType == 2)
+            {
+                // The count-card tabs take the place of the stored-value group.
+                rechargeGroup.Visible = false;
+                payTypeTabs.Location = rechargeGroup.Location;
+            }
+            CountPayGoodsList();
+            ModelMemCard card = (memId > 0) ? new MemCard().GetModel(memId) : null;
+            if (card != null)
+            {
+                memberSearch.CardID = card.CardID;
+                SetSelectedCard(card);
+            }
+            else
+            {
+                SetEvent();
+            }
+        }
+
+        private void HandleActivated(object sender, EventArgs e)
+        {
+            if (selectedCard == null)
+            {
+                memberSearch.Select();
+            }
+            else if (CurrentRecType != 2)
+            {
+                amountTextBox.Select();
+            }
+        }
+
+        private void HandleCloseClick(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        /// <summary>
+        /// Shows the member picked, or clears the display when none is.
+        /// </summary>
+        private void SetEvent()
+        {
+            if (selectedCard == null)
+            {
+                memIdLabel.Text = "0";
+                memNameLabel.Text = cardIdLabel.Text = "";
+                leftValue2Label.Text = leftValue3Label.Text = leftValue4Label.Text = "";
+                rightValue2Label.Text = rightValue3Label.Text = rightValue4Label.Text = "";
+                memberPhoto.PhotoPath = "";
+                historyGrid.Rows.Clear();
+            }
+            else
+            {
+                LoadMemInfo(selectedCard);
+            }
+        }
+
+        private void LoadMemInfo(ModelMemCard card)
+        {
+            memIdLabel.Text = card.ID.ToString();
+            memNameLabel.Text = card.Name;
+            cardIdLabel.Text = card.CardID;
+            leftValue2Label.Text = card.Money.ToString("0.00");
+            leftValue3Label.Text = card.Point.ToString();
+            leftValue4Label.Text = card.TotalMoney.ToString("0.00");
+            rightValue2Label.Text = card.Mobile;
+            rightValue3Label.Text = card.OverCount.ToString();
+            rightValue4Label.Text = (card.IsPast == 1) ? card.PastTime.ToString("yyyy-MM-dd") : "";
+            memberPhoto.PhotoPath = card.Photo ?? "";
+            RefreshLog();
+        }
+
+        /// <summary>
+        /// The card's count records (one row per item bought) in the history tab.
+        /// </summary>
+        private void RefreshLog()
+        {
+            historyGrid.Rows.Clear();
+            if (selectedCard == null)
+            {
+                return;
+            }
+            foreach (ModelCardByCount item in new CardByCount().GetModelListByCardID(selectedCard.CardID))
+            {
+                historyGrid.Rows.Add(new object[] { item.ID.ToString(), item.Msg, item.TotalCount.ToString(), item.OverCount.ToString(), item.Money.ToString("0.00"), item.CreateTime.ToString("yyyy-MM-dd HH:mm"), item.ReCountCode });
+            }
+        }
+
+        /// <summary>
+        /// The items waiting to be paid are the rows of the count grid.
+        /// </summary>
+        private void RefreshCountItems()
+        {
+            countItems.Clear();
+            foreach (DataGridViewRow row in countGrid.Rows)
+            {
+                countItems.Add((TempCountInfo)row.Tag);
+            }
+        }
+
+        /// <summary>
+        /// Lists the goods that can be bought by count, for the add link.
+        /// </summary>
+        private void CountPayGoodsList()
+        {
+            countGoodsMenu.Items.Clear();
+            foreach (ModelGoods goods in new Goods().GetModelList(""))
+            {
+                ToolStripItem item = countGoodsMenu.Items.Add(goods.Name + "  " + goods.Price.ToString("0.00"));
+                item.Tag = goods;
+                item.Click += new EventHandler(HandleCountGoodsClick);
+            }
+        }
+
+        private void HandleCountGoodsClick(object sender, EventArgs e)
+        {
+            AddCountItem((ModelGoods)((ToolStripItem)sender).Tag);
+        }
+
+        /// <summary>
+        /// Adds one count of the goods to the items waiting to be paid.
+        /// </summary>
+        private void AddCountItem(ModelGoods goods)
+        {
+            if (selectedCard == null)
+            {
+                INTConfig.AutoClosingMessageBox.Show("请先选择会员！");
+                return;
+            }
+            DataGridViewRow row = null;
+            foreach (DataGridViewRow r in countGrid.Rows)
+            {
+                if (((TempCountInfo)r.Tag).CountInfo.GoodsID == goods.ID)
+                {
+                    row = r;
+                }
+            }
+            if (row == null)
+            {
+                ModelCardByCount count = new ModelCardByCount(goods.ID, selectedCard.ID, 0, goods.Name, 0M, DateTime.Now, DateTime.Now, 0, 0);
+                ModelRechargeLog log = new ModelRechargeLog(RechargeType.CountCash, 0M, 0M, "", "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "");
+                row = countGrid.Rows[countGrid.Rows.Add()];
+                row.Tag = new TempCountInfo(count, log, null);
+            }
+            TempCountInfo info = (TempCountInfo)row.Tag;
+            info.CountInfo.TotalCount++;
+            info.CountInfo.OverCount++;
+            info.CountInfo.Money += goods.Price;
+            info.RecInfo.Money = info.CountInfo.Money;
+            info.RecInfo.OperateInfo = "0[" + goods.ID + "],计次:" + info.CountInfo.TotalCount + "次->" + goods.Name;
+            info.RecInfo.Remark = "计次充值,所持用户:" + selectedCard.Name + ",计次" + goods.Name + ",数量:" + info.CountInfo.TotalCount + ",金额:" + info.CountInfo.Money.ToString("0.00");
+            row.SetValues(goods.ID.ToString(), goods.Name, info.CountInfo.TotalCount.ToString(), goods.Price.ToString("0.00"), info.CountInfo.Money.ToString("0.00"));
+            RefreshCountItems();
+        }
+
+        /// <summary>
+        /// Links under the count grid: add an item, remove the selected one, remove all.
+        /// </summary>
+        private void HandleCountLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            if (sender == firstLink)
+            {
+                countGoodsMenu.Show(firstLink, new Point(0, firstLink.Height));
+            }
+            else if (sender == secondLink)
+            {
+                if (countGrid.CurrentRow != null)
+                {
+                    countGrid.Rows.Remove(countGrid.CurrentRow);
+                }
+            }
+            else
+            {
+                countGrid.Rows.Clear();
+            }
+            RefreshCountItems();
+        }
+
+        private void HandleSearchActionClick(object sender, EventArgs e)
+        {
+            ModelMemCard card = new MemCard().GetModel(memberSearch.CardID.Trim());
+            if (card == null)
+            {
+                INTConfig.AutoClosingMessageBox.Show("没有找到卡号为 " + memberSearch.CardID.Trim() + " 的会员！");
+                return;
+            }
+            SetSelectedCard(card);
+        }
+
+        /// <summary>
+        /// Drops the member picked, for the next one.
+        /// </summary>
+        private void HandleSearchExtraClick(object sender, EventArgs e)
+        {
+            selectedCard = null;
+            memberSearch.CardID = "";
+            SetEvent();
+            memberSearch.Select();
+        }
+
+        private void HandleTypeChanged(object sender, EventArgs e)
+        {
+            // Money already on the card (充原金额) is taken without payment.
+            payPanel.Enabled = typeComboBox.SelectedIndex == 0;
+        }
+
+        private void HandlePayChanged(object sender, EventArgs e)
+        {
+            payValueTextBox.Text = amountTextBox.Text;
+        }
+
+        private void HandleAmountChanged(object sender, EventArgs e)
+        {
+            payValueTextBox.Text = amountTextBox.Text;
+            ShowTotal();
+        }
+
+        private void HandleSecondAmountChanged(object sender, EventArgs e)
+        {
+            ShowTotal();
+        }
+
+        /// <summary>
+        /// Amount plus gift: what the balance rises by.
+        /// </summary>
+        private void ShowTotal()
+        {
+            decimal money;
+            decimal give;
+            decimal.TryParse(amountTextBox.Text, out money);
+            decimal.TryParse(secondAmountTextBox.Text, out give);
+            totalValueLabel.Text = (money + give).ToString("0.00");
+        }
+
+        private void HandleAmountEnter(object sender, EventArgs e)
+        {
+            ((TextBox)sender).SelectAll();
+        }
+
+        private void HandleAmountLeave(object sender, EventArgs e)
+        {
+            if (((TextBox)sender).Text.Trim() == "")
+            {
+                ((TextBox)sender).Text = "0";
+            }
+        }
+
+        private void HandleAmountKeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                secondAmountTextBox.Select();
+            }
+        }
+
+        private void HandleSecondAmountKeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                remarkTextBox.Select();
+            }
+        }
+
+        private void HandleRemarkKeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter && e.Control)
+            {
+                HandleRechargeClick(sender, e);
+            }
+        }
+
+        /// <summary>
+        /// The amount boxes take digits and one decimal point; the remark takes no quotes.
+        /// </summary>
+        private void HandleInputKeyPress(object sender, KeyPressEventArgs e)
+        {
+            TextBox box = (TextBox)sender;
+            if (box == remarkTextBox)
+            {
+                e.Handled = e.KeyChar == '\'';
+                return;
+            }
+            e.Handled = !char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && (e.KeyChar != '.' || box.Text.Contains("."));
+        }
+
+        private void HandleMenuItemClick(object sender, EventArgs e)
+        {
+            if (sender == firstMenuItem)
+            {
+                LoadRecords();
+            }
+            else if (recordGrid.SelectedRows.Count > 0)
+            {
+                // Copies the selected record's cells, tab-separated.
+                StringBuilder text = new StringBuilder();
+                foreach (DataGridViewCell cell in recordGrid.SelectedRows[0].Cells)
+                {
+                    text.Append(cell.FormattedValue).Append('\t');
+                }
+                Clipboard.SetText(text.ToString().TrimEnd('\t'));
+            }
+        }
+
+        /// <summary>
+        /// 储值充值: the amount and the gift go onto the member's balance, with one recharge log.
+        /// </summary>
+        private void HandleRechargeClick(object sender, EventArgs e)
+        {
+            if (selectedCard == null)
+            {
+                INTConfig.AutoClosingMessageBox.Show("请先选择会员！");
+                memberSearch.Select();
+                return;
+            }
+            if (selectedCard.State != CardState.Normal)
+            {
+                INTConfig.AutoClosingMessageBox.Show("此卡已" + ((selectedCard.State == CardState.Locked) ? "锁定" : "挂失") + ",不能充值！");
+                return;
+            }
+            decimal money;
+            decimal give;
+            if (!decimal.TryParse(amountTextBox.Text.Trim(), out money) || !decimal.TryParse(secondAmountTextBox.Text.Trim(), out give) || money < 0M || give < 0M || money + give <= 0M)
+            {
+                INTConfig.AutoClosingMessageBox.Show("请输入正确的充值金额！");
+                amountTextBox.Select();
+                return;
+            }
+            bool initMoney = typeComboBox.SelectedIndex == 1;
+            if (initMoney && INTConfig.Member_NotAllowInitMoney)
+            {
+                INTConfig.AutoClosingMessageBox.Show("系统设置不允许充原金额！");
+                return;
+            }
+            if (money < INTConfig.Member_RechargeLimit)
+            {
+                INTConfig.AutoClosingMessageBox.Show("充值金额不能小于" + INTConfig.Member_RechargeLimit.ToString("0.00") + "元！");
+                amountTextBox.Select();
+                return;
+            }
+            // The paid amount goes into the slot of its pay method: card, cash, bank, wchat, alipay, other, newpay.
+            decimal[] slots = new decimal[7];
+            RechargeType type = RechargeType.CardInitMoney;
+            if (!initMoney)
+            {
+                int pay = (int)((DictionaryEntry)payComboBox.SelectedItem).Value;
+                int[] codes = { 1, 6, 8, 10, 15 };
+                RechargeType[] types = { RechargeType.RechargeCash, RechargeType.RechargeBank, RechargeType.RechangeWchat, RechargeType.RechargeAlipay, RechargeType.RechargeNewPay };
+                int i = Array.IndexOf(codes, pay);
+                type = types[i];
+                slots[(i == 4) ? 6 : i + 1] = money;
+            }
+            string moneyInfo = slots[0] + "元,支付宝支付:" + slots[1] + "元,银联支付:" + slots[2] + "元,微信支付:" + slots[3] + "元,消费宝支付:" + slots[4] + "元," + slots[5] + "元," + slots[6];
+            string remark = ((typeComboBox.SelectedIndex == 1) ? "充原金额" : "会员充值") + ",卡号:" + selectedCard.CardID + ",会员:" + selectedCard.Name + ",充值金额:" + money.ToString("0.00") + ",赠送金额:" + give.ToString("0.00") + (remarkTextBox.Text.Trim() == "" ? "" : "," + remarkTextBox.Text.Trim());
+            ModelRechargeLog log = new ModelRechargeLog(selectedCard.ID, selectedCard.CardID, selectedCard.Name, type, money, moneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, remark, "CZ" + DateTime.Now.ToString("yyyyMMddHHmmssffff"), give);
+            if (!new JalviZo.BLL.Recharge().RechargeMoney(log))
+            {
+                INTConfig.AutoClosingMessageBox.Show("充值失败！");
+                return;
+            }
+            selectedCard = new MemCard().GetModel(selectedCard.ID);
+            LoadMemInfo(selectedCard);
+            if (INTConfig.EnableSMS && optionCheckBox.Checked)
+            {
+                SMSFunction.SendSmsToMem(2, selectedCard, 0, money, give, 0, "");
+            }
+            PublicMethod.AddSysLog(INTConfig.CurrentMaster, "会员充值", remark + ",余额:" + selectedCard.Money.ToString("0.00"));
+            if (rechargeCheckBox.Checked && PrintCardConfig.Enable)
+            {
+                PrintCardWorker worker = new PrintCardWorker();
+                worker.owner = this;
+                worker.opera = PrintCardBuilderFactory.BuildPrintOpera();
+                new Thread(new ThreadStart(worker.Print)).Start();
+            }
+            if (MemListRefresh != null)
+            {
+                MemListRefresh();
+            }
+            INTConfig.AutoClosingMessageBox.Show("充值成功！当前余额:" + selectedCard.Money.ToString("0.00") + "元");
+            amountTextBox.Text = "0";
+            secondAmountTextBox.Text = "0";
+            remarkTextBox.Text = "";
         }
     }
 }
