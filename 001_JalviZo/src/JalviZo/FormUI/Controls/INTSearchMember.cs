@@ -72,7 +72,7 @@ namespace JalviZo.FormUI.Controls
 				return;
 			}
 			e.SuppressKeyPress = true;
-			ModelMemCard member = new MemCard().GetModel(CardID.Trim());
+			ModelMemCard member = new MemCard().NewGetModel(CardID.Trim());
 			if (member == null)
 			{
 				MemberCardNumber = 0;

@@ -5,8 +5,6 @@ namespace JalviZo.FormUI.FormsMember
     using JalviZo.Controls;
     using JalviZo.FormUI.Class;
     using JalviZo.FormUI.Controls;
-    using JalviZo.FormUI.FormsMain;
-    using JalviZo.FormUI.FormsReport;
     using JalviZo.FormUI.FormsSetup;
     using JalviZo.FormUI.FormsSMS;
     using JalviZo.Model;
@@ -590,7 +588,7 @@ namespace JalviZo.FormUI.FormsMember
 
         private void HandleSearchActionClick(object sender, EventArgs e)
         {
-            ModelMemCard card = new MemCard().GetModel(memberSearch.CardID.Trim());
+            ModelMemCard card = new MemCard().NewGetModel(memberSearch.CardID.Trim());
             if (card == null)
             {
                 INTConfig.AutoClosingMessageBox.Show("没有找到卡号为 " + memberSearch.CardID.Trim() + " 的会员！");
