@@ -1,0 +1,9 @@
+using System.Data;
+
+namespace JalviZo.IDAL
+{
+	public interface IActivityRule
+	{
+		DataSet GetList(string strWhere);
+	}
+}

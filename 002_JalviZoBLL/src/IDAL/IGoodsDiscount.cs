@@ -1,0 +1,9 @@
+using JalviZo.Model;
+
+namespace JalviZo.IDAL
+{
+	public interface IGoodsDiscount
+	{
+		ModelGoodsDiscount GetModel(int goodsID, int levelID);
+	}
+}

@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using System.Data;
+using JalviZo.Model;
+
+namespace JalviZo.IDAL
+{
+	public interface IOrderLog
+	{
+		bool Add(ModelOrderLog model, List<ModelOrderDetail> details, ModelPointLog pointLog);
+		DataSet GetList(string strWhere);
+		DataSet GetDetailList(string orderCode);
+	}
+}
