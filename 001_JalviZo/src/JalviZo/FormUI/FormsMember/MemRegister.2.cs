@@ -7,6 +7,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using JalviZo.BLL;
+using JalviZo.Common;
 using JalviZo.FormUI.Class;
 using JalviZo.Model;
 using JalviZo.OEM;
@@ -67,6 +68,10 @@ namespace JalviZo.FormUI.FormsMember
             foreach (ComboBox staffCombo in new ComboBox[] { cbPersonCommission, cbStaffCommission })
             {
                 staffCombo.Items.Add(new DictionaryEntry("无", 0));
+                foreach (DataRow row in new StaffCommission().GetStaff().Tables[0].Rows)
+                {
+                    staffCombo.Items.Add(new DictionaryEntry(row["StaffName"].ToString(), row["ID"]));
+                }
             }
             foreach (ComboBox combo in new ComboBox[] { cbMemCardLabelSex, cbMemCardLabelState, cbPayType, cbPersonCommission, cbStaffCommission })
             {
@@ -310,6 +315,77 @@ namespace JalviZo.FormUI.FormsMember
         private bool GetFinegerFlag()
         {
             return fingerType != null && fingerType.Any(b => b != 0);
+        }
+
+        /// <summary>
+        /// 打印会员卡 of the member just registered.
+        /// </summary>
+        private void PrintMemberCard()
+        {
+            PrintCardWorker worker = new PrintCardWorker();
+            worker.owner = this;
+            worker.opera = PrintCardBuilderFactory.BuildPrintOpera();
+            worker.cardData = new MemberCardData();
+            worker.cardData.cardInfo = RegisterMem;
+            worker.Print();
+        }
+
+        /// <summary>
+        /// 充值小票 of the fee paid (RegisterRecharge), INTConfig.num_RechargePrint copies.
+        /// </summary>
+        private void RechargePrint()
+        {
+            List<ConsumeProductTempOrde> lines = new List<ConsumeProductTempOrde>();
+            lines.Add(SlipLine(RegisterRecharge.Remark, 1, RegisterRecharge.Money + RegisterRecharge.GiveMoney));
+            PrintSlip(lines, INTConfig.num_RechargePrint);
+        }
+
+        /// <summary>
+        /// 计次小票 of the count items bought (RegisterlistCount), INTConfig.num_CountPrint copies.
+        /// </summary>
+        private void CountPrint()
+        {
+            List<ConsumeProductTempOrde> lines = new List<ConsumeProductTempOrde>();
+            foreach (TempCountInfo info in RegisterlistCount)
+            {
+                lines.Add(SlipLine(info.CountInfo.Msg, info.CountInfo.TotalCount, info.RecInfo.Money));
+            }
+            PrintSlip(lines, INTConfig.num_CountPrint);
+        }
+
+        private static ConsumeProductTempOrde SlipLine(string name, int number, decimal money)
+        {
+            ConsumeProductTempOrde line = new ConsumeProductTempOrde();
+            line.GInfo = new ModelGoods();
+            line.GInfo.Name = name;
+            line.Number = number;
+            line.Discount = 1;
+            line.DiscountPrice = money;
+            return line;
+        }
+
+        private static void PrintSlip(List<ConsumeProductTempOrde> lines, decimal copies)
+        {
+            try
+            {
+                IPrintOpera opera = PrintCardBuilderFactory.BuildPrintOpera();
+                for (int i = 0; i < Math.Max(1, (int)copies); i++)
+                {
+                    opera.Print(lines);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "打印异常");
+            }
+        }
+
+        /// <summary>
+        /// 新生支付 result: the member is added only when the payment was made.
+        /// </summary>
+        private void memRegister_eventNewPay(bool result)
+        {
+            bAddMemResult = result;
         }
 
         private void CloseForm()
