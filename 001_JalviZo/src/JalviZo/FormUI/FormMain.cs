@@ -73,6 +73,7 @@ namespace JalviZo.FormUI
 				case "系统全局设置":
 					OpenSystemSetting();
 					break;
+				case "增加会员": new JalviZo.FormUI.FormsMember.MemRegister().ShowDialog(this); break;
 				default:
 					break;
 			}
