@@ -3,7 +3,6 @@ namespace JalviZo.FormUI.SMSWebService
 	/// <summary>
 	/// 短信网关的 Web 服务代理
 	/// </summary>
-	[System.Web.Services.WebServiceBinding(Name = "WebServiceSoap", Namespace = "http://tempuri.org/")]
 	public partial class WebService : System.Web.Services.Protocols.SoapHttpClientProtocol
 	{
 		public WebService()
