@@ -110,5 +110,74 @@ namespace JalviZo.BLL
 		{
 			return dal.UpdateLevel(id, levelId);
 		}
+
+		// added by h-list
+		/// <summary>
+		/// 会员列表（分页）: filters are where-fragments over the list columns (ID, i0..i11, CardID, ...), joined with AND.
+		/// </summary>
+		public DataSet GetList(int pageSize, int pageIndex, ref int recordCount, string[] filters)
+		{
+			return dal.GetList(pageSize, pageIndex, ref recordCount, filters);
+		}
+
+		/// <summary>
+		/// 会员的卡号、姓名、手机、邮箱（按列表条件）
+		/// </summary>
+		public DataSet GetListForSMS(string strWhere)
+		{
+			return dal.GetListForSMS(strWhere);
+		}
+
+		public ModelMemCard GetModel(string cardId)
+		{
+			return dal.GetModel(cardId);
+		}
+
+		public bool Delete(int id, string cardId)
+		{
+			return dal.Delete(id, cardId);
+		}
+
+		/// <summary>
+		/// 密码清零: the cards' passwords are emptied.
+		/// </summary>
+		public bool UpdateZero(List<string> cardIds)
+		{
+			return dal.UpdateZero(cardIds);
+		}
+
+		public bool UpdatePassword(int id, string password)
+		{
+			return dal.UpdatePassword(id, password);
+		}
+
+		public bool UpdateState(int id, CardState state)
+		{
+			return dal.UpdateState(id, state);
+		}
+
+		/// <summary>
+		/// 续期: the card expires at pastTime.
+		/// </summary>
+		public bool UpdatePastTime(int id, System.DateTime pastTime)
+		{
+			return dal.UpdatePastTime(id, pastTime);
+		}
+
+		/// <summary>
+		/// 退卡: the balance is paid back (emptied) and the card locked.
+		/// </summary>
+		public bool CancelCard(int id)
+		{
+			return dal.CancelCard(id);
+		}
+
+		/// <summary>
+		/// 换卡: the member, its count cards, recharge, point and order records move to the new card number.
+		/// </summary>
+		public bool ChangeCard(int id, string oldCardId, string newCardId)
+		{
+			return dal.ChangeCard(id, oldCardId, newCardId);
+		}
 	}
 }

@@ -41,5 +41,14 @@ namespace JalviZo.BLL
 		{
 			return dal.GetDetailList(orderCode);
 		}
+
+		// added by h-list
+		/// <summary>
+		/// 某卡的消费订单, newest first
+		/// </summary>
+		public DataSet GetListByCard(string cardId)
+		{
+			return dal.GetListByCard(cardId);
+		}
 	}
 }

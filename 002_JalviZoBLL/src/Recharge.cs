@@ -24,5 +24,14 @@ namespace JalviZo.BLL
 		{
 			return dal.Adds(recLog);
 		}
+
+		// added by h-list
+		/// <summary>
+		/// 某卡的充值记录, newest first
+		/// </summary>
+		public System.Data.DataSet GetListByCard(string cardId)
+		{
+			return dal.GetListByCard(cardId);
+		}
 	}
 }

@@ -177,5 +177,90 @@ namespace JalviZo.DAL
 		{
 			return string.Join(",", Enumerable.Range(first, count).Select(i => "@p" + i));
 		}
+
+		// added by h-list
+		/// <summary>
+		/// The member list: every member column, the coded columns the list filters name (i0 card, i1 name,
+		/// i2 points, i3 balance, i4 total stored value, i5 referrer, i6 level, i7 expiry, i8 remark,
+		/// i9 state, i10 issue date, i11 birthday), EndDate, Score, the level name, and IntegrationToRMB
+		/// for the list to fill.
+		/// </summary>
+		const string ListSql = "SELECT {0} FROM (SELECT m.*, m.CardID AS i0, m.Name AS i1, m.Point AS i2, m.Money AS i3, m.TotalMoney AS i4, m.RefererName AS i5, m.LevelID AS i6, m.PastTime AS i7, m.Remark AS i8, m.CardState AS i9, m.CreateTime AS i10, m.Birthday AS i11, m.PastTime AS EndDate, m.Point AS Score, 0 AS IntegrationToRMB, l.LevelName FROM MemCard m LEFT JOIN CardLevel l ON l.ID=m.LevelID) T";
+
+		static string Filters(string[] filters)
+		{
+			List<string> parts = new List<string>();
+			foreach (string filter in filters ?? new string[0])
+			{
+				string where = DbHelperSQL.Where(filter);
+				if (where != "") parts.Add("(" + where.Trim().Substring(5) + ")");
+			}
+			return parts.Count == 0 ? "" : " WHERE " + string.Join(" AND ", parts);
+		}
+
+		public DataSet GetList(int pageSize, int pageIndex, ref int recordCount, string[] filters)
+		{
+			string where = Filters(filters);
+			recordCount = Convert.ToInt32(DbHelperSQL.GetSingle(string.Format(ListSql, "COUNT(1)") + where));
+			return DbHelperSQL.Query(string.Format(ListSql, "*") + where + " ORDER BY ID LIMIT @p0 OFFSET @p1", pageSize, pageSize * pageIndex);
+		}
+
+		public DataSet GetListForSMS(string strWhere)
+		{
+			return DbHelperSQL.Query(string.Format(ListSql, "ID,CardID,Name,Mobile,Email,CardmianID") + DbHelperSQL.Where(strWhere) + " ORDER BY ID");
+		}
+
+		public bool Delete(int id, string cardId)
+		{
+			return DbHelperSQL.ExecuteSql("DELETE FROM MemCard WHERE ID=@p0 AND CardID=@p1", id, cardId) > 0;
+		}
+
+		public bool UpdateZero(List<string> cardIds)
+		{
+			if (cardIds.Count == 0) return false;
+			using (DbTran tran = DbHelperSQL.BeginTran())
+			{
+				foreach (string cardId in cardIds)
+				{
+					tran.Execute("UPDATE MemCard SET Password='' WHERE CardID=@p0", cardId);
+				}
+				tran.Commit();
+				return true;
+			}
+		}
+
+		public bool UpdatePassword(int id, string password)
+		{
+			return DbHelperSQL.ExecuteSql("UPDATE MemCard SET Password=@p0 WHERE ID=@p1", password, id) > 0;
+		}
+
+		public bool UpdateState(int id, CardState state)
+		{
+			return DbHelperSQL.ExecuteSql("UPDATE MemCard SET CardState=@p0 WHERE ID=@p1", (int)state, id) > 0;
+		}
+
+		public bool UpdatePastTime(int id, DateTime pastTime)
+		{
+			return DbHelperSQL.ExecuteSql("UPDATE MemCard SET IsPast=1,PastTime=@p0 WHERE ID=@p1", pastTime, id) > 0;
+		}
+
+		public bool CancelCard(int id)
+		{
+			return DbHelperSQL.ExecuteSql("UPDATE MemCard SET Money=0,CardState=@p0 WHERE ID=@p1", (int)CardState.Locked, id) > 0;
+		}
+
+		public bool ChangeCard(int id, string oldCardId, string newCardId)
+		{
+			using (DbTran tran = DbHelperSQL.BeginTran())
+			{
+				if (tran.Execute("UPDATE MemCard SET CardID=@p0 WHERE ID=@p1 AND CardID=@p2", newCardId, id, oldCardId) == 0) return false;
+				tran.Execute("UPDATE CardByCount SET CardID=@p0 WHERE CardID=@p1", newCardId, oldCardId);
+				tran.Execute("UPDATE RechargeLog SET CardID=@p0 WHERE CardID=@p1", newCardId, oldCardId);
+				tran.Execute("UPDATE PointLog SET CardID=@p0 WHERE CardID=@p1", newCardId, oldCardId);
+				tran.Execute("UPDATE OrderLog SET CardID=@p0 WHERE CardID=@p1", newCardId, oldCardId);
+				tran.Commit();
+				return true;
+			}
+		}
 	}
 }

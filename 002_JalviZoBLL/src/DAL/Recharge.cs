@@ -49,5 +49,11 @@ namespace JalviZo.DAL
 			return tran.Insert("INSERT INTO StaffMoney(StaffID,StaffName,Type,Money,OrderCode,GoodsID,GoodsName,MemID,MemCard,Remark,LogTime) VALUES(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10)",
 				m.StaffID, m.StaffName, m.Type, m.Money, m.OrderCode, m.GoodsID, m.GoodsName, m.MemID, m.MemCard, m.Remark, DateTime.Now);
 		}
+
+		// added by h-list
+		public System.Data.DataSet GetListByCard(string cardId)
+		{
+			return DbHelperSQL.Query("SELECT ReCode,MemName,Type,Money,GiveMoney,OperateInfo,MasterName,Remark,RechargeTime FROM RechargeLog WHERE CardID=@p0 ORDER BY ID DESC", cardId);
+		}
 	}
 }

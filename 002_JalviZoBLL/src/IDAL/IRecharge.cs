@@ -6,5 +6,7 @@ namespace JalviZo.IDAL
 	{
 		bool Add(ModelRechargeLog recLog, ModelCardByCount countInfo, ModelStaffMoney staffMoney);
 		bool Adds(ModelRechargeLog recLog);
+		// added by h-list
+		System.Data.DataSet GetListByCard(string cardId);
 	}
 }
