@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using JalviZo.Model;
 namespace JalviZo.BLL
 {
 	/// <summary>
@@ -13,6 +15,16 @@ namespace JalviZo.BLL
 		public int GetCountNumber(string cardmianId)
 		{
 			return dal.GetCountNumber(cardmianId);
+		}
+
+		// added by h-recharge
+
+		/// <summary>
+		/// 会员卡的计次项目
+		/// </summary>
+		public List<ModelCardByCount> GetModelListByCardID(string cardId)
+		{
+			return dal.GetModelListByCardID(cardId);
 		}
 	}
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using JalviZo.Model;
 
 namespace JalviZo.BLL
@@ -20,6 +21,16 @@ namespace JalviZo.BLL
 		public ModelGoods GetModelByCode(string goodsCode)
 		{
 			return dal.GetModelByCode(goodsCode);
+		}
+
+		// added by h-recharge
+
+		/// <summary>
+		/// 获得商品列表
+		/// </summary>
+		public List<ModelGoods> GetModelList(string strWhere)
+		{
+			return dal.GetModelList(strWhere);
 		}
 	}
 }

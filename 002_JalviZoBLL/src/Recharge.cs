@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
 using JalviZo.Model;
 
 namespace JalviZo.BLL
@@ -23,6 +26,33 @@ namespace JalviZo.BLL
 		public bool Adds(ModelRechargeLog recLog)
 		{
 			return dal.Adds(recLog);
+		}
+
+		// added by h-recharge
+
+		/// <summary>
+		/// 储值充值: writes the log and adds the amount and the gift to the member's balance and total, in one transaction.
+		/// </summary>
+		public bool RechargeMoney(ModelRechargeLog recLog)
+		{
+			return dal.RechargeMoney(recLog);
+		}
+
+		/// <summary>
+		/// 计次充值: writes the logs, the count items and the staff commissions, takes what the card paid from
+		/// the member's balance and adds the counts to the member, in one transaction.
+		/// </summary>
+		public bool RechargeCount(List<ModelRechargeLog> logs, List<ModelCardByCount> counts, List<ModelStaffMoney> staffMoney, decimal cardMoney, int memId, DateTime time)
+		{
+			return dal.RechargeCount(logs, counts, staffMoney, cardMoney, memId, time);
+		}
+
+		/// <summary>
+		/// 获得充值记录
+		/// </summary>
+		public DataSet GetList(string strWhere)
+		{
+			return dal.GetList(strWhere);
 		}
 	}
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Data;
 using JalviZo.Common;
 using JalviZo.Model;
@@ -24,6 +25,19 @@ namespace JalviZo.DAL
 			ModelGoods model = new ModelGoods();
 			DB2ModelConver.DataRow2Model(ds.Tables[0].Rows[0], model, fields);
 			return model;
+		}
+
+		// added by h-recharge
+		public List<ModelGoods> GetModelList(string strWhere)
+		{
+			List<ModelGoods> list = new List<ModelGoods>();
+			foreach (DataRow row in DbHelperSQL.Query("SELECT * FROM Goods" + DbHelperSQL.Where(strWhere)).Tables[0].Rows)
+			{
+				ModelGoods model = new ModelGoods();
+				DB2ModelConver.DataRow2Model(row, model, fields);
+				list.Add(model);
+			}
+			return list;
 		}
 	}
 }

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Data;
 using System;
 using JalviZo.Common;
 using JalviZo.Model;
@@ -48,6 +50,42 @@ namespace JalviZo.DAL
 		{
 			return tran.Insert("INSERT INTO StaffMoney(StaffID,StaffName,Type,Money,OrderCode,GoodsID,GoodsName,MemID,MemCard,Remark,LogTime) VALUES(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10)",
 				m.StaffID, m.StaffName, m.Type, m.Money, m.OrderCode, m.GoodsID, m.GoodsName, m.MemID, m.MemCard, m.Remark, DateTime.Now);
+		}
+
+		// added by h-recharge
+		public bool RechargeMoney(ModelRechargeLog recLog)
+		{
+			using (DbTran tran = DbHelperSQL.BeginTran())
+			{
+				Insert(tran, recLog);
+				if (tran.Execute("UPDATE MemCard SET Money=Money+@p0,TotalMoney=TotalMoney+@p0 WHERE ID=@p1", recLog.Money + recLog.GiveMoney, recLog.MemID) != 1) return false;
+				tran.Commit();
+				return true;
+			}
+		}
+
+		public bool RechargeCount(List<ModelRechargeLog> logs, List<ModelCardByCount> counts, List<ModelStaffMoney> staffMoney, decimal cardMoney, int memId, DateTime time)
+		{
+			int total = 0;
+			using (DbTran tran = DbHelperSQL.BeginTran())
+			{
+				foreach (ModelRechargeLog log in logs) Insert(tran, log);
+				foreach (ModelCardByCount count in counts)
+				{
+					count.CreateTime = time;
+					CardByCount.Insert(tran, count);
+					total += count.TotalCount;
+				}
+				foreach (ModelStaffMoney money in staffMoney) StaffMoneyInsert(tran, money);
+				if (tran.Execute("UPDATE MemCard SET Money=Money-@p0,TotalCount=TotalCount+@p1,OverCount=OverCount+@p1 WHERE ID=@p2", cardMoney, total, memId) != 1) return false;
+				tran.Commit();
+				return true;
+			}
+		}
+
+		public DataSet GetList(string strWhere)
+		{
+			return DbHelperSQL.Query("SELECT * FROM RechargeLog" + DbHelperSQL.Where(strWhere));
 		}
 	}
 }

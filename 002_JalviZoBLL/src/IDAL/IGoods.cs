@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using JalviZo.Model;
 
 namespace JalviZo.IDAL
@@ -6,5 +7,8 @@ namespace JalviZo.IDAL
 	{
 		ModelGoods GetModel(int ID);
 		ModelGoods GetModelByCode(string goodsCode);
+
+		// added by h-recharge
+		List<ModelGoods> GetModelList(string strWhere);
 	}
 }

@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
 using JalviZo.Model;
 
 namespace JalviZo.IDAL
@@ -6,5 +9,10 @@ namespace JalviZo.IDAL
 	{
 		bool Add(ModelRechargeLog recLog, ModelCardByCount countInfo, ModelStaffMoney staffMoney);
 		bool Adds(ModelRechargeLog recLog);
+
+		// added by h-recharge
+		bool RechargeMoney(ModelRechargeLog recLog);
+		bool RechargeCount(List<ModelRechargeLog> logs, List<ModelCardByCount> counts, List<ModelStaffMoney> staffMoney, decimal cardMoney, int memId, DateTime time);
+		DataSet GetList(string strWhere);
 	}
 }

@@ -1,0 +1,131 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using JalviZo.Common;
+using JalviZo.FormUI.Class;
+using JalviZo.FormUI.FormsMember;
+using JalviZo.Model;
+using Xunit;
+
+namespace JalviZo.Tests
+{
+	public class RechargeTests
+	{
+		static int AddMember(string cardId, CardState state)
+		{
+			ModelMemCard m = new ModelMemCard { CardID = cardId, Name = "M" + cardId, LevelID = 1, State = state, PastTime = System.DateTime.Now.AddYears(1), CreateTime = System.DateTime.Now, Birthday = System.DateTime.Now, Password = "", Mobile = "", Photo = "", Remark = "", Email = "", CardmianID = "", RefererCard = "", RefererName = "", CarNumber = "", CarBrand = "" };
+			return new BLL.MemCard().AddMem(m, new Hashtable(), new List<ModelCardByCount>(), new List<ModelRechargeLog>(), new List<ModelPointLog>(), new List<ModelRemindRule>());
+		}
+
+		static T Get<T>(object form, string name)
+		{
+			return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+		}
+
+		static DataTable Rows(string sql)
+		{
+			return DbHelperSQL.Query(sql).Tables[0];
+		}
+
+		[Fact]
+		public void StoredValueTopUpByCardNumberRaisesTheBalance()
+		{
+			TestDb.Use();
+			INTConfig.AutoClosingMessageBox.Timeout = 1;
+			int id = AddMember("1001", CardState.Normal);
+			TestDb.Sta(() =>
+			{
+				using (RechargeMoney form = new RechargeMoney())
+				{
+					form.Show();
+					FormUI.Controls.INTSearchMember search = Get<FormUI.Controls.INTSearchMember>(form, "memberSearch");
+					search.CardID = "1001";
+					search.GetType().GetMethod("CardBoxKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(search, new object[] { null, new KeyEventArgs(Keys.Enter) });
+					Get<TextBox>(form, "amountTextBox").Text = "100";
+					Get<TextBox>(form, "secondAmountTextBox").Text = "10";
+					Get<Button>(form, "rechargeButton").PerformClick();
+				}
+			});
+			ModelMemCard card = new BLL.MemCard().GetModel(id);
+			Assert.Equal(110M, card.Money);
+			DataTable log = Rows("SELECT * FROM RechargeLog");
+			Assert.Single(log.Rows);
+			Assert.Equal("1001", log.Rows[0]["CardID"]);
+			Assert.Equal((long)RechargeType.RechargeCash, log.Rows[0]["Type"]);
+			Assert.Equal(100M, System.Convert.ToDecimal(log.Rows[0]["Money"]));
+			Assert.Equal(10M, System.Convert.ToDecimal(log.Rows[0]["GiveMoney"]));
+		}
+
+		[Fact]
+		public void CountTopUpSavesEveryItemUnderOneCode()
+		{
+			TestDb.Use();
+			INTConfig.AutoClosingMessageBox.Timeout = 1;
+			int id = AddMember("2002", CardState.Normal);
+			DbHelperSQL.ExecuteSql("INSERT INTO Goods(GoodsCode,Name,Price) VALUES('W','Wash',30),('C','Cut',50)");
+			TestDb.Sta(() =>
+			{
+				using (RechargeMoney form = new RechargeMoney(id) { CurrentRecType = 2 })
+				{
+					form.Show();
+					ContextMenuStrip goods = Get<ContextMenuStrip>(form, "countGoodsMenu");
+					goods.Items[0].PerformClick();
+					goods.Items[0].PerformClick();
+					goods.Items[1].PerformClick();
+					// CountPayType opens modally: confirm it (cash pays all) as soon as it shows.
+					Timer timer = new Timer { Interval = 50 };
+					timer.Tick += delegate
+					{
+						foreach (Form f in Application.OpenForms)
+						{
+							if (f is CountPayType) { timer.Stop(); ((Button)f.AcceptButton).PerformClick(); break; }
+						}
+					};
+					timer.Start();
+					Get<Button>(form, "countRechargeButton").PerformClick();
+					timer.Stop();
+				}
+			});
+			DataTable counts = Rows("SELECT * FROM CardByCount ORDER BY ID");
+			DataTable logs = Rows("SELECT * FROM RechargeLog ORDER BY ID");
+			Assert.Equal(2, counts.Rows.Count);
+			Assert.Equal(2, logs.Rows.Count);
+			Assert.Equal("2002", counts.Rows[0]["CardID"]);
+			Assert.Equal(2L, counts.Rows[0]["TotalCount"]);
+			Assert.Equal(60M, System.Convert.ToDecimal(logs.Rows[0]["Money"]));
+			Assert.Equal((long)RechargeType.CountCash, logs.Rows[1]["Type"]);
+			string code = counts.Rows[0]["ReCountCode"].ToString();
+			Assert.Equal(code, counts.Rows[1]["ReCountCode"]);
+			Assert.Equal(code, logs.Rows[0]["ReCode"]);
+			Assert.Equal(code, logs.Rows[1]["ReCode"]);
+			Assert.Equal(3, new BLL.MemCard().GetModel(id).OverCount);
+		}
+
+		[Fact]
+		public void TopUpWithoutAMemberOrOnALockedCardIsRefused()
+		{
+			TestDb.Use();
+			INTConfig.AutoClosingMessageBox.Timeout = 1;
+			int locked = AddMember("3003", CardState.Locked);
+			TestDb.Sta(() =>
+			{
+				using (RechargeMoney form = new RechargeMoney())
+				{
+					form.Show();
+					Get<TextBox>(form, "amountTextBox").Text = "100";
+					Get<Button>(form, "rechargeButton").PerformClick();
+				}
+				using (RechargeMoney form = new RechargeMoney(locked))
+				{
+					form.Show();
+					Get<TextBox>(form, "amountTextBox").Text = "100";
+					Get<Button>(form, "rechargeButton").PerformClick();
+				}
+			});
+			Assert.Empty(Rows("SELECT * FROM RechargeLog").Rows);
+			Assert.Equal(0M, new BLL.MemCard().GetModel(locked).Money);
+		}
+	}
+}
