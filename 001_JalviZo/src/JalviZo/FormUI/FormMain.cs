@@ -73,6 +73,12 @@ namespace JalviZo.FormUI
 				case "系统全局设置":
 					OpenSystemSetting();
 					break;
+				case "储值卡充值":
+					new FormsMember.RechargeMoney { CurrentRecType = 1 }.ShowDialog(this);
+					break;
+				case "计次卡充次":
+					new FormsMember.RechargeMoney { CurrentRecType = 2 }.ShowDialog(this);
+					break;
 				default:
 					break;
 			}
