@@ -74,6 +74,12 @@ namespace JalviZo.FormUI
 					OpenSystemSetting();
 					break;
 				case "增加会员": new JalviZo.FormUI.FormsMember.MemRegister().ShowDialog(this); break;
+				case "储值卡充值":
+					new FormsMember.RechargeMoney { CurrentRecType = 1 }.ShowDialog(this);
+					break;
+				case "计次卡充次":
+					new FormsMember.RechargeMoney { CurrentRecType = 2 }.ShowDialog(this);
+					break;
 				default:
 					break;
 			}
