@@ -19,9 +19,7 @@ using System.Net.Sockets;
 using System.IO.Ports;
 using System.Web.Services;
 using JalviZo.FormUI.FormsMember;
-using JalviZo.FormUI.FormsNetOrder;
 using JalviZo.FormUI.FormsSMS;
-using JalviZo.FormUI.FormsSet;
 using JalviZo.FormUI.Controls;
 
 namespace JalviZo.FormUI.FormsConsume
@@ -45,7 +43,7 @@ namespace JalviZo.FormUI.FormsConsume
             {
                 case "removeProduct":
 
-                    ConsumeProductTempOrde Grder = GetTempOrderByGuid(guid);
+                    ConsumeProductTempOrde Grder = GetOrderByGUID(guid);
 
                     if (Grder.GInfo != null)
                     {
@@ -54,7 +52,7 @@ namespace JalviZo.FormUI.FormsConsume
                     }
                     index = gridOrders.SelectedRows[0].Cells[0].RowIndex;
                     // Opens the editor on the fixed grid column for the action. The column indexes
-                    // used here (6, 9, 3, 7, 10) must match the grid layout.
+                    // used here (6, 3, 6, 9, 10) must match the grid layout.
                     gridOrders.CurrentCell = gridOrders[6, index];
                     gridOrders.BeginEdit(true);
                     break;
@@ -105,7 +103,7 @@ namespace JalviZo.FormUI.FormsConsume
                         break;
                     }
                     index = gridOrders.SelectedRows[0].Cells[0].RowIndex;
-                    gridOrders.CurrentCell = gridOrders[9, index];
+                    gridOrders.CurrentCell = gridOrders[3, index];
                     gridOrders.BeginEdit(true);
                     break;
                 case "调整数量":
@@ -121,7 +119,7 @@ namespace JalviZo.FormUI.FormsConsume
                         break;
                     }
                     index = gridOrders.SelectedRows[0].Cells[0].RowIndex;
-                    gridOrders.CurrentCell = gridOrders[3, index];
+                    gridOrders.CurrentCell = gridOrders[6, index];
                     gridOrders.BeginEdit(true);
                     break;
                 case "调整折扣":
@@ -140,7 +138,7 @@ namespace JalviZo.FormUI.FormsConsume
                     // apart from computed discounts.
                     isManualDiscount = true;
                     index = gridOrders.SelectedRows[0].Cells[0].RowIndex;
-                    gridOrders.CurrentCell = gridOrders[7, index];
+                    gridOrders.CurrentCell = gridOrders[9, index];
                     gridOrders.BeginEdit(true);
                     break;
                 case "修改折扣金额":
@@ -437,6 +435,7 @@ namespace JalviZo.FormUI.FormsConsume
                 // The sale list is replaced and the grid cleared only after a successful save. On
                 // failure the current items stay, so payment can be retried.
                 listOrder = new List<ConsumeProductTempOrde>();
+                CurrentOrderID = "";
                 png4L5hcxZ = null;//订单句柄用完应释放 以免控制器打印订单
                 gridOrders.Rows.Clear();
                 // When the clear-member setting is on, totals and the member are dropped after a
@@ -450,7 +449,7 @@ namespace JalviZo.FormUI.FormsConsume
                 else
                 {
                     chkKeepMember.Checked = false;
-                    checkBox1_CheckedChanged(null, null);
+                    cbKeepMemberInfo_CheckedChanged(null, null);
                 }
                 // When a caller supplied a completion callback, it runs and then this form closes.
                 if (completionCallback != null)

@@ -291,7 +291,7 @@ namespace JalviZo.FormUI.FormsConsume
                     }
                 }
 
-                jNpQHpggY();
+                updateMemberMoney();
 
 
 
@@ -316,12 +316,13 @@ namespace JalviZo.FormUI.FormsConsume
                         return;
                     }
                     // Printing runs on a background thread so the form is not blocked. The thread
-                    // uses the same listOrder instance that the reset steps below may change.
+                    // prints the sale's own lines, which the reset steps below do not change.
+                    List<ConsumeProductTempOrde> printList = listOrder;
                     new Thread(() =>
                     {
                         for (int i = 0; i < PrintCardConfig.PrintCount; i++)
                         {
-                            opera.Print(listOrder);
+                            opera.Print(printList);
                         }
                     }).Start();
 
@@ -338,7 +339,7 @@ namespace JalviZo.FormUI.FormsConsume
                 else
                 {
                     chkKeepMember.Checked = false;
-                    J6nNd1EjR(null, null);
+                    cbKeepMemberInfo_CheckedChanged(null, null);
                 }
                 ofw89xioj();
 
@@ -370,7 +371,7 @@ namespace JalviZo.FormUI.FormsConsume
             {
                 return;
             }
-            if (!lm6F9UCo6())
+            if (!AuthBoth())
             {
                 return;
             }
@@ -378,7 +379,7 @@ namespace JalviZo.FormUI.FormsConsume
             string orderNo = GetCurrentTimeText();
             SaveOrder(OrderPayType.LendMoney, payableTotal, 0, 0, 0, 0, 0, 0, 0, 0, orderNo);
 
-            jNpQHpggY();
+            updateMemberMoney();
 
         }
 
@@ -397,7 +398,7 @@ namespace JalviZo.FormUI.FormsConsume
             }
 
 
-            if (!lm6F9UCo6())
+            if (!AuthBoth())
             {
                 return;
             }
@@ -528,7 +529,7 @@ namespace JalviZo.FormUI.FormsConsume
                             png4L5hcxZ.GavePoint, "");
                     }
 
-                    jNpQHpggY();
+                    updateMemberMoney();
 
                     //窗体提示
                     INTConfig.AutoClosingMessageBox.Show(Properties.Resources.SellSuccess);
@@ -541,7 +542,7 @@ namespace JalviZo.FormUI.FormsConsume
                     else
                     {
                         chkKeepMember.Checked = false;
-                        J6nNd1EjR(null, null);
+                        cbKeepMemberInfo_CheckedChanged(null, null);
                     }
                     // After a successful save, kIB4Qna8Ti is queued. SaveOrder queues DgP4FD7iwT
                     // instead.

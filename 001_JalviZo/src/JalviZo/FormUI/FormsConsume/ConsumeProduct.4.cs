@@ -9,6 +9,40 @@ namespace JalviZo.FormUI.FormsConsume
 {
     public partial class ConsumeProduct : FormKeyShortcutSkin
     {
+        private System.ComponentModel.IContainer components = null;
+
+        public ConsumeProduct()
+        {
+            InitializeComponent();
+            InitializePayControls();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// Payment fields that ClearTotals and the save read; the payment itself is taken in the
+        /// ConsumeBalance dialog, so they are not placed on the form.
+        /// </summary>
+        private void InitializePayControls()
+        {
+            this.lblSummaryCount = new Label();
+            this.lblSummaryGift = new Label();
+            this.lblChangeDue = new Label();
+            this.txtCashAmount = new TextBox();
+            this.txtCardAmount = new TextBox();
+            this.txtVoucherAmount = new TextBox();
+            this.txtOtherAmount = new TextBox();
+            this.ALabel63 = new Label();
+            this.ALabel63.Text = "挂单成功！";
+        }
+
         /// <summary>
         /// Designer layout. Many controls take their resource key and Name from a different string
         /// than their field name. Renaming that string breaks the resources.ApplyResources lookup
@@ -309,37 +343,37 @@ namespace JalviZo.FormUI.FormsConsume
             // 
             // 上移ToolStripMenuItem
             // 
-            this.上移ToolStripMenuItem.Name = "上移ToolStripMenuItem";
+            this.上移ToolStripMenuItem.Name = "调整单价";
             resources.ApplyResources(this.上移ToolStripMenuItem, "上移ToolStripMenuItem");
             this.上移ToolStripMenuItem.Click += new System.EventHandler(this.OnGridMenuClick);
             // 
             // 下移ToolStripMenuItem
             // 
-            this.下移ToolStripMenuItem.Name = "下移ToolStripMenuItem";
+            this.下移ToolStripMenuItem.Name = "调整数量";
             resources.ApplyResources(this.下移ToolStripMenuItem, "下移ToolStripMenuItem");
             this.下移ToolStripMenuItem.Click += new System.EventHandler(this.OnGridMenuClick);
             // 
             // 高档ToolStripMenuItem
             // 
-            this.高档ToolStripMenuItem.Name = "高档ToolStripMenuItem";
+            this.高档ToolStripMenuItem.Name = "调整折扣";
             resources.ApplyResources(this.高档ToolStripMenuItem, "高档ToolStripMenuItem");
             this.高档ToolStripMenuItem.Click += new System.EventHandler(this.OnGridMenuClick);
             // 
             // 手工ToolStripMenuItem
             // 
-            this.手工ToolStripMenuItem.Name = "手工ToolStripMenuItem";
+            this.手工ToolStripMenuItem.Name = "修改折扣金额";
             resources.ApplyResources(this.手工ToolStripMenuItem, "手工ToolStripMenuItem");
             this.手工ToolStripMenuItem.Click += new System.EventHandler(this.OnGridMenuClick);
             // 
             // 删除ToolStripMenuItem
             // 
-            this.删除ToolStripMenuItem.Name = "删除ToolStripMenuItem";
+            this.删除ToolStripMenuItem.Name = "删除";
             resources.ApplyResources(this.删除ToolStripMenuItem, "删除ToolStripMenuItem");
             this.删除ToolStripMenuItem.Click += new System.EventHandler(this.OnGridMenuClick);
             // 
             // 删除全部ToolStripMenuItem
             // 
-            this.删除全部ToolStripMenuItem.Name = "删除全部ToolStripMenuItem";
+            this.删除全部ToolStripMenuItem.Name = "removeProduct";
             resources.ApplyResources(this.删除全部ToolStripMenuItem, "删除全部ToolStripMenuItem");
             this.删除全部ToolStripMenuItem.Click += new System.EventHandler(this.OnGridMenuClick);
             // 
@@ -377,13 +411,13 @@ namespace JalviZo.FormUI.FormsConsume
             // serialNumber
             // 
             resources.ApplyResources(this.serialNumber, "serialNumber");
-            this.serialNumber.Name = "serialNumber";
+            this.serialNumber.Name = "Guid";
             // 
             // tedtProdDishName
             // 
             this.tedtProdDishName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             resources.ApplyResources(this.tedtProdDishName, "tedtProdDishName");
-            this.tedtProdDishName.Name = "tedtProdDishName";
+            this.tedtProdDishName.Name = "ValidDis";
             // 
             // tProdDishUnit
             // 
@@ -423,7 +457,7 @@ namespace JalviZo.FormUI.FormsConsume
             dataGridViewCellStyle20.SelectionForeColor = System.Drawing.Color.Red;
             this.tedtProdDishDiscountedPrice.DefaultCellStyle = dataGridViewCellStyle20;
             resources.ApplyResources(this.tedtProdDishDiscountedPrice, "tedtProdDishDiscountedPrice");
-            this.tedtProdDishDiscountedPrice.Name = "tedtProdDishDiscountedPrice";
+            this.tedtProdDishDiscountedPrice.Name = "Number";
             // 
             // tedtProdDishMyMoney
             // 
@@ -1055,6 +1089,14 @@ namespace JalviZo.FormUI.FormsConsume
         /// </summary>
         private Timer FormMessageManager;
         private System.DirectoryServices.DirectorySearcher MyDirectoryEntry;
+        private Label lblSummaryCount;
+        private Label lblSummaryGift;
+        private Label lblChangeDue;
+        private TextBox txtCashAmount;
+        private TextBox txtCardAmount;
+        private TextBox txtVoucherAmount;
+        private TextBox txtOtherAmount;
+        private Label ALabel63;
         #endregion
     }
 }

@@ -1,23 +1,7 @@
 using JalviZo.BLL;
-using JalviZo.BLLMember;
-using JalviZo.BLLTable;
-using JalviZo.Comm;
-using JalviZo.Comm.Thermal;
-using JalviZo.Comm.Voice;
-using JalviZo.Config;
 using JalviZo.FormUI.Class;
-using JalviZo.FormUI.FormsHumanResources;
-using JalviZo.FormUI.FormsMerchandise;
-using JalviZo.FormUI.FormsMerchandise.FormsStockManage;
-using JalviZo.FormUI.FormsSet;
-using JalviZo.FormUI.FormsSystem;
-using JalviZo.Kitchen;
 using JalviZo.Model;
 using JalviZo.Skin;
-using JalviZo.Util;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
-using NickLee.Common;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -25,11 +9,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using ZhiLuoKey;
 using System.Management;
-using INT.EM.Doc;
-using RecipeXML;
-using OpenProtocol;
 
 namespace JalviZo.FormUI.FormsConsume
 {
@@ -890,5 +870,712 @@ namespace JalviZo.FormUI.FormsConsume
             // The chosen goods is reset together with the totals.
             this.ChooseGoodsID = 0;
         }
+
+        #region 窗体字段与辅助方法 (fields and helpers the four files use)
+        /// <summary>
+        /// 购物篮: the lines of the sale being made.
+        /// </summary>
+        private List<ConsumeProductTempOrde> listOrder = new List<ConsumeProductTempOrde>();
+        /// <summary>
+        /// 当前会员 (null: none or walk-in); refererMemCard is the member whose order rewards his referrer.
+        /// </summary>
+        private ModelMemCard MemInfo;
+        private ModelMemCard refererMemCard;
+        /// <summary>
+        /// 散客消费: the sale is made to a walk-in customer.
+        /// </summary>
+        private bool isMemberless;
+        private decimal payableTotal;
+        private decimal discountAmount;
+        private decimal pointBase;
+        private decimal originalMoney;
+        private decimal cashOffset;
+        private decimal activityPoints;
+        private decimal HmR4Bemr3w;
+        private int bonusPoints;
+        private string amountSummary = "";
+        /// <summary>
+        /// 补录订单号: the open bill being settled ("" for a new sale).
+        /// </summary>
+        private string CurrentOrderID = "";
+        private int ChooseGoodsID;
+        private List<ModelActivityRule> listActivity = new List<ModelActivityRule>();
+        private DateTime? orderTime;
+        private ModelOrderLog png4L5hcxZ;
+        private TempOrderCountInfo TCM;
+        private List<TempOrderCountInfo> listCount = new List<TempOrderCountInfo>();
+        private List<TempOrderStaffMoneyInfo> staffMoneyList = new List<TempOrderStaffMoneyInfo>();
+        private ConsumeProductTempOrde CurrentOrderDetail;
+        private DataTable tableRecipeDeatail = new DataTable();
+        private ModelGoods selectedGoods;
+        private bool isManualDiscount;
+        private bool isManualRounding;
+        private GoodsDiscount bllDisCount = new GoodsDiscount();
+        private StaffCommission bllCommission = new StaffCommission();
+        private OrderLog bllOrderLog = new OrderLog();
+        /// <summary>
+        /// Run (and the screen closed) after a settled open bill, when a caller set it.
+        /// </summary>
+        private InvokeChoose completionCallback;
+        private bool bindingStaff;
+
+        /// <summary>
+        /// 会员卡号: the member list opens the screen for this card.
+        /// </summary>
+        public string CurrentCardID { get; set; } = "";
+
+        /// <summary>
+        /// 今天是否会员日: by the day of the month (type 0) or between the start and end times (type 1).
+        /// </summary>
+        private bool CheckIsMemDay()
+        {
+            if (!JalviZo.FormUI.Class.INTConfig.SysIsMemDay)
+            {
+                return false;
+            }
+            if (JalviZo.FormUI.Class.INTConfig.SysMemDayTimeType == 0)
+            {
+                return DateTime.Now.Day == JalviZo.FormUI.Class.INTConfig.SysMemDayMonthTime;
+            }
+            return DateTime.Now >= JalviZo.FormUI.Class.INTConfig.SysMemDayStartTime && DateTime.Now <= JalviZo.FormUI.Class.INTConfig.SysMemDayEndTime;
+        }
+
+        /// <summary>
+        /// 结账前检查: the basket has lines and a member or a walk-in customer is chosen.
+        /// </summary>
+        private bool AuthBoth()
+        {
+            if (listOrder == null || listOrder.Count == 0)
+            {
+                JalviZo.FormUI.Class.INTConfig.AutoClosingMessageBox.Show("请先录入消费的商品！");
+                txtSummaryInput.Focus();
+                return false;
+            }
+            if (!isMemberless && MemInfo == null)
+            {
+                JalviZo.FormUI.Class.INTConfig.AutoClosingMessageBox.Show("请先选择会员，或选择散客消费！");
+                memberSearch.Focus();
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 录入商品: the code typed in the input box adds its goods to the basket, or one more to its
+        /// line, and the basket is priced again.
+        /// </summary>
+        private void lBo18J0QC(object sender, EventArgs e)
+        {
+            string code = txtSummaryInput.Text.Trim();
+            if (code == "")
+            {
+                return;
+            }
+            ModelGoods goods = new Goods().GetModelByCode(code);
+            if (goods == null)
+            {
+                JalviZo.FormUI.Class.INTConfig.AutoClosingMessageBox.Show("没有找到编码为 " + code + " 的商品！");
+                txtSummaryInput.SelectAll();
+                return;
+            }
+            ConsumeProductTempOrde line = FindOrderByGoodsCode(goods.GoodsCode);
+            if (line == null)
+            {
+                line = new ConsumeProductTempOrde();
+                line.GInfo = goods;
+                line.Number = 1;
+                line.Discount = 1;
+                listOrder.Add(line);
+            }
+            else
+            {
+                line.Number++;
+            }
+            ChooseGoodsID = goods.ID;
+            RebuildOrderRows(goods.GoodsCode);
+            txtSummaryInput.Text = "";
+            txtSummaryInput.Focus();
+        }
+
+        /// <summary>
+        /// Prices every line again (after the member or walk-in choice changed).
+        /// </summary>
+        private void RepriceAll()
+        {
+            if (listOrder.Count == 0)
+            {
+                return;
+            }
+            foreach (ConsumeProductTempOrde item in listOrder.ToArray())
+            {
+                RebuildOrderRows(item.GInfo.GoodsCode);
+            }
+        }
+
+        /// <summary>
+        /// Shows the member (or the walk-in choice) in the member box.
+        /// </summary>
+        private void ShowMemberInfo()
+        {
+            if (MemInfo == null)
+            {
+                lbMemberInfo1.Text = isMemberless ? "散客" : "";
+                lbMemberInfo2.Text = "";
+                lbMemberTypeName.Text = "";
+                lbMemberBalance.Text = "";
+                lbMemberMoney.Text = "";
+                lbCashGiftName.Text = "";
+                return;
+            }
+            lbMemberInfo1.Text = MemInfo.CardID;
+            lbMemberInfo2.Text = MemInfo.Name;
+            lbMemberTypeName.Text = MemInfo.CardLevel != null ? MemInfo.CardLevel.LevelName : "";
+            lbMemberBalance.Text = MemInfo.Money.ToString("0.00");
+            lbMemberMoney.Text = MemInfo.Point.ToString();
+            lbCashGiftName.Text = MemInfo.CardLevel != null ? MemInfo.CardLevel.Percent.ToString("0.##") : "";
+        }
+
+        /// <summary>
+        /// 会员余额与积分: takes what the member balance paid off the member's balance and adds the
+        /// order's points, once per saved order, then shows the member again.
+        /// </summary>
+        private void updateMemberMoney()
+        {
+            if (png4L5hcxZ == null || png4L5hcxZ.MemID == 0)
+            {
+                return;
+            }
+            string[] money = (png4L5hcxZ.MoneyInfo ?? "").Split('|');
+            decimal memPay;
+            if (money.Length < 3 || !decimal.TryParse(money[2], out memPay))
+            {
+                memPay = 0;
+            }
+            new BLL.MemCard().UpdateMoneyPoint(png4L5hcxZ.MemID, -memPay, 0, png4L5hcxZ.GavePoint);
+            png4L5hcxZ = null;
+            if (MemInfo != null)
+            {
+                MemInfo = new BLL.MemCard().GetMemCardInfoByID(MemInfo.ID);
+                refererMemCard = MemInfo;
+                ShowMemberInfo();
+            }
+        }
+
+        /// <summary>
+        /// 新开单: empties the basket and the totals for the next sale.
+        /// </summary>
+        private void ofw89xioj()
+        {
+            listOrder = new List<ConsumeProductTempOrde>();
+            listCount.Clear();
+            TCM = null;
+            gridOrders.Rows.Clear();
+            payableTotal = discountAmount = pointBase = originalMoney = cashOffset = activityPoints = 0;
+            bonusPoints = 0;
+            lblPayableTotal.Text = "0.00";
+            lblPaidAmount.Text = "0.00";
+            lblChangeAmount.Text = "0";
+            lblDiscount.Text = "0";
+            lblPoints.Text = "";
+            lblSummaryTotal.Text = "";
+            lblSummaryDiscount.Text = "";
+            lblSummaryPoints.Text = "";
+            lblSummaryPaid.Text = "";
+            remarkTextBox.Text = "";
+            ShowMemberInfo();
+        }
+
+        /// <summary>
+        /// Puts the cursor where the next sale starts: the card box, or the goods box once a customer is chosen.
+        /// </summary>
+        private void DgP4FD7iwT()
+        {
+            if (MemInfo == null && !isMemberless)
+            {
+                memberSearch.Focus();
+            }
+            else
+            {
+                txtSummaryInput.Focus();
+            }
+        }
+
+        /// <summary>
+        /// After an open bill was saved again: the screen goes back to a new sale.
+        /// </summary>
+        private void kIB4Qna8Ti()
+        {
+            CurrentOrderID = "";
+            ofw89xioj();
+            DgP4FD7iwT();
+        }
+
+        /// <summary>
+        /// 退货数量: shows the goods and the number on the line before the number is edited.
+        /// </summary>
+        private void ShowMemOrderRecord(int number)
+        {
+            lblDoSend.Text = selectedGoods.Name + " × " + number;
+        }
+
+        /// <summary>
+        /// 顾客显示屏: writes the amount to the customer display on the serial port (ESC Q A amount CR),
+        /// with its caption on a line before it when one is given.
+        /// </summary>
+        private void PortBalance(string amount, string port, string baud, string text)
+        {
+            try
+            {
+                using (System.IO.Ports.SerialPort serial = new System.IO.Ports.SerialPort(port, int.Parse(baud)))
+                {
+                    serial.Open();
+                    if (text != "")
+                    {
+                        serial.Write(text + "\r\n");
+                    }
+                    serial.Write("\x1bQA" + amount + "\r");
+                }
+            }
+            catch (Exception ex)
+            {
+                JalviZo.Common.ErrorLog.Add("顾客显示屏", "无法写入串口 " + port + "：", ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Staff of the line shown in the three staff boxes.
+        /// </summary>
+        private void BindSerachStaff(string lineGuid)
+        {
+            ConsumeProductTempOrde line = GetOrderByGUID(lineGuid);
+            bindingStaff = true;
+            ComboBox[] boxes = new ComboBox[] { cmbStaffFirst, cmbStaffSecond, cmbStaffThird };
+            for (int i = 0; i < boxes.Length; i++)
+            {
+                int index = 0;
+                if (line != null)
+                {
+                    foreach (TempOrderStaffMoneyInfo staff in line.StaffList)
+                    {
+                        if (staff.StaffNo != i + 1) continue;
+                        for (int k = 0; k < boxes[i].Items.Count; k++)
+                        {
+                            if (((StaffItem)boxes[i].Items[k]).ID == staff.StaffID) index = k;
+                        }
+                    }
+                }
+                if (boxes[i].Items.Count > 0) boxes[i].SelectedIndex = index;
+            }
+            bindingStaff = false;
+        }
+
+        /// <summary>
+        /// Staff n of the selected line becomes the one chosen in its box (none: removed).
+        /// </summary>
+        private void SetLineStaff(ComboBox box, int staffNo)
+        {
+            if (bindingStaff || gridOrders.SelectedRows.Count == 0 || box.SelectedItem == null)
+            {
+                return;
+            }
+            ConsumeProductTempOrde line = GetOrderByGUID(gridOrders.SelectedRows[0].Cells[0].Value.ToString());
+            if (line == null)
+            {
+                return;
+            }
+            line.StaffList.RemoveAll(s => s.StaffNo == staffNo);
+            StaffItem item = (StaffItem)box.SelectedItem;
+            if (item.ID != 0)
+            {
+                TempOrderStaffMoneyInfo staff = new TempOrderStaffMoneyInfo(line.Guid, item.ID, item.Name, 0, "", 0, 0, 0);
+                staff.StaffNo = staffNo;
+                line.StaffList.Add(staff);
+            }
+        }
+
+        private class StaffItem
+        {
+            public int ID;
+            public string Name;
+            public override string ToString() { return Name; }
+        }
+
+        /// <summary>
+        /// Button states by the settings: credit sales and open bills only when allowed, with lines.
+        /// </summary>
+        private void SetButtons()
+        {
+            bool hasLines = listOrder != null && listOrder.Count > 0;
+            lendButton.Enabled = JalviZo.FormUI.Class.INTConfig.Order_AllowNoMoney && hasLines;
+            payButton.Enabled = (JalviZo.FormUI.Class.INTConfig.Order_AllowEmptyBills || CurrentOrderID != "") && hasLines;
+        }
+        #endregion
+
+        #region 设计器绑定的事件 (handlers the designer wires)
+        private void ConsumeExpense_Load(object sender, EventArgs e)
+        {
+            listActivity = new ActivityRule().GetModelList("");
+            grbStaff.Visible = JalviZo.FormUI.Class.INTConfig.IsStaffCommission;
+            btnSelectWaiter.Visible = JalviZo.FormUI.Class.INTConfig.IsStaffCommission;
+            if (JalviZo.FormUI.Class.INTConfig.IsStaffCommission)
+            {
+                DataTable staff = bllCommission.GetStaff().Tables[0];
+                foreach (ComboBox box in new ComboBox[] { cmbStaffFirst, cmbStaffSecond, cmbStaffThird })
+                {
+                    box.Items.Add(new StaffItem { ID = 0, Name = "（无）" });
+                    foreach (DataRow row in staff.Rows)
+                    {
+                        box.Items.Add(new StaffItem { ID = Convert.ToInt32(row["ID"]), Name = row["StaffName"].ToString() });
+                    }
+                    box.SelectedIndex = 0;
+                }
+            }
+            chkSendSms.Visible = JalviZo.FormUI.Class.INTConfig.EnableSMS;
+            chkSendSms.Checked = JalviZo.FormUI.Class.INTConfig.EnableSMS;
+            ClearTotals();
+            SetButtons();
+            if (!string.IsNullOrEmpty(CurrentCardID))
+            {
+                ModelMemCard member = new BLL.MemCard().GetModel(CurrentCardID);
+                if (member != null)
+                {
+                    memberSearch.CardID = CurrentCardID;
+                    incm_OrderNoOrCardNumShanKeXiaoFei_EventMemberSelected(member);
+                }
+            }
+        }
+
+        private void ConsumeExpense_Activated(object sender, EventArgs e)
+        {
+            DgP4FD7iwT();
+        }
+
+        /// <summary>
+        /// Once a second: the button states and the state line follow the sale.
+        /// </summary>
+        private void FormMessageManager_Tick(object sender, EventArgs e)
+        {
+            SetButtons();
+            lblDoSend.Text = CurrentOrderID != "" ? "挂单结账：" + CurrentOrderID
+                : MemInfo != null ? "会员：" + MemInfo.Name : isMemberless ? "散客消费" : "请选择会员或散客";
+        }
+
+        /// <summary>
+        /// 选中会员: the member's full record (with the card level) becomes the customer and the basket is priced for him.
+        /// </summary>
+        private void incm_OrderNoOrCardNumShanKeXiaoFei_EventMemberSelected(ModelMemCard member)
+        {
+            MemInfo = new BLL.MemCard().GetMemCardInfoByID(member.ID);
+            refererMemCard = MemInfo;
+            isMemberless = false;
+            ShowMemberInfo();
+            RepriceAll();
+            txtSummaryInput.Focus();
+        }
+
+        /// <summary>
+        /// 散客消费: a walk-in customer, at list price.
+        /// </summary>
+        private void incm_OrderNoOrCardNumShanKeXiaoFei_ShanKeSelected()
+        {
+            if (!JalviZo.FormUI.Class.INTConfig.Order_AllowTravelerMem)
+            {
+                JalviZo.FormUI.Class.INTConfig.AutoClosingMessageBox.Show("系统设置不允许散客消费！");
+                return;
+            }
+            MemInfo = null;
+            refererMemCard = null;
+            isMemberless = true;
+            memberSearch.CardID = "";
+            ShowMemberInfo();
+            RepriceAll();
+            txtSummaryInput.Focus();
+        }
+
+        /// <summary>
+        /// 查找会员: the card typed in the member box.
+        /// </summary>
+        private void btnSelectedMemberInfo_Click(object sender, EventArgs e)
+        {
+            ModelMemCard member = memberSearch.CardID.Trim() == "" ? null : new BLL.MemCard().GetModel(memberSearch.CardID.Trim());
+            if (member == null)
+            {
+                JalviZo.FormUI.Class.INTConfig.AutoClosingMessageBox.Show("请输入正确的会员卡号！");
+                memberSearch.Focus();
+                return;
+            }
+            incm_OrderNoOrCardNumShanKeXiaoFei_EventMemberSelected(member);
+        }
+
+        /// <summary>
+        /// 保留会员: when unticked, the member box shows the customer as he now is (balance, points).
+        /// </summary>
+        private void cbKeepMemberInfo_CheckedChanged(object sender, EventArgs e)
+        {
+            if (chkKeepMember.Checked)
+            {
+                return;
+            }
+            if (MemInfo != null)
+            {
+                MemInfo = new BLL.MemCard().GetMemCardInfoByID(MemInfo.ID);
+                refererMemCard = MemInfo;
+            }
+            ShowMemberInfo();
+        }
+
+        private void llbMemberDetail_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            if (MemInfo == null)
+            {
+                JalviZo.FormUI.Class.INTConfig.AutoClosingMessageBox.Show("请先选择会员！");
+                return;
+            }
+            MessageBox.Show("卡号：" + MemInfo.CardID + "\r\n姓名：" + MemInfo.Name + "\r\n手机：" + MemInfo.Mobile
+                + "\r\n级别：" + (MemInfo.CardLevel != null ? MemInfo.CardLevel.LevelName : "")
+                + "\r\n余额：" + MemInfo.Money.ToString("0.00") + "\r\n积分：" + MemInfo.Point
+                + "\r\n推荐人：" + MemInfo.RefererName, "会员详情", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void btnSelectWaiter_Click(object sender, EventArgs e)
+        {
+            if (gridOrders.SelectedRows.Count == 0)
+            {
+                JalviZo.FormUI.Class.INTConfig.AutoClosingMessageBox.Show("请先选择商品行！");
+                return;
+            }
+            cmbStaffFirst.Focus();
+            cmbStaffFirst.DroppedDown = true;
+        }
+
+        private void cmbStaffFirst_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            SetLineStaff(cmbStaffFirst, 1);
+        }
+
+        private void cmbStaffSecond_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            SetLineStaff(cmbStaffSecond, 2);
+        }
+
+        private void cmbStaffThird_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            SetLineStaff(cmbStaffThird, 3);
+        }
+
+        /// <summary>
+        /// The amount due goes to the customer display as it changes.
+        /// </summary>
+        private void lblPaidAmount_TextChanged(object sender, EventArgs e)
+        {
+            decimal amount;
+            if (JalviZo.FormUI.Class.INTConfig.G_PortBuad && decimal.TryParse(lblPaidAmount.Text, out amount))
+            {
+                PortBalance(lblPaidAmount.Text, JalviZo.FormUI.Class.INTConfig.G_Port, JalviZo.FormUI.Class.INTConfig.G_Buad, "");
+            }
+        }
+
+        /// <summary>
+        /// The selected line in the line box (and its staff).
+        /// </summary>
+        private void gridOrders_SelectionChanged(object sender, EventArgs e)
+        {
+            if (gridOrders.SelectedRows.Count == 0)
+            {
+                return;
+            }
+            ConsumeProductTempOrde line = GetOrderByGUID(gridOrders.SelectedRows[0].Cells[0].Value.ToString());
+            if (line == null)
+            {
+                return;
+            }
+            lblSummaryTotal.Text = (line.GInfo.Price * line.Number).ToString("0.00");
+            lblSummaryDiscount.Text = line.Discount.ToString("0.##");
+            lblSummaryPoints.Text = line.GInfo.Point.ToString("0.##");
+            lblSummaryPaid.Text = line.DiscountPrice.ToString("0.00");
+            if (JalviZo.FormUI.Class.INTConfig.IsStaffCommission)
+            {
+                BindSerachStaff(line.Guid);
+            }
+        }
+
+        private void dgvConsume_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0)
+            {
+                gridOrders_SelectionChanged(null, null);
+            }
+        }
+
+        /// <summary>
+        /// Double-click a line: its number is edited.
+        /// </summary>
+        private void dgvConsume_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+            gridOrders.CurrentCell = gridOrders[6, e.RowIndex];
+            gridOrders.BeginEdit(true);
+        }
+
+        /// <summary>
+        /// Right-click a line: the line menu.
+        /// </summary>
+        private void dgvConsume_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Right || e.RowIndex < 0)
+            {
+                return;
+            }
+            gridOrders.Rows[e.RowIndex].Selected = true;
+            contextMenuStripGridView.Show(Cursor.Position);
+        }
+
+        /// <summary>
+        /// Only price, number, discount and amount are edited in the grid.
+        /// </summary>
+        private void dgvConsume_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            if (e.ColumnIndex != 3 && e.ColumnIndex != 6 && e.ColumnIndex != 9 && e.ColumnIndex != 10)
+            {
+                e.Cancel = true;
+            }
+        }
+
+        private void dgvConsume_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            TextBox box = e.Control as TextBox;
+            if (box != null)
+            {
+                box.KeyPress -= new KeyPressEventHandler(TestNumber);
+                box.KeyPress += new KeyPressEventHandler(TestNumber);
+            }
+        }
+
+        /// <summary>
+        /// An edited price, number, discount or amount goes onto its line and the basket is priced again.
+        /// </summary>
+        private void dgvConsume_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+            DataGridViewRow row = gridOrders.Rows[e.RowIndex];
+            ConsumeProductTempOrde line = GetOrderByGUID(row.Cells[0].Value.ToString());
+            object cell = row.Cells[e.ColumnIndex].Value;
+            decimal value;
+            if (line != null && cell != null && decimal.TryParse(cell.ToString(), out value) && value >= 0)
+            {
+                switch (e.ColumnIndex)
+                {
+                    case 3:
+                        line.GInfo.Price = value;
+                        break;
+                    case 6:
+                        if ((int)value >= 1) line.Number = (int)value;
+                        break;
+                    case 9:
+                        line.Discount = value;
+                        line.UpdateDiscountMoney = false;
+                        isManualDiscount = false;
+                        break;
+                    case 10:
+                        line.DiscountPrice = value;
+                        line.UpdateDiscountMoney = true;
+                        isManualRounding = false;
+                        break;
+                }
+            }
+            // The grid cannot be rebuilt inside its own edit event.
+            BeginInvoke(new InvokeChoose(delegate { RebuildOrderRowsAndSelect(line != null ? line.GInfo.Name : ""); }));
+        }
+
+        /// <summary>
+        /// Digits, one point and editing keys only.
+        /// </summary>
+        private void TestNumber(object sender, KeyPressEventArgs e)
+        {
+            if (!char.IsDigit(e.KeyChar) && e.KeyChar != '.' && !char.IsControl(e.KeyChar))
+            {
+                e.Handled = true;
+            }
+        }
+
+        /// <summary>
+        /// 挂单查询: open bills of the card (or order number digits) typed.
+        /// </summary>
+        private void btnSearchTimeHistory_Click(object sender, EventArgs e)
+        {
+            string key = txtSearchTimeHistory.Text.Trim();
+            treeViewTimeHistory.Nodes.Clear();
+            DataTable bills = bllOrderLog.GetList("PayType=" + (int)OrderPayType.EmptyBills).Tables[0];
+            foreach (DataRow row in bills.Rows)
+            {
+                string code = row["OrderCode"].ToString();
+                string card = row["CardID"].ToString();
+                if (key != "" && card != key && !code.Replace("-", "").Replace(":", "").Replace(" ", "").Contains(key))
+                {
+                    continue;
+                }
+                TreeNode node = new TreeNode(code + "  " + (card == "" ? "散客" : card + " " + row["MemName"]) + "  " + Convert.ToDecimal(row["DiscountMoney"]).ToString("0.00"));
+                node.Tag = code;
+                treeViewTimeHistory.Nodes.Add(node);
+            }
+        }
+
+        private void txtSearchTimeHistory_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                btnSearchTimeHistory_Click(sender, e);
+            }
+        }
+
+        /// <summary>
+        /// 补录: the open bill double-clicked comes back into the basket, to be settled under its own number.
+        /// </summary>
+        private void treeViewTimeHistory_DoubleClick(object sender, EventArgs e)
+        {
+            if (treeViewTimeHistory.SelectedNode == null || listOrder == null)
+            {
+                return;
+            }
+            if (listOrder.Count != 0)
+            {
+                JalviZo.FormUI.Class.INTConfig.AutoClosingMessageBox.Show("请先结算当前的商品！");
+                return;
+            }
+            string code = treeViewTimeHistory.SelectedNode.Tag.ToString();
+            DataTable bills = bllOrderLog.GetList("PayType=" + (int)OrderPayType.EmptyBills).Tables[0];
+            foreach (DataRow row in bills.Rows)
+            {
+                if (row["OrderCode"].ToString() != code) continue;
+                int memID = Convert.ToInt32(row["MemID"]);
+                MemInfo = memID == 0 ? null : new BLL.MemCard().GetMemCardInfoByID(memID);
+                refererMemCard = MemInfo;
+                isMemberless = MemInfo == null;
+                remarkTextBox.Text = row["Remark"].ToString();
+            }
+            foreach (DataRow row in bllOrderLog.GetDetailList(code).Tables[0].Rows)
+            {
+                ModelGoods goods = new Goods().GetModel(Convert.ToInt32(row["GoodsID"]));
+                if (goods == null) continue;
+                ConsumeProductTempOrde line = new ConsumeProductTempOrde();
+                line.GInfo = goods;
+                line.Number = Convert.ToInt32(row["Number"]);
+                line.Discount = Convert.ToDecimal(row["Discount"]);
+                listOrder.Add(line);
+            }
+            CurrentOrderID = code;
+            ShowMemberInfo();
+            if (listOrder.Count > 0)
+            {
+                RebuildOrderRowsAndSelect("");
+            }
+        }
+        #endregion
     }
 }
