@@ -73,6 +73,9 @@ namespace JalviZo.FormUI
 				case "系统全局设置":
 					OpenSystemSetting();
 					break;
+				case "普通消费":
+					new JalviZo.FormUI.FormsConsume.ConsumeProduct().ShowDialog(this);
+					break;
 				default:
 					break;
 			}

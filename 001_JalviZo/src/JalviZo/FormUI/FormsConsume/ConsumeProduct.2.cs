@@ -18,7 +18,6 @@ using JalviZo.FormUI.FormsConsume;
 using System.Net.Sockets;
 using System.IO.Ports;
 using System.Web.Services;
-using JalviZo.FormUI.FormsMember;
 using JalviZo.FormUI.FormsSMS;
 using JalviZo.FormUI.Controls;
 

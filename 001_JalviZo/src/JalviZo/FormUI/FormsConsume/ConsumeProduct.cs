@@ -1056,6 +1056,7 @@ namespace JalviZo.FormUI.FormsConsume
             if (MemInfo != null)
             {
                 MemInfo = new BLL.MemCard().GetMemCardInfoByID(MemInfo.ID);
+                Program.UpdateMemberLevel(1, MemInfo);
                 refererMemCard = MemInfo;
                 ShowMemberInfo();
             }
@@ -1236,7 +1237,7 @@ namespace JalviZo.FormUI.FormsConsume
             SetButtons();
             if (!string.IsNullOrEmpty(CurrentCardID))
             {
-                ModelMemCard member = new BLL.MemCard().GetModel(CurrentCardID);
+                ModelMemCard member = new BLL.MemCard().NewGetModel(CurrentCardID);
                 if (member != null)
                 {
                     memberSearch.CardID = CurrentCardID;
@@ -1297,7 +1298,7 @@ namespace JalviZo.FormUI.FormsConsume
         /// </summary>
         private void btnSelectedMemberInfo_Click(object sender, EventArgs e)
         {
-            ModelMemCard member = memberSearch.CardID.Trim() == "" ? null : new BLL.MemCard().GetModel(memberSearch.CardID.Trim());
+            ModelMemCard member = memberSearch.CardID.Trim() == "" ? null : new BLL.MemCard().NewGetModel(memberSearch.CardID.Trim());
             if (member == null)
             {
                 JalviZo.FormUI.Class.INTConfig.AutoClosingMessageBox.Show("请输入正确的会员卡号！");
