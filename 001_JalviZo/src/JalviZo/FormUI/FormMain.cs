@@ -80,6 +80,9 @@ namespace JalviZo.FormUI
 				case "计次卡充次":
 					new FormsMember.RechargeMoney { CurrentRecType = 2 }.ShowDialog(this);
 					break;
+				case "普通消费":
+					new JalviZo.FormUI.FormsConsume.ConsumeProduct().ShowDialog(this);
+					break;
 				default:
 					break;
 			}
