@@ -49,6 +49,8 @@ namespace JalviZo.Tests
 			{
 				INTConfig.SmtpHost = "127.0.0.1";
 				INTConfig.SmtpPort = smtp.Port;
+				INTConfig.Sys_ReEmailName = "shop@example.com";
+				INTConfig.Sys_EmailPassword = "secret";
 				string result = null;
 				TestDb.Sta(() =>
 				{
@@ -64,6 +66,8 @@ namespace JalviZo.Tests
 				Assert.Equal("发送成功2封，失败0封", result);
 				List<SmtpStandIn.Mail> mails = smtp.Mails;
 				Assert.Equal(new[] { "li@example.com", "wang@example.com" }, mails.SelectMany(m => m.To).OrderBy(t => t).ToArray());
+				Assert.Equal("shop@example.com", mails[0].From);
+				Assert.Equal("shop@example.com", mails[0].User);
 				Assert.Equal("会员日", mails[0].Subject);
 				Assert.Equal("本周六全场八折", mails[0].Body);
 			}

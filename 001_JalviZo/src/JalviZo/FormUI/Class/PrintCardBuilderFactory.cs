@@ -1,3 +1,5 @@
+using JalviZo.Common;
+
 namespace JalviZo.FormUI.Class
 {
 	/// <summary>
@@ -7,7 +9,8 @@ namespace JalviZo.FormUI.Class
 	{
 		public static IPrintOpera BuildPrintOpera()
 		{
-			return new JalviZo.Stubs.PrinterStandIn("");
+			// The card printers of the settings (PrintType) all have their driver in the stand-in printer here.
+			return new JalviZo.Stubs.PrinterStandIn((PrintCardConfig.PrintType ?? "").Trim());
 		}
 	}
 }

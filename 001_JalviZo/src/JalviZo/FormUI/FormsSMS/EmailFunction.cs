@@ -16,8 +16,9 @@ namespace JalviZo.FormUI.FormsSMS
 			try
 			{
 				using (SmtpClient client = new SmtpClient(INTConfig.SmtpHost, INTConfig.SmtpPort))
-				using (MailMessage mail = new MailMessage("shop@example.com", to, subject, body))
+				using (MailMessage mail = new MailMessage(INTConfig.Sys_ReEmailName, to, subject, body))
 				{
+					client.Credentials = new NetworkCredential(INTConfig.Sys_ReEmailName, INTConfig.Sys_EmailPassword);
 					mail.SubjectEncoding = Encoding.UTF8;
 					mail.BodyEncoding = Encoding.UTF8;
 					client.Send(mail);

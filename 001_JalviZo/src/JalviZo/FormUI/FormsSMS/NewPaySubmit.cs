@@ -78,7 +78,7 @@ namespace JalviZo.FormUI.FormsSMS
 
 		public void btnQuery_Click(object sender, EventArgs e)
 		{
-			this.paid = JalviZo.Stubs.NewPayStandIn.QueryPaid("", this.OrderCode, this.NewPayMoney);
+			this.paid = JalviZo.Stubs.NewPayStandIn.QueryPaid(INTConfig.NewPayID, this.OrderCode, this.NewPayMoney);
 			if (this.paid)
 			{
 				this.lblState.Text = "支付成功";
