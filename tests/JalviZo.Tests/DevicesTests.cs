@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using JalviZo.Common;
 using JalviZo.FormUI.Class;
 using JalviZo.FormUI.FormsSMS;
 using JalviZo.Model;
@@ -20,9 +21,11 @@ namespace JalviZo.Tests
 				new ConsumeProductTempOrde { GInfo = new ModelGoods { Name = "Tea" }, Number = 2, Discount = 1M, DiscountPrice = 12.5M },
 				new ConsumeProductTempOrde { GInfo = new ModelGoods { Name = "Cake" }, Number = 1, Discount = 0.8M, DiscountPrice = 8M }
 			};
+			PrintCardConfig.PrintType = " CardPrinterA ";
 			IPrintOpera opera = PrintCardBuilderFactory.BuildPrintOpera();
 			opera.Print(listOrder);
 			string slip = File.ReadAllText(PrinterStandIn.OutFile);
+			Assert.Contains("==== 消费小票 [CardPrinterA]", slip);
 			Assert.Contains("Tea\t数量:2\t折扣:1\t金额:12.5", slip);
 			Assert.Contains("合计数量:3\t合计金额:20.5", slip);
 		}
