@@ -179,5 +179,14 @@ namespace JalviZo.BLL
 		{
 			return dal.ChangeCard(id, oldCardId, newCardId);
 		}
+
+		// added by h-home
+		/// <summary>
+		/// 首页会员信息: members with level name, discount, last purchase and operator, newest first.
+		/// </summary>
+		public DataSet GetHomeList()
+		{
+			return dal.GetHomeList();
+		}
 	}
 }

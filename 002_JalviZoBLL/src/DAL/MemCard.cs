@@ -262,5 +262,11 @@ namespace JalviZo.DAL
 				return true;
 			}
 		}
+
+		// added by h-home
+		public DataSet GetHomeList()
+		{
+			return DbHelperSQL.Query("SELECT m.ID,m.CardID,m.Name,l.LevelName,m.Point,m.OverCount,m.Money,l.Percent,(SELECT MAX(o.OrderTime) FROM OrderLog o WHERE o.MemID=m.ID) AS LastBuyDate,m.Remark,ma.Name AS MasterName,m.CardState FROM MemCard m LEFT JOIN CardLevel l ON l.ID=m.LevelID LEFT JOIN Master ma ON ma.ID=m.MasterID ORDER BY m.ID DESC");
+		}
 	}
 }

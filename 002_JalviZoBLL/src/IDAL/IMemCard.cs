@@ -26,5 +26,7 @@ namespace JalviZo.IDAL
 		bool UpdatePastTime(int id, System.DateTime pastTime);
 		bool CancelCard(int id);
 		bool ChangeCard(int id, string oldCardId, string newCardId);
+		// added by h-home
+		DataSet GetHomeList();
 	}
 }
