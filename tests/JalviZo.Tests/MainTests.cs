@@ -108,5 +108,82 @@ namespace JalviZo.Tests
 				}
 			});
 		}
-	}
+
+		static int AddMember(string cardId, decimal money)
+		{
+			Model.ModelMemCard m = new Model.ModelMemCard { CardID = cardId, Name = "M" + cardId, LevelID = 1, Money = money, PastTime = DateTime.Now.AddYears(1), CreateTime = DateTime.Now, Birthday = DateTime.Now, Password = "", Mobile = "", Photo = "", Remark = "", Email = "", CardmianID = "", RefererCard = "", RefererName = "", CarNumber = "", CarBrand = "" };
+			return new BLL.MemCard().AddMem(m, new System.Collections.Hashtable(), new System.Collections.Generic.List<Model.ModelCardByCount>(), new System.Collections.Generic.List<Model.ModelRechargeLog>(), new System.Collections.Generic.List<Model.ModelPointLog>(), new System.Collections.Generic.List<Model.ModelRemindRule>());
+		}
+
+		static void EnterCard(FormMain form, string card)
+		{
+			Get<TextBox>(form, "txtcard").Text = card;
+			typeof(FormMain).GetMethod("txtcard_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, new KeyEventArgs(Keys.Enter) });
+		}
+
+		[Fact]
+		public void CardTypedOnTheHomePageShowsItsMemberInThePanel()
+		{
+			TestDb.Use();
+			AddMember("8001", 250M);
+			TestDb.Sta(() =>
+			{
+				using (FormMain form = new FormMain())
+				{
+					form.Show();
+					EnterCard(form, "8001");
+					Assert.Equal("8001", Get<Label>(form, "label4").Text);
+					Assert.Equal("M8001", Get<Label>(form, "label6").Text);
+					Assert.Equal("普通会员", Get<Label>(form, "label8").Text);
+					Assert.Equal("250.00", Get<Label>(form, "label10").Text);
+					Assert.Equal("正常", Get<Label>(form, "label34").Text);
+					form.Close();
+				}
+			});
+		}
+
+		[Fact]
+		public void UnknownCardLeavesThePanelWithoutAMember()
+		{
+			TestDb.Use();
+			AddMember("8001", 250M);
+			TestDb.Sta(() =>
+			{
+				using (FormMain form = new FormMain())
+				{
+					form.Show();
+					EnterCard(form, "8001");
+					EnterCard(form, "9999");
+					Assert.Equal("", Get<Label>(form, "label4").Text);
+					Assert.Equal("", Get<Label>(form, "label6").Text);
+					Assert.Equal("", Get<Label>(form, "label10").Text);
+					form.Close();
+				}
+			});
+		}
+
+		[Fact]
+		public void InfoTabListsATopUpJustMade()
+		{
+			TestDb.Use();
+			int id = AddMember("8001", 0M);
+			TestDb.Sta(() =>
+			{
+				using (FormMain form = new FormMain())
+				{
+					form.Show();
+					new BLL.Recharge().RechargeMoney(new Model.ModelRechargeLog(id, "8001", "M8001", Model.RechargeType.RechargeCash, 100M, "", "", 1, "admin", "", "", 0M));
+					TabControl tabs = Get<TabControl>(form, "tabControlInfo");
+					tabs.SelectedIndex = 1;
+					tabs.SelectedIndex = 0;
+					DataGridView grid = Get<DataGridView>(form, "GridInfo2");
+					Assert.Equal(1, grid.Rows.Count);
+					Assert.Equal("8001", grid.Rows[0].Cells["chkhyid2"].Value);
+					Assert.Equal("现金", grid.Rows[0].Cells["chkshfs2"].Value);
+					Assert.Equal("100.00", grid.Rows[0].Cells["dgvtxtshje2"].Value);
+					form.Close();
+				}
+			});
+		}
+}
 }
