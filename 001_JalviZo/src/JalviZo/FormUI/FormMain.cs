@@ -74,6 +74,7 @@ namespace JalviZo.FormUI
 					OpenSystemSetting();
 					break;
 				case "增加会员": new JalviZo.FormUI.FormsMember.MemRegister().ShowDialog(this); break;
+				case "会员列表": new JalviZo.FormUI.FormsMember.MemberList().ShowDialog(this); break;
 				case "储值卡充值":
 					new FormsMember.RechargeMoney { CurrentRecType = 1 }.ShowDialog(this);
 					break;
