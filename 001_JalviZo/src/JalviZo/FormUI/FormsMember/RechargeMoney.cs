@@ -477,22 +477,22 @@ namespace JalviZo.FormUI.FormsMember
             rightValue3Label.Text = card.OverCount.ToString();
             rightValue4Label.Text = (card.IsPast == 1) ? card.PastTime.ToString("yyyy-MM-dd") : "";
             memberPhoto.PhotoPath = card.Photo ?? "";
-            RefreshLog();
+            // The card's count records (one row per item bought) in the history tab.
+            historyGrid.Rows.Clear();
+            foreach (ModelCardByCount item in new CardByCount().GetModelListByCardID(card.CardID))
+            {
+                historyGrid.Rows.Add(new object[] { item.ID.ToString(), item.Msg, item.TotalCount.ToString(), item.OverCount.ToString(), item.Money.ToString("0.00"), item.CreateTime.ToString("yyyy-MM-dd HH:mm"), item.ReCountCode });
+            }
         }
 
         /// <summary>
-        /// The card's count records (one row per item bought) in the history tab.
+        /// Shows the member again, with the count records, after a top-up.
         /// </summary>
         private void RefreshLog()
         {
-            historyGrid.Rows.Clear();
-            if (selectedCard == null)
+            if (selectedCard != null)
             {
-                return;
-            }
-            foreach (ModelCardByCount item in new CardByCount().GetModelListByCardID(selectedCard.CardID))
-            {
-                historyGrid.Rows.Add(new object[] { item.ID.ToString(), item.Msg, item.TotalCount.ToString(), item.OverCount.ToString(), item.Money.ToString("0.00"), item.CreateTime.ToString("yyyy-MM-dd HH:mm"), item.ReCountCode });
+                LoadMemInfo(selectedCard);
             }
         }
 
@@ -768,7 +768,7 @@ namespace JalviZo.FormUI.FormsMember
                 return;
             }
             selectedCard = new MemCard().GetModel(selectedCard.ID);
-            LoadMemInfo(selectedCard);
+            RefreshLog();
             if (INTConfig.EnableSMS && optionCheckBox.Checked)
             {
                 SMSFunction.SendSmsToMem(2, selectedCard, 0, money, give, 0, "");
