@@ -9,6 +9,8 @@ namespace JalviZo.IDAL
 	{
 		bool Add(ModelRechargeLog recLog, ModelCardByCount countInfo, ModelStaffMoney staffMoney);
 		bool Adds(ModelRechargeLog recLog);
+		// added by h-list
+		System.Data.DataSet GetListByCard(string cardId);
 
 		// added by h-recharge
 		bool RechargeMoney(ModelRechargeLog recLog);
