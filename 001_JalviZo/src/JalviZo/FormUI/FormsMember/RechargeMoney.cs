@@ -195,6 +195,7 @@ namespace JalviZo.FormUI.FormsMember
                 PrintCardWorker worker = new PrintCardWorker();
                 worker.owner = this;
                 worker.opera = PrintCardBuilderFactory.BuildPrintOpera();
+                worker.cardData = new MemberCardData { cardInfo = this.selectedCard };
                 new Thread(new ThreadStart(worker.Print)).Start();
             }
         }
@@ -779,6 +780,7 @@ namespace JalviZo.FormUI.FormsMember
                 PrintCardWorker worker = new PrintCardWorker();
                 worker.owner = this;
                 worker.opera = PrintCardBuilderFactory.BuildPrintOpera();
+                worker.cardData = new MemberCardData { cardInfo = this.selectedCard };
                 new Thread(new ThreadStart(worker.Print)).Start();
             }
             if (MemListRefresh != null)
