@@ -1129,12 +1129,23 @@ namespace JalviZo.FormUI.FormsConsume
             {
                 using (System.IO.Ports.SerialPort serial = new System.IO.Ports.SerialPort(port, int.Parse(baud)))
                 {
-                    serial.Open();
-                    if (text != "")
+                    System.IO.Stream stream;
+                    try
                     {
-                        serial.Write(text + "\r\n");
+                        serial.Open();
+                        stream = serial.BaseStream;
                     }
-                    serial.Write("\x1bQA" + amount + "\r");
+                    catch (System.IO.IOException)
+                    {
+                        // Mono cannot set the modem lines of a pseudo-terminal; the device is written to directly.
+                        stream = new System.IO.FileStream(port, System.IO.FileMode.Open, System.IO.FileAccess.Write);
+                    }
+                    using (stream)
+                    {
+                        byte[] bytes = serial.Encoding.GetBytes((text != "" ? text + "\r\n" : "") + "\x1bQA" + amount + "\r");
+                        stream.Write(bytes, 0, bytes.Length);
+                        stream.Flush();
+                    }
                 }
             }
             catch (Exception ex)
