@@ -1,9 +1,15 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
 using JalviZo.Common;
 using JalviZo.FormUI.Class;
+using JalviZo.FormUI.FormsMember;
 using JalviZo.FormUI.FormsSMS;
+using JalviZo.Skin.Control.DEncrypt;
 using JalviZo.Model;
 using JalviZo.Stubs;
 using Xunit;
@@ -12,22 +18,54 @@ namespace JalviZo.Tests
 {
 	public class DevicesTests
 	{
-		[Fact]
-		public void SaleSlipReachesThePrinterFileWithItsAmounts()
+		/// <summary>
+		/// Fills the register form's boxes and presses Save; onTick sees the forms it opens (from a timer).
+		/// </summary>
+		static void Register(Action<Form> onTick, params string[] boxes)
 		{
-			PrinterStandIn.OutFile = Path.Combine(Path.GetTempPath(), "jalvizo-printer-" + System.Guid.NewGuid().ToString("N") + ".txt");
-			List<ConsumeProductTempOrde> listOrder = new List<ConsumeProductTempOrde>
+			TestDb.Sta(() =>
 			{
-				new ConsumeProductTempOrde { GInfo = new ModelGoods { Name = "Tea" }, Number = 2, Discount = 1M, DiscountPrice = 12.5M },
-				new ConsumeProductTempOrde { GInfo = new ModelGoods { Name = "Cake" }, Number = 1, Discount = 0.8M, DiscountPrice = 8M }
-			};
+				INTConfig.AutoClosingMessageBox.Timeout = 10;
+				using (MemRegister form = new MemRegister())
+				{
+					form.Show();
+					for (int i = 0; i < boxes.Length; i += 2)
+					{
+						Control c = form.Controls[boxes[i]];
+						if (c is ComboBox) ((ComboBox)c).SelectedIndex = int.Parse(boxes[i + 1]);
+						else c.Text = boxes[i + 1];
+					}
+					System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+					timer.Tick += (sender, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) onTick(f); };
+					timer.Start();
+					typeof(MemRegister).GetMethod("btnSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+					timer.Stop();
+				}
+			});
+		}
+
+		[Fact]
+		public void RegistrationIssuesAndPrintsTheCardOnThePrinterOfTheSettings()
+		{
+			TestDb.Use();
+			PrinterStandIn.OutFile = Path.Combine(Path.GetTempPath(), "jalvizo-printer-" + Guid.NewGuid().ToString("N") + ".txt");
 			PrintCardConfig.PrintType = " CardPrinterA ";
-			IPrintOpera opera = PrintCardBuilderFactory.BuildPrintOpera();
-			opera.Print(listOrder);
-			string slip = File.ReadAllText(PrinterStandIn.OutFile);
-			Assert.Contains("==== 消费小票 [CardPrinterA]", slip);
-			Assert.Contains("Tea\t数量:2\t折扣:1\t金额:12.5", slip);
-			Assert.Contains("合计数量:3\t合计金额:20.5", slip);
+			PrintCardConfig.SpPassword = DEncrypt.Encrypt("1234");
+			PrintCardConfig.Enable = true;
+			try
+			{
+				Register(f => { }, "txtMemCardLabelCard", "P001", "txtMemCardLabelName", "Li", "txtMemCardLabelCardMoney", "100", "cbPayType", "1");
+				for (int i = 0; i < 50 && !(File.Exists(PrinterStandIn.OutPath) && File.ReadAllText(PrinterStandIn.OutPath).Contains("积分")); i++) Thread.Sleep(100);
+				string printed = File.ReadAllText(PrinterStandIn.OutPath);
+				Assert.Contains("==== 发卡 [CardPrinterA]", printed);
+				Assert.Contains("==== 会员卡 [CardPrinterA]", printed);
+				Assert.Contains("卡号:P001", printed);
+				Assert.Contains("余额:100", printed);
+			}
+			finally
+			{
+				PrintCardConfig.Enable = false;
+			}
 		}
 
 		[Fact]
@@ -77,24 +115,30 @@ namespace JalviZo.Tests
 		}
 
 		[Fact]
-		public void NewPayAnswersUnpaidAndTheCallerIsToldSo()
+		public void NewPayIsRefusedAsUnpaidAndTheMemberAndPaymentAreNotRecorded()
 		{
+			TestDb.Use();
+			INTConfig.SysIsNewPayCode = true;
 			string state = null;
-			List<bool> results = new List<bool>();
-			TestDb.Sta(() =>
+			try
 			{
-				using (NewPaySubmit form = new NewPaySubmit { OrderCode = "CK20250101120000001", NewPayMoney = 50M })
+				Register(f =>
 				{
-					form.eventNewPay += r => results.Add(r);
-					form.Show();
-					form.btnQuery_Click(null, null);
-					state = form.lblState.Text;
-					form.Close();
-				}
-			});
+					NewPaySubmit pay = f as NewPaySubmit;
+					if (pay == null) return;
+					pay.btnQuery_Click(null, null);
+					state = pay.lblState.Text;
+					pay.Close();
+				}, "txtMemCardLabelCard", "N001", "txtMemCardLabelName", "Li", "txtMemCardLabelCardMoney", "50", "cbPayType", "5");
+			}
+			finally
+			{
+				INTConfig.SysIsNewPayCode = false;
+			}
 			Assert.Equal("订单未支付", state);
-			Assert.Equal(new[] { false }, results);
-			Assert.Contains(NewPayStandIn.Queries, q => q.OrderCode == "CK20250101120000001" && q.Money == 50M);
+			Assert.Contains(NewPayStandIn.Queries, q => q.OrderCode.StartsWith("CK") && q.Money == 50M);
+			Assert.Equal(0, Convert.ToInt32(DbHelperSQL.GetSingle("SELECT COUNT(*) FROM MemCard")));
+			Assert.Equal(0, Convert.ToInt32(DbHelperSQL.GetSingle("SELECT COUNT(*) FROM RechargeLog")));
 		}
 	}
 }
