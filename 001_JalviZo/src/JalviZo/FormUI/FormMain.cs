@@ -294,6 +294,14 @@ namespace JalviZo.FormUI
 				}
 				RefreshHome();
 			}
+			else if (sender == toolStripButton3)
+			{
+				using (MemberList form = new MemberList())
+				{
+					form.ShowDialog(this);
+				}
+				RefreshHome();
+			}
 			else if (sender == toolStripButton6)
 			{
 				OpenRecharge(1);
