@@ -25,6 +25,22 @@ namespace JalviZo.Tests
 			}
 		}
 
+		/// <summary>
+		/// Shows FormMain on an STA thread, runs the test on it, then closes it.
+		/// </summary>
+		static void OnMainForm(Action<FormMain> test)
+		{
+			TestDb.Sta(() =>
+			{
+				using (FormMain form = new FormMain())
+				{
+					form.Show();
+					test(form);
+					form.Close();
+				}
+			});
+		}
+
 		[Fact]
 		public void StartOpensTheDatabaseAndShowsTheMainWindow()
 		{
@@ -32,17 +48,12 @@ namespace JalviZo.Tests
 			INTConfig.CurrentMaster = null;
 			Program.Init(path);
 			Assert.Equal("admin", INTConfig.CurrentMaster.Account);
-			TestDb.Sta(() =>
+			OnMainForm(form =>
 			{
-				using (FormMain form = new FormMain())
-				{
-					form.Show();
-					Pump(200);
-					Assert.True(form.Visible);
-					Assert.Equal("JalviZo 会员管理系统", form.Text);
-					Assert.Equal("首页", Get<Button>(form, "btnIndex").Text);
-					form.Close();
-				}
+				Pump(200);
+				Assert.True(form.Visible);
+				Assert.Equal("JalviZo 会员管理系统", form.Text);
+				Assert.Equal("首页", Get<Button>(form, "btnIndex").Text);
 			});
 		}
 
@@ -50,17 +61,12 @@ namespace JalviZo.Tests
 		public void ClockShowsTheTime()
 		{
 			TestDb.Use();
-			TestDb.Sta(() =>
+			OnMainForm(form =>
 			{
-				using (FormMain form = new FormMain())
-				{
-					form.Show();
-					Label clock = Get<Label>(form, "labSysTime");
-					Assert.Equal("", clock.Text);
-					Pump(500);
-					Assert.True(Math.Abs((DateTime.Parse(clock.Text) - DateTime.Now).TotalSeconds) < 5, clock.Text);
-					form.Close();
-				}
+				Label clock = Get<Label>(form, "labSysTime");
+				Assert.Equal("", clock.Text);
+				Pump(500);
+				Assert.True(Math.Abs((DateTime.Parse(clock.Text) - DateTime.Now).TotalSeconds) < 5, clock.Text);
 			});
 		}
 
@@ -68,20 +74,15 @@ namespace JalviZo.Tests
 		public void StepButtonShowsThePageItsTagNamesAndHomeGoesBack()
 		{
 			TestDb.Use();
-			TestDb.Sta(() =>
+			OnMainForm(form =>
 			{
-				using (FormMain form = new FormMain())
-				{
-					form.Show();
-					TabControl tabs = Get<TabControl>(form, "tabControl1");
-					tabs.SelectedTab = Get<TabPage>(form, "tabStep1");
-					Pump(100);
-					Get<Button>(form, "btnNav5").PerformClick();
-					Assert.Same(Get<TabPage>(form, "tabStep5"), tabs.SelectedTab);
-					Get<Button>(form, "btnIndex").PerformClick();
-					Assert.Same(Get<TabPage>(form, "tabHome"), tabs.SelectedTab);
-					form.Close();
-				}
+				TabControl tabs = Get<TabControl>(form, "tabControl1");
+				tabs.SelectedTab = Get<TabPage>(form, "tabStep1");
+				Pump(100);
+				Get<Button>(form, "btnNav5").PerformClick();
+				Assert.Same(Get<TabPage>(form, "tabStep5"), tabs.SelectedTab);
+				Get<Button>(form, "btnIndex").PerformClick();
+				Assert.Same(Get<TabPage>(form, "tabHome"), tabs.SelectedTab);
 			});
 		}
 
@@ -89,23 +90,18 @@ namespace JalviZo.Tests
 		public void CardBoxTakesFullWidthDigitsAsAsciiDigits()
 		{
 			TestDb.Use();
-			TestDb.Sta(() =>
+			OnMainForm(form =>
 			{
-				using (FormMain form = new FormMain())
+				TextBox card = Get<TextBox>(form, "txtcard");
+				MethodInfo onKeyPress = typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance);
+				string typed = "";
+				foreach (char c in "０１２９a")
 				{
-					form.Show();
-					TextBox card = Get<TextBox>(form, "txtcard");
-					MethodInfo onKeyPress = typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance);
-					string typed = "";
-					foreach (char c in "０１２９a")
-					{
-						KeyPressEventArgs e = new KeyPressEventArgs(c);
-						onKeyPress.Invoke(card, new object[] { e });
-						typed += e.KeyChar;
-					}
-					Assert.Equal("0129a", typed);
-					form.Close();
+					KeyPressEventArgs e = new KeyPressEventArgs(c);
+					onKeyPress.Invoke(card, new object[] { e });
+					typed += e.KeyChar;
 				}
+				Assert.Equal("0129a", typed);
 			});
 		}
 
@@ -126,19 +122,14 @@ namespace JalviZo.Tests
 		{
 			TestDb.Use();
 			AddMember("8001", 250M);
-			TestDb.Sta(() =>
+			OnMainForm(form =>
 			{
-				using (FormMain form = new FormMain())
-				{
-					form.Show();
-					EnterCard(form, "8001");
-					Assert.Equal("8001", Get<Label>(form, "label4").Text);
-					Assert.Equal("M8001", Get<Label>(form, "label6").Text);
-					Assert.Equal("普通会员", Get<Label>(form, "label8").Text);
-					Assert.Equal("250.00", Get<Label>(form, "label10").Text);
-					Assert.Equal("正常", Get<Label>(form, "label34").Text);
-					form.Close();
-				}
+				EnterCard(form, "8001");
+				Assert.Equal("8001", Get<Label>(form, "label4").Text);
+				Assert.Equal("M8001", Get<Label>(form, "label6").Text);
+				Assert.Equal("普通会员", Get<Label>(form, "label8").Text);
+				Assert.Equal("250.00", Get<Label>(form, "label10").Text);
+				Assert.Equal("正常", Get<Label>(form, "label34").Text);
 			});
 		}
 
@@ -147,18 +138,13 @@ namespace JalviZo.Tests
 		{
 			TestDb.Use();
 			AddMember("8001", 250M);
-			TestDb.Sta(() =>
+			OnMainForm(form =>
 			{
-				using (FormMain form = new FormMain())
-				{
-					form.Show();
-					EnterCard(form, "8001");
-					EnterCard(form, "9999");
-					Assert.Equal("", Get<Label>(form, "label4").Text);
-					Assert.Equal("", Get<Label>(form, "label6").Text);
-					Assert.Equal("", Get<Label>(form, "label10").Text);
-					form.Close();
-				}
+				EnterCard(form, "8001");
+				EnterCard(form, "9999");
+				Assert.Equal("", Get<Label>(form, "label4").Text);
+				Assert.Equal("", Get<Label>(form, "label6").Text);
+				Assert.Equal("", Get<Label>(form, "label10").Text);
 			});
 		}
 
@@ -167,23 +153,18 @@ namespace JalviZo.Tests
 		{
 			TestDb.Use();
 			int id = AddMember("8001", 0M);
-			TestDb.Sta(() =>
+			OnMainForm(form =>
 			{
-				using (FormMain form = new FormMain())
-				{
-					form.Show();
-					new BLL.Recharge().RechargeMoney(new Model.ModelRechargeLog(id, "8001", "M8001", Model.RechargeType.RechargeCash, 100M, "", "", 1, "admin", "", "", 0M));
-					TabControl tabs = Get<TabControl>(form, "tabControlInfo");
-					tabs.SelectedIndex = 1;
-					tabs.SelectedIndex = 0;
-					DataGridView grid = Get<DataGridView>(form, "GridInfo2");
-					Assert.Equal(1, grid.Rows.Count);
-					Assert.Equal("8001", grid.Rows[0].Cells["chkhyid2"].Value);
-					Assert.Equal("现金", grid.Rows[0].Cells["chkshfs2"].Value);
-					Assert.Equal("100.00", grid.Rows[0].Cells["dgvtxtshje2"].Value);
-					form.Close();
-				}
+				new BLL.Recharge().RechargeMoney(new Model.ModelRechargeLog(id, "8001", "M8001", Model.RechargeType.RechargeCash, 100M, "", "", 1, "admin", "", "", 0M));
+				TabControl tabs = Get<TabControl>(form, "tabControlInfo");
+				tabs.SelectedIndex = 1;
+				tabs.SelectedIndex = 0;
+				DataGridView grid = Get<DataGridView>(form, "GridInfo2");
+				Assert.Equal(1, grid.Rows.Count);
+				Assert.Equal("8001", grid.Rows[0].Cells["chkhyid2"].Value);
+				Assert.Equal("现金", grid.Rows[0].Cells["chkshfs2"].Value);
+				Assert.Equal("100.00", grid.Rows[0].Cells["dgvtxtshje2"].Value);
 			});
 		}
-}
+	}
 }
