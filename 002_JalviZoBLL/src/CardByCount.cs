@@ -17,7 +17,6 @@ namespace JalviZo.BLL
 			return dal.GetCountNumber(cardmianId);
 		}
 
-		// added by h-recharge
 
 		/// <summary>
 		/// 会员卡的计次项目

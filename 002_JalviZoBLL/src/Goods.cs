@@ -23,7 +23,6 @@ namespace JalviZo.BLL
 			return dal.GetModelByCode(goodsCode);
 		}
 
-		// added by h-recharge
 
 		/// <summary>
 		/// 获得商品列表

@@ -111,7 +111,6 @@ namespace JalviZo.BLL
 			return dal.UpdateLevel(id, levelId);
 		}
 
-		// added by h-list
 		/// <summary>
 		/// 会员列表（分页）: filters are where-fragments over the list columns (ID, i0..i11, CardID, ...), joined with AND.
 		/// </summary>
@@ -180,7 +179,6 @@ namespace JalviZo.BLL
 			return dal.ChangeCard(id, oldCardId, newCardId);
 		}
 
-		// added by h-home
 		/// <summary>
 		/// 首页会员信息: members with level name, discount, last purchase and operator, newest first.
 		/// </summary>

@@ -42,7 +42,6 @@ namespace JalviZo.BLL
 			return dal.GetDetailList(orderCode);
 		}
 
-		// added by h-list
 		/// <summary>
 		/// 某卡的消费订单, newest first
 		/// </summary>

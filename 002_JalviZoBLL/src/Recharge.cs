@@ -28,7 +28,6 @@ namespace JalviZo.BLL
 			return dal.Adds(recLog);
 		}
 
-		// added by h-list
 		/// <summary>
 		/// 某卡的充值记录, newest first
 		/// </summary>
@@ -37,7 +36,6 @@ namespace JalviZo.BLL
 			return dal.GetListByCard(cardId);
 		}
 
-		// added by h-recharge
 
 		/// <summary>
 		/// 储值充值: writes the log and adds the amount and the gift to the member's balance and total, in one transaction.

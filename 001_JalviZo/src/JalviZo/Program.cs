@@ -28,7 +28,7 @@ namespace JalviZo
 			INTConfig.CurrentMaster = new BLL.Master().GetModel("admin");
 		}
 
-		// added by h-member: card level helpers the member and sale screens call.
+		// Card level helpers the member and sale screens call.
 		/// <summary>
 		/// 等级名称 of a card level ID ("" when there is none).
 		/// </summary>

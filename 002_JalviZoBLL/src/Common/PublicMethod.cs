@@ -33,7 +33,6 @@ namespace JalviZo.Common
 			}
 		}
 
-		// added by h-consume
 		/// <summary>
 		/// 员工提成: the commission of staff staffID on a sale line of lineMoney for number units, by the
 		/// staff's rule in rules (Type 0: Money per unit; otherwise Money percent of the line). type is the

@@ -23,7 +23,6 @@ namespace JalviZo.DAL
 				m.CardID, m.ReCountCode, m.GoodsID, m.MemID, m.IsPast, m.Msg, m.Money, m.CreateTime, m.PastTime, m.TotalCount, m.OverCount);
 		}
 
-		// added by h-recharge
 		public List<ModelCardByCount> GetModelListByCardID(string cardId)
 		{
 			List<ModelCardByCount> list = new List<ModelCardByCount>();

@@ -27,7 +27,6 @@ namespace JalviZo.DAL
 			return model;
 		}
 
-		// added by h-recharge
 		public List<ModelGoods> GetModelList(string strWhere)
 		{
 			List<ModelGoods> list = new List<ModelGoods>();

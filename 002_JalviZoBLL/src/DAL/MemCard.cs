@@ -178,7 +178,6 @@ namespace JalviZo.DAL
 			return string.Join(",", Enumerable.Range(first, count).Select(i => "@p" + i));
 		}
 
-		// added by h-list
 		/// <summary>
 		/// The member list: every member column, the coded columns the list filters name (i0 card, i1 name,
 		/// i2 points, i3 balance, i4 total stored value, i5 referrer, i6 level, i7 expiry, i8 remark,
@@ -263,7 +262,6 @@ namespace JalviZo.DAL
 			}
 		}
 
-		// added by h-home
 		public DataSet GetHomeList()
 		{
 			return DbHelperSQL.Query("SELECT m.ID,m.CardID,m.Name,l.LevelName,m.Point,m.OverCount,m.Money,l.Percent,(SELECT MAX(o.OrderTime) FROM OrderLog o WHERE o.MemID=m.ID) AS LastBuyDate,m.Remark,ma.Name AS MasterName,m.CardState FROM MemCard m LEFT JOIN CardLevel l ON l.ID=m.LevelID LEFT JOIN Master ma ON ma.ID=m.MasterID ORDER BY m.ID DESC");

@@ -71,7 +71,6 @@ namespace JalviZo.DAL
 			return DbHelperSQL.Query("SELECT * FROM OrderDetail WHERE OrderCode=@p0 ORDER BY ID", orderCode);
 		}
 
-		// added by h-list
 		public DataSet GetListByCard(string cardId)
 		{
 			return DbHelperSQL.Query("SELECT OrderCode,MemName,Number,TotalMoney,DiscountMoney,GavePoint,MasterName,Remark,OrderTime FROM OrderLog WHERE CardID=@p0 ORDER BY ID DESC", cardId);

@@ -52,13 +52,11 @@ namespace JalviZo.DAL
 				m.StaffID, m.StaffName, m.Type, m.Money, m.OrderCode, m.GoodsID, m.GoodsName, m.MemID, m.MemCard, m.Remark, DateTime.Now);
 		}
 
-		// added by h-list
 		public System.Data.DataSet GetListByCard(string cardId)
 		{
 			return DbHelperSQL.Query("SELECT ReCode,MemName,Type,Money,GiveMoney,OperateInfo,MasterName,Remark,RechargeTime FROM RechargeLog WHERE CardID=@p0 ORDER BY ID DESC", cardId);
 		}
 
-		// added by h-recharge
 		public bool RechargeMoney(ModelRechargeLog recLog)
 		{
 			using (DbTran tran = DbHelperSQL.BeginTran())

@@ -6,7 +6,6 @@ namespace JalviZo.IDAL
 	{
 		int GetCountNumber(string cardmianId);
 
-		// added by h-recharge
 		List<ModelCardByCount> GetModelListByCardID(string cardId);
 	}
 }

@@ -8,7 +8,6 @@ namespace JalviZo.IDAL
 		ModelGoods GetModel(int ID);
 		ModelGoods GetModelByCode(string goodsCode);
 
-		// added by h-recharge
 		List<ModelGoods> GetModelList(string strWhere);
 	}
 }

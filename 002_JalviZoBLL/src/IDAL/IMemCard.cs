@@ -16,7 +16,6 @@ namespace JalviZo.IDAL
 		int UpdateMem(ModelMemCard model, Hashtable custom, List<ModelRemindRule> reminds);
 		bool UpdateMoneyPoint(int id, decimal money, decimal totalMoney, int point);
 		bool UpdateLevel(int id, int levelId);
-		// added by h-list
 		DataSet GetList(int pageSize, int pageIndex, ref int recordCount, string[] filters);
 		DataSet GetListForSMS(string strWhere);
 		bool Delete(int id, string cardId);
@@ -26,7 +25,6 @@ namespace JalviZo.IDAL
 		bool UpdatePastTime(int id, System.DateTime pastTime);
 		bool CancelCard(int id);
 		bool ChangeCard(int id, string oldCardId, string newCardId);
-		// added by h-home
 		DataSet GetHomeList();
 	}
 }

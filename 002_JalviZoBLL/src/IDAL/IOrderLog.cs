@@ -9,7 +9,6 @@ namespace JalviZo.IDAL
 		bool Add(ModelOrderLog model, List<ModelOrderDetail> details, ModelPointLog pointLog);
 		DataSet GetList(string strWhere);
 		DataSet GetDetailList(string orderCode);
-		// added by h-list
 		DataSet GetListByCard(string cardId);
 	}
 }

@@ -9,10 +9,8 @@ namespace JalviZo.IDAL
 	{
 		bool Add(ModelRechargeLog recLog, ModelCardByCount countInfo, ModelStaffMoney staffMoney);
 		bool Adds(ModelRechargeLog recLog);
-		// added by h-list
 		System.Data.DataSet GetListByCard(string cardId);
 
-		// added by h-recharge
 		bool RechargeMoney(ModelRechargeLog recLog);
 		bool RechargeCount(List<ModelRechargeLog> logs, List<ModelCardByCount> counts, List<ModelStaffMoney> staffMoney, decimal cardMoney, int memId, DateTime time);
 		DataSet GetList(string strWhere);

@@ -18,7 +18,7 @@ namespace JalviZo.Model
 		public decimal Percent { get; set; }
 		public decimal Point { get; set; }
 
-		// added by h-member: the points at which a member is raised to this level (0 = not by points);
+		// The points at which a member is raised to this level (0 = not by points);
 		// read by Program.UpdateMemberLevel.
 		public int LevelPoint { get; set; }
 	}

@@ -3,7 +3,7 @@ using JalviZo.FormUI.FormsSetup;
 
 namespace JalviZo.FormUI
 {
-	// added by h-setup: the 系统全局设置 button opens the settings (one case in panelbuttonClick
+	// The 系统全局设置 button opens the settings (one case in panelbuttonClick
 	// calls OpenSystemSetting); after a save that renamed the shop the title shows the new name.
 	public partial class FormMain
 	{

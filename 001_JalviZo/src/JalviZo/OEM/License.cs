@@ -15,7 +15,7 @@ namespace JalviZo.OEM
 			get { return OBDEDEXType.Normal; }
 		}
 
-		// added by h-setup: the settings form's licence checks.
+		// The settings form's licence checks.
 		/// <summary>The trial shows the system images tab.</summary>
 		public static bool IsShowSystemImg
 		{

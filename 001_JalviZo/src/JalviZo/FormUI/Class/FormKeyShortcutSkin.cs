@@ -12,7 +12,7 @@ namespace JalviZo.FormUI.Class
 		public Rectangle BacklightLTRB { get; set; }
 		public bool ShowTitle { get; set; }
 
-		// added by h-main: the skin paints BacklightImg as the background, keeping its borders
+		// The skin paints BacklightImg as the background, keeping its borders
 		// (BacklightLTRB holds left, top, right, bottom) and stretching the rest.
 		protected override void OnPaintBackground(PaintEventArgs e)
 		{

@@ -362,8 +362,6 @@ namespace JalviZo.FormUI.FormsMember
             }
         }
 
-        // ---- added by h-recharge: the parts of the form the first commit lacks ----
-
         private ModelMemCard selectedCard;
         private List<TempCountInfo> countItems = new List<TempCountInfo>();
         private decimal RechargeCountMoney;
