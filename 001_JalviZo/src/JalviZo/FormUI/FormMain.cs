@@ -41,6 +41,11 @@ namespace JalviZo.FormUI
 		private void FormMain_Load(object sender, EventArgs e)
 		{
 			timerUpdateSysTime.Enabled = true;
+			// The shop name that LoadConfig read is the title, as after a save in the settings.
+			if (INTConfig.Face_Title != "")
+			{
+				UpdateTitle();
+			}
 			txt_zwtxt2.BringToFront();
 			ShowMember((ModelMemCard)null);
 			LoadInfo(tabControlInfo.SelectedIndex);
