@@ -1,12 +1,15 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using JalviZo.Common;
 using JalviZo.FormUI.Class;
 using JalviZo.FormUI.FormsMember;
+using JalviZo.FormUI.FormsSMS;
 using JalviZo.Model;
+using JalviZo.Stubs;
 using Xunit;
 
 namespace JalviZo.Tests
@@ -126,6 +129,102 @@ namespace JalviZo.Tests
 			});
 			Assert.Empty(Rows("SELECT * FROM RechargeLog").Rows);
 			Assert.Equal(0M, new BLL.MemCard().GetModel(locked).Money);
+		}
+
+		[Fact]
+		public void StoredValueTopUpTextsTheMemberWhenSmsIsOn()
+		{
+			TestDb.Use();
+			INTConfig.AutoClosingMessageBox.Timeout = 1;
+			int id = AddMember("4004", CardState.Normal);
+			DbHelperSQL.ExecuteSql("UPDATE MemCard SET Mobile='13800000004' WHERE ID=" + id);
+			using (SmsGatewayStandIn gateway = new SmsGatewayStandIn(0, null))
+			{
+				INTConfig.SMSServiceUrl = gateway.Url;
+				INTConfig.EnableSMS = true;
+				try
+				{
+					TestDb.Sta(() =>
+					{
+						using (RechargeMoney form = new RechargeMoney(id))
+						{
+							form.Show();
+							Get<TextBox>(form, "amountTextBox").Text = "50";
+							Get<Button>(form, "rechargeButton").PerformClick();
+						}
+					});
+				}
+				finally
+				{
+					INTConfig.EnableSMS = false;
+				}
+				SmsGatewayStandIn.Message m = gateway.Messages.Single();
+				Assert.Equal("13800000004", m.Mobile);
+				Assert.Contains("4004", m.Content);
+				Assert.Contains("50", m.Content);
+			}
+		}
+
+		[Fact]
+		public void NewPayTopUpsThatAreNotPaidRecordNothing()
+		{
+			TestDb.Use();
+			INTConfig.AutoClosingMessageBox.Timeout = 1;
+			int id = AddMember("5005", CardState.Normal);
+			DbHelperSQL.ExecuteSql("INSERT INTO Goods(GoodsCode,Name,Price) VALUES('W','Wash',30)");
+			int asked = NewPayStandIn.Queries.Count;
+			INTConfig.SysIsNewPayCode = true;
+			try
+			{
+				TestDb.Sta(() =>
+				{
+					using (RechargeMoney form = new RechargeMoney(id))
+					{
+						form.Show();
+						// Each NewPay dialog asks the stand-in (unpaid) and is closed; the count payment
+						// puts the whole amount on 新生支付, then is cancelled once NewPay has said no.
+						bool confirmed = false, refused = false;
+						Timer timer = new Timer { Interval = 50 };
+						timer.Tick += delegate
+						{
+							foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+							{
+								NewPaySubmit pay = f as NewPaySubmit;
+								CountPayType count = f as CountPayType;
+								if (pay != null) { pay.btnQuery_Click(null, null); pay.Close(); refused = confirmed; }
+								else if (count != null && refused) count.Close();
+								else if (count != null && !confirmed)
+								{
+									confirmed = true;
+									TextBox[] boxes = Get<TextBox[]>(count, "boxes");
+									boxes[0].Text = "0";
+									boxes[6].Text = "30";
+									// Clicked after this tick: Mono does not tick a timer again inside its own tick.
+									count.BeginInvoke((MethodInvoker)(() => ((Button)count.AcceptButton).PerformClick()));
+								}
+							}
+						};
+						timer.Start();
+						Get<ComboBox>(form, "payComboBox").SelectedIndex = 4;
+						Get<TextBox>(form, "amountTextBox").Text = "80";
+						Get<Button>(form, "rechargeButton").PerformClick();
+						form.CurrentRecType = 2;
+						Get<ContextMenuStrip>(form, "countGoodsMenu").Items[0].PerformClick();
+						Get<Button>(form, "countRechargeButton").PerformClick();
+						timer.Stop();
+					}
+				});
+			}
+			finally
+			{
+				INTConfig.SysIsNewPayCode = false;
+			}
+			List<NewPayStandIn.Query> queries = NewPayStandIn.Queries.Skip(asked).ToList();
+			Assert.Equal(new[] { 80M, 30M }, queries.Select(q => q.Money).ToArray());
+			Assert.StartsWith("CZ", queries[0].OrderCode);
+			Assert.Equal(0M, new BLL.MemCard().GetModel(id).Money);
+			Assert.Empty(Rows("SELECT * FROM RechargeLog").Rows);
+			Assert.Empty(Rows("SELECT * FROM CardByCount").Rows);
 		}
 	}
 }

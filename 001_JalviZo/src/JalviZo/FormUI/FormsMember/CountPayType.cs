@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using JalviZo.FormUI.Class;
+using JalviZo.FormUI.FormsSMS;
 using JalviZo.Model;
 
 namespace JalviZo.FormUI.FormsMember
@@ -21,6 +22,7 @@ namespace JalviZo.FormUI.FormsMember
 		private static readonly RechargeType[] types = { RechargeType.CountCash, RechargeType.CountBank, RechargeType.CountWchat, RechargeType.CountAlipay, RechargeType.CountCard, RechargeType.CountCash, RechargeType.CountNewPay };
 		private readonly ModelMemCard card;
 		private readonly decimal payMoney;
+		private readonly string code;
 		private readonly TextBox[] boxes = new TextBox[7];
 		private readonly Button okButton = new Button();
 		private readonly Button cancelButton = new Button();
@@ -31,6 +33,7 @@ namespace JalviZo.FormUI.FormsMember
 		{
 			this.card = card;
 			this.payMoney = money;
+			this.code = code;
 			Text = "付款方式 " + code;
 			FormBorderStyle = FormBorderStyle.FixedDialog;
 			StartPosition = FormStartPosition.CenterParent;
@@ -95,6 +98,12 @@ namespace JalviZo.FormUI.FormsMember
 			if (paid[4] > card.Money)
 			{
 				INTConfig.AutoClosingMessageBox.Show("会员卡余额不足！");
+				return;
+			}
+			// The 新生支付 share counts only once NewPay says the order was paid.
+			if (paid[6] > 0M && INTConfig.SysIsNewPayCode && !NewPaySubmit.Pay(this, code, paid[6]))
+			{
+				INTConfig.AutoClosingMessageBox.Show("新生支付未完成！");
 				return;
 			}
 			DialogResult = DialogResult.OK;

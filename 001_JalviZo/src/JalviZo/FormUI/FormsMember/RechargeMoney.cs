@@ -760,7 +760,14 @@ namespace JalviZo.FormUI.FormsMember
             }
             string moneyInfo = slots[0] + "元,支付宝支付:" + slots[1] + "元,银联支付:" + slots[2] + "元,微信支付:" + slots[3] + "元,消费宝支付:" + slots[4] + "元," + slots[5] + "元," + slots[6];
             string remark = ((typeComboBox.SelectedIndex == 1) ? "充原金额" : "会员充值") + ",卡号:" + selectedCard.CardID + ",会员:" + selectedCard.Name + ",充值金额:" + money.ToString("0.00") + ",赠送金额:" + give.ToString("0.00") + (remarkTextBox.Text.Trim() == "" ? "" : "," + remarkTextBox.Text.Trim());
-            ModelRechargeLog log = new ModelRechargeLog(selectedCard.ID, selectedCard.CardID, selectedCard.Name, type, money, moneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, remark, "CZ" + DateTime.Now.ToString("yyyyMMddHHmmssffff"), give);
+            string code = "CZ" + DateTime.Now.ToString("yyyyMMddHHmmssffff");
+            // 新生支付 is recorded only once NewPay says the order was paid, as in the register screen.
+            if (type == RechargeType.RechargeNewPay && INTConfig.SysIsNewPayCode && !NewPaySubmit.Pay(this, code, money))
+            {
+                INTConfig.AutoClosingMessageBox.Show("充值失败！");
+                return;
+            }
+            ModelRechargeLog log = new ModelRechargeLog(selectedCard.ID, selectedCard.CardID, selectedCard.Name, type, money, moneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, remark, code, give);
             if (!new JalviZo.BLL.Recharge().RechargeMoney(log))
             {
                 INTConfig.AutoClosingMessageBox.Show("充值失败！");

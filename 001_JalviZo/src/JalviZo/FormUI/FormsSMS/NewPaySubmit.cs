@@ -69,6 +69,20 @@ namespace JalviZo.FormUI.FormsSMS
 			this.ResumeLayout(false);
 		}
 
+		/// <summary>
+		/// Takes money by NewPay for the order, as a dialog over owner; true once the order is paid.
+		/// </summary>
+		public static bool Pay(IWin32Window owner, string orderCode, decimal money)
+		{
+			using (NewPaySubmit submit = new NewPaySubmit())
+			{
+				submit.OrderCode = orderCode;
+				submit.NewPayMoney = money;
+				submit.ShowDialog(owner);
+				return submit.paid;
+			}
+		}
+
 		private void NewPaySubmit_Load(object sender, EventArgs e)
 		{
 			this.lblOrder.Text = "订单号:" + this.OrderCode;
