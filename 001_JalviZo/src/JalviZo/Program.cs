@@ -40,13 +40,14 @@ namespace JalviZo
 
 		/// <summary>
 		/// 会员自动升级: raises the member to the highest level whose LevelPoint its points reach, when that is
-		/// above its present level. type is what happened (1 = a sale); levels are only raised here.
+		/// above its present level (mem.CardLevel, as GetMemCardInfoByID reads it). type is what happened
+		/// (1 = a sale); levels are only raised here.
 		/// </summary>
 		public static void UpdateMemberLevel(int type, Model.ModelMemCard mem)
 		{
 			if (mem == null) return;
 			BLL.CardLevel bllLevel = new BLL.CardLevel();
-			Model.ModelCardLevel current = bllLevel.GetModel(mem.LevelID);
+			Model.ModelCardLevel current = mem.CardLevel;
 			Model.ModelCardLevel target = null;
 			foreach (Model.ModelCardLevel level in bllLevel.GetModelList())
 			{

@@ -81,6 +81,14 @@ namespace JalviZo.Common
 			}
 		}
 
+		/// <summary>
+		/// A member password as it is stored: empty for no password, else "ME" + MD5 of the text.
+		/// </summary>
+		public static string MemberPassword(string text)
+		{
+			return text == "" ? "" : "ME" + MD5(text);
+		}
+
 		private static DESCryptoServiceProvider CreateDes(string key)
 		{
 			byte[] hash;

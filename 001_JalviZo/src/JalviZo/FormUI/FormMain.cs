@@ -79,7 +79,7 @@ namespace JalviZo.FormUI
 			}
 			label4.Text = mem.CardID;
 			label6.Text = mem.Name;
-			label8.Text = Program.LevelIDToName(mem.LevelID);
+			label8.Text = mem.CardLevel == null ? "" : mem.CardLevel.LevelName;
 			label10.Text = mem.Money.ToString("0.00");
 			label12.Text = mem.Point.ToString();
 			label25.Text = mem.Sex == 1 ? SexNames[1] : SexNames[0];

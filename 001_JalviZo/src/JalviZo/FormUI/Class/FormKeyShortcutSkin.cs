@@ -28,17 +28,20 @@ namespace JalviZo.FormUI.Class
 			int[] sy = { 0, b.Y, img.Height - b.Height, img.Height };
 			int[] dx = { 0, b.X, this.ClientSize.Width - b.Width, this.ClientSize.Width };
 			int[] dy = { 0, b.Y, this.ClientSize.Height - b.Height, this.ClientSize.Height };
-			for (int i = 0; i < 3; i++)
+			using (Bitmap whole = new Bitmap(img))
 			{
-				for (int j = 0; j < 3; j++)
+				for (int i = 0; i < 3; i++)
 				{
-					Rectangle src = Rectangle.FromLTRB(sx[i], sy[j], sx[i + 1], sy[j + 1]);
-					Rectangle dest = Rectangle.FromLTRB(dx[i], dy[j], dx[i + 1], dy[j + 1]);
-					if (src.Width > 0 && src.Height > 0 && dest.Width > 0 && dest.Height > 0)
+					for (int j = 0; j < 3; j++)
 					{
-						using (Bitmap part = new Bitmap(img).Clone(src, img.PixelFormat))
+						Rectangle src = Rectangle.FromLTRB(sx[i], sy[j], sx[i + 1], sy[j + 1]);
+						Rectangle dest = Rectangle.FromLTRB(dx[i], dy[j], dx[i + 1], dy[j + 1]);
+						if (src.Width > 0 && src.Height > 0 && dest.Width > 0 && dest.Height > 0)
 						{
-							e.Graphics.DrawImage(part, dest);
+							using (Bitmap part = whole.Clone(src, img.PixelFormat))
+							{
+								e.Graphics.DrawImage(part, dest);
+							}
 						}
 					}
 				}

@@ -27,7 +27,6 @@ namespace JalviZo.FormUI.FormsConsume
 		private readonly bool memberless;
 		private readonly ModelMemCard member;
 		private readonly string orderID;
-		private readonly List<ConsumeProductTempOrde> listOrder;
 
 		private readonly TextBox txtCash = new TextBox();
 		private readonly TextBox txtMember = new TextBox();
@@ -48,7 +47,6 @@ namespace JalviZo.FormUI.FormsConsume
 
 		public ConsumeBalance(List<ConsumeProductTempOrde> listOrder, decimal money, bool memberless, ModelMemCard member, string orderID)
 		{
-			this.listOrder = listOrder;
 			this.money = money;
 			this.memberless = memberless;
 			this.member = member;
@@ -140,7 +138,7 @@ namespace JalviZo.FormUI.FormsConsume
 			decimal cash = Amount(txtCash);
 			decimal memPay = Amount(txtMember);
 			decimal nonCash = NonCash();
-			if (cash < 0 || nonCash < 0 || Amount(txtMember) < 0 || Amount(txtCard) < 0 || Amount(txtVoucher) < 0 || Amount(txtPoint) < 0 || Amount(txtOther) < 0)
+			if (cash < 0 || memPay < 0 || Amount(txtCard) < 0 || Amount(txtVoucher) < 0 || Amount(txtPoint) < 0 || Amount(txtOther) < 0)
 			{
 				INTConfig.AutoClosingMessageBox.Show("金额不能为负数！");
 				return;

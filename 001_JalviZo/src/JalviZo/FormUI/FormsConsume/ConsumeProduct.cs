@@ -1073,16 +1073,7 @@ namespace JalviZo.FormUI.FormsConsume
             gridOrders.Rows.Clear();
             payableTotal = discountAmount = pointBase = originalMoney = cashOffset = activityPoints = 0;
             bonusPoints = 0;
-            lblPayableTotal.Text = "0.00";
-            lblPaidAmount.Text = "0.00";
-            lblChangeAmount.Text = "0";
-            lblDiscount.Text = "0";
-            lblPoints.Text = "";
-            lblSummaryTotal.Text = "";
-            lblSummaryDiscount.Text = "";
-            lblSummaryPoints.Text = "";
-            lblSummaryPaid.Text = "";
-            remarkTextBox.Text = "";
+            ClearTotals();
             ShowMemberInfo();
         }
 

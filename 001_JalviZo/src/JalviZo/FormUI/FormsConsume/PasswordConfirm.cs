@@ -63,8 +63,7 @@ namespace JalviZo.FormUI.FormsConsume
 
 		private void btnOK_Click(object sender, EventArgs e)
 		{
-			// Passwords are kept as "ME" + MD5 of the text (as the register screen stores them).
-			string typed = txtPassword.Text == "" ? "" : "ME" + DESEncrypt.MD5(txtPassword.Text);
+			string typed = DESEncrypt.MemberPassword(txtPassword.Text);
 			if (CurrentMember == null || typed != CurrentMember.Password)
 			{
 				INTConfig.AutoClosingMessageBox.Show("会员密码错误！");

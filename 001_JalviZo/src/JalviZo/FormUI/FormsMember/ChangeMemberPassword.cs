@@ -44,8 +44,7 @@ namespace JalviZo.FormUI.FormsMember
                 txtConfirmPassword.Focus();
                 return false;
             }
-            // Stored as MemRegister stores it: empty for no password, else "ME" + MD5.
-            string password = txtNewPassword.Text == "" ? "" : "ME" + DESEncrypt.MD5(txtNewPassword.Text);
+            string password = DESEncrypt.MemberPassword(txtNewPassword.Text);
             if (!new MemCard().UpdatePassword(MemInfo.ID, password))
             {
                 MessageBox.Show("密码修改失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -65,10 +65,11 @@ namespace JalviZo.FormUI.FormsMember
             cbPayType.Items.Add(new DictionaryEntry("微信", 8));
             cbPayType.Items.Add(new DictionaryEntry("支付宝", 10));
             cbPayType.Items.Add(new DictionaryEntry("新生支付", 15));
+            DataTable staff = new StaffCommission().GetStaff().Tables[0];
             foreach (ComboBox staffCombo in new ComboBox[] { cbPersonCommission, cbStaffCommission })
             {
                 staffCombo.Items.Add(new DictionaryEntry("无", 0));
-                foreach (DataRow row in new StaffCommission().GetStaff().Tables[0].Rows)
+                foreach (DataRow row in staff.Rows)
                 {
                     staffCombo.Items.Add(new DictionaryEntry(row["StaffName"].ToString(), row["ID"]));
                 }

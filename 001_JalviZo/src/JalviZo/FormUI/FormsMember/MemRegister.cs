@@ -99,7 +99,7 @@ namespace JalviZo.FormUI.FormsMember
             byte b = this.cbMemCardLabelIsPointAuto.Checked ? (byte)1 : (byte)0;
             byte b2 = this.cbMemCardLabelIsPast.Checked ? (byte)1 : (byte)0;
             byte b3 = this.dateTimePickerBirthDate.Checked ? (byte)0 : (byte)1;
-            string str2 = (this.txtMemCardLabelPassword.Text == "") ? "" : ("ME" + DESEncrypt.MD5(this.txtMemCardLabelPassword.Text));
+            string str2 = DESEncrypt.MemberPassword(this.txtMemCardLabelPassword.Text);
             string text = this.txtMemCardLabelCard.Text;
             decimal num4;
             if (this.Meminfo == null)

@@ -188,16 +188,24 @@ namespace JalviZo.FormUI.FormsMember
             {
                 MessageBox.Show(exception.Message, StringTable.StringDecoder.cSH4EVvjj(339528), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
-            // Printing is started whether the save succeeded, returned false or threw. It runs on
-            // its own thread so the form is not blocked while the card prints.
+            // Printing is started whether the save succeeded, returned false or threw.
             if (PrintCardConfig.Enable)
             {
-                PrintCardWorker worker = new PrintCardWorker();
-                worker.owner = this;
-                worker.opera = PrintCardBuilderFactory.BuildPrintOpera();
-                worker.cardData = new MemberCardData { cardInfo = this.selectedCard };
-                new Thread(new ThreadStart(worker.Print)).Start();
+                this.PrintSelectedCard();
             }
+        }
+
+        /// <summary>
+        /// Prints the card of the member picked on its own thread, so the form is not blocked
+        /// while the card prints.
+        /// </summary>
+        private void PrintSelectedCard()
+        {
+            PrintCardWorker worker = new PrintCardWorker();
+            worker.owner = this;
+            worker.opera = PrintCardBuilderFactory.BuildPrintOpera();
+            worker.cardData = new MemberCardData { cardInfo = this.selectedCard };
+            new Thread(new ThreadStart(worker.Print)).Start();
         }
 
         private void HandleFormClosing(object sender, FormClosingEventArgs e)
@@ -782,11 +790,7 @@ namespace JalviZo.FormUI.FormsMember
             PublicMethod.AddSysLog(INTConfig.CurrentMaster, "会员充值", remark + ",余额:" + selectedCard.Money.ToString("0.00"));
             if (rechargeCheckBox.Checked && PrintCardConfig.Enable)
             {
-                PrintCardWorker worker = new PrintCardWorker();
-                worker.owner = this;
-                worker.opera = PrintCardBuilderFactory.BuildPrintOpera();
-                worker.cardData = new MemberCardData { cardInfo = this.selectedCard };
-                new Thread(new ThreadStart(worker.Print)).Start();
+                PrintSelectedCard();
             }
             if (MemListRefresh != null)
             {
