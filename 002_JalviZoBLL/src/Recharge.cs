@@ -25,7 +25,7 @@ namespace JalviZo.BLL
 		/// </summary>
 		public bool Adds(ModelRechargeLog recLog)
 		{
-			return dal.Adds(recLog);
+			return dal.Add(recLog, null, null);
 		}
 
 		/// <summary>

@@ -15,7 +15,10 @@ namespace JalviZo.DAL
 		/// Table columns written from the model, in the order of Values(); CardState holds model.State.
 		/// </summary>
 		static readonly string[] columns = new string[] { "CardID", "Password", "Name", "Sex", "Mobile", "Photo", "LevelID", "Birthday_Month", "Birthday_Day", "BirthdayType", "IsPast", "PastTime", "Point", "Money", "TotalMoney", "PayMoney", "CardState", "IsPointAuto", "RefererID", "RefererCard", "RefererName", "CreateTime", "Remark", "Email", "CardmianID", "Birthday", "EnableBirthday", "MasterID", "PastDay", "FingerCode", "CarNumber", "CarBrand", "TotalCount", "OverCount" };
-		static readonly string[] fields = new string[] { "ID", "CardID", "Password", "Name", "Sex", "Mobile", "Photo", "LevelID", "Birthday_Month", "Birthday_Day", "BirthdayType", "IsPast", "PastTime", "Point", "Money", "TotalMoney", "PayMoney", "IsPointAuto", "RefererID", "RefererCard", "RefererName", "CreateTime", "Remark", "Email", "CardmianID", "Birthday", "EnableBirthday", "MasterID", "PastDay", "FingerCode", "CarNumber", "CarBrand", "TotalCount", "OverCount" };
+		/// <summary>
+		/// Columns read into the model by name: ID and the written columns but CardState, which ToModel reads into State.
+		/// </summary>
+		static readonly string[] fields = new[] { "ID" }.Concat(columns.Where(c => c != "CardState")).ToArray();
 
 		static object[] Values(ModelMemCard m)
 		{

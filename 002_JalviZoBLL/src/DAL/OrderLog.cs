@@ -40,14 +40,12 @@ namespace JalviZo.DAL
 						if (d.StaffMoneyList == null) continue;
 						foreach (ModelStaffMoney s in d.StaffMoneyList)
 						{
-							tran.Insert("INSERT INTO StaffMoney(StaffID,StaffName,Type,Money,OrderCode,GoodsID,GoodsName,MemID,MemCard,Remark,LogTime) VALUES(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10)",
-								s.StaffID, s.StaffName, s.Type, s.Money, s.OrderCode, s.GoodsID, s.GoodsName, s.MemID, s.MemCard, s.Remark, m.OrderTime);
+							Recharge.StaffMoneyInsert(tran, s, m.OrderTime);
 						}
 					}
 					if (pointLog != null)
 					{
-						tran.Insert("INSERT INTO PointLog(CardID,Name,Point,Type,Remark,LogTime,MasterID,MasterName,OrderCode,FromCardID) VALUES(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9)",
-							pointLog.CardID, pointLog.Name, pointLog.Point, (int)pointLog.Type, pointLog.Remark, pointLog.LogTime, pointLog.MasterID, pointLog.MasterName, pointLog.OrderCode, pointLog.FromCardID);
+						PointLog.Insert(tran, pointLog);
 						// The referrer's own points grow by what the log gives.
 						tran.Execute("UPDATE MemCard SET Point=Point+@p0 WHERE CardID=@p1", (int)pointLog.Point, pointLog.CardID);
 					}

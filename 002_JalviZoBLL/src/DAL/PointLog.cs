@@ -3,18 +3,8 @@ using JalviZo.Model;
 
 namespace JalviZo.DAL
 {
-	public class PointLog : JalviZo.IDAL.IPointLog
+	public class PointLog
 	{
-		public int Add(ModelPointLog model)
-		{
-			using (DbTran tran = DbHelperSQL.BeginTran())
-			{
-				int id = Insert(tran, model);
-				tran.Commit();
-				return id;
-			}
-		}
-
 		internal static int Insert(DbTran tran, ModelPointLog m)
 		{
 			return tran.Insert("INSERT INTO PointLog(CardID,Name,Point,Type,Remark,LogTime,MasterID,MasterName,OrderCode,FromCardID) VALUES(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9)",

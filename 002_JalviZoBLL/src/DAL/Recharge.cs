@@ -23,19 +23,6 @@ namespace JalviZo.DAL
 			}
 		}
 
-		/// <summary>
-		/// Writes one recharge log.
-		/// </summary>
-		public bool Adds(ModelRechargeLog recLog)
-		{
-			using (DbTran tran = DbHelperSQL.BeginTran())
-			{
-				Insert(tran, recLog);
-				tran.Commit();
-				return true;
-			}
-		}
-
 		internal static int Insert(DbTran tran, ModelRechargeLog m)
 		{
 			if (string.IsNullOrEmpty(m.ReCode)) m.ReCode = "CZ" + DateTime.Now.ToString("yyyyMMddHHmmssffffff");
@@ -45,11 +32,12 @@ namespace JalviZo.DAL
 
 		/// <summary>
 		/// Writes one staff commission (StaffMoney); Type is the record type (0 person, 1 staff referral).
+		/// LogTime is the given time, now when none is given.
 		/// </summary>
-		internal static int StaffMoneyInsert(DbTran tran, ModelStaffMoney m)
+		internal static int StaffMoneyInsert(DbTran tran, ModelStaffMoney m, DateTime? time = null)
 		{
 			return tran.Insert("INSERT INTO StaffMoney(StaffID,StaffName,Type,Money,OrderCode,GoodsID,GoodsName,MemID,MemCard,Remark,LogTime) VALUES(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10)",
-				m.StaffID, m.StaffName, m.Type, m.Money, m.OrderCode, m.GoodsID, m.GoodsName, m.MemID, m.MemCard, m.Remark, DateTime.Now);
+				m.StaffID, m.StaffName, m.Type, m.Money, m.OrderCode, m.GoodsID, m.GoodsName, m.MemID, m.MemCard, m.Remark, time ?? DateTime.Now);
 		}
 
 		public System.Data.DataSet GetListByCard(string cardId)

@@ -8,7 +8,6 @@ namespace JalviZo.IDAL
 	public interface IRecharge
 	{
 		bool Add(ModelRechargeLog recLog, ModelCardByCount countInfo, ModelStaffMoney staffMoney);
-		bool Adds(ModelRechargeLog recLog);
 		System.Data.DataSet GetListByCard(string cardId);
 
 		bool RechargeMoney(ModelRechargeLog recLog);

@@ -1,9 +1,0 @@
-using JalviZo.Model;
-
-namespace JalviZo.IDAL
-{
-	public interface IRemindRule
-	{
-		int Add(ModelRemindRule model);
-	}
-}
