@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
-using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -10,13 +9,14 @@ using JalviZo.Common;
 using JalviZo.FormUI.Class;
 using JalviZo.FormUI.FormsConsume;
 using Xunit;
+using static JalviZo.Tests.TestDb;
 
 namespace JalviZo.Tests
 {
 	public class ConsumeTests
 	{
 		/// <summary>
-		/// A fresh database with a card level (rate 0.9, one point per 10), two goods and member 8001.
+		/// A fresh database and the starting settings, with a card level (rate 0.9, one point per 10), two goods and member 8001.
 		/// </summary>
 		static void Seed(decimal balance)
 		{
@@ -25,23 +25,6 @@ namespace JalviZo.Tests
 			DbHelperSQL.ExecuteSql("INSERT INTO Goods(GoodsCode,Name,Price,MemPrice,MinPercent,IsPoint,Point,GoodsType,Number) VALUES('1001','Shampoo',35.5,30,0,1,0,0,100)");
 			DbHelperSQL.ExecuteSql("INSERT INTO Goods(GoodsCode,Name,Price,MemPrice,MinPercent,IsPoint,Point,GoodsType,Number) VALUES('1002','Towel',12,10,0,1,0,0,50)");
 			DbHelperSQL.ExecuteSql("INSERT INTO MemCard(CardID,Password,Name,LevelID,Point,Money,TotalMoney,CardState,RefererCard,RefererName) VALUES('8001','','Ann',1,0,@p0,@p0,0,'','')", balance);
-			INTConfig.AutoClosingMessageBox.Timeout = 50;
-			INTConfig.SysIsMemPrice = false;
-			INTConfig.SysIsMemDay = false;
-			INTConfig.Order_DecimalType = 0;
-			INTConfig.Activity_DiscountMoney = false;
-			INTConfig.Order_ComplededClearMem = true;
-			INTConfig.G_PortBuad = false;
-		}
-
-		static object Call(object target, string name, params object[] args)
-		{
-			return target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
-		}
-
-		static T Field<T>(object target, string name)
-		{
-			return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
 		}
 
 		/// <summary>
@@ -101,11 +84,6 @@ namespace JalviZo.Tests
 			Call(form, "OnMemberVerifyClick", null, EventArgs.Empty);
 			timer.Stop();
 			Application.DoEvents();
-		}
-
-		static DataTable Rows(string sql)
-		{
-			return DbHelperSQL.Query(sql).Tables[0];
 		}
 
 		[Fact]
@@ -237,7 +215,6 @@ namespace JalviZo.Tests
 					INTConfig.G_Port = dir + "/pos";
 					INTConfig.G_Buad = "9600";
 					Open(true, "1001", "1002").Dispose();
-					INTConfig.G_PortBuad = false;
 				});
 				for (int i = 0; i < 30 && !received.ToString().Contains("42.75"); i++) Thread.Sleep(100);
 				lock (received) Assert.Contains("\x1bQA42.75\r", received.ToString());

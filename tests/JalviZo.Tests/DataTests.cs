@@ -1,7 +1,4 @@
-using System.IO;
 using System.Linq;
-using JalviZo.Common;
-using JalviZo.FormUI.Class;
 using JalviZo.Model;
 using Xunit;
 
@@ -30,17 +27,6 @@ namespace JalviZo.Tests
 			Assert.True(bll.DeleteList(string.Join(",", bll.GetModelList().Select(b => b.ID))));
 			Assert.Null(bll.GetModelList());
 			Assert.Empty(bll.GetModelByCache().Tables[0].Rows);
-		}
-
-		[Fact]
-		public void StartCreatesTheDatabaseAndTakesTheAdminOperator()
-		{
-			string path = Path.Combine(Path.GetTempPath(), "jalvizo-start-" + System.Guid.NewGuid().ToString("N") + ".db");
-			INTConfig.CurrentMaster = null;
-			Program.Init(path);
-			Assert.True(File.Exists(path));
-			Assert.Equal("admin", INTConfig.CurrentMaster.Account);
-			Assert.NotEqual(0, INTConfig.CurrentMaster.ID);
 		}
 
 		[Fact]

@@ -2,48 +2,20 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
-using System.Windows.Forms;
 using JalviZo.Common;
 using JalviZo.FormUI.Class;
-using JalviZo.FormUI.FormsMember;
 using JalviZo.FormUI.FormsSMS;
 using JalviZo.Skin.Control.DEncrypt;
 using JalviZo.Model;
 using JalviZo.Stubs;
 using Xunit;
+using static JalviZo.Tests.TestDb;
 
 namespace JalviZo.Tests
 {
 	public class DevicesTests
 	{
-		/// <summary>
-		/// Fills the register form's boxes and presses Save; onTick sees the forms it opens (from a timer).
-		/// </summary>
-		static void Register(Action<Form> onTick, params string[] boxes)
-		{
-			TestDb.Sta(() =>
-			{
-				INTConfig.AutoClosingMessageBox.Timeout = 10;
-				using (MemRegister form = new MemRegister())
-				{
-					form.Show();
-					for (int i = 0; i < boxes.Length; i += 2)
-					{
-						Control c = form.Controls[boxes[i]];
-						if (c is ComboBox) ((ComboBox)c).SelectedIndex = int.Parse(boxes[i + 1]);
-						else c.Text = boxes[i + 1];
-					}
-					System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-					timer.Tick += (sender, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) onTick(f); };
-					timer.Start();
-					typeof(MemRegister).GetMethod("btnSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
-					timer.Stop();
-				}
-			});
-		}
-
 		[Fact]
 		public void RegistrationIssuesAndPrintsTheCardOnThePrinterOfTheSettings()
 		{
@@ -54,7 +26,7 @@ namespace JalviZo.Tests
 			PrintCardConfig.Enable = true;
 			try
 			{
-				Register(f => { }, "txtMemCardLabelCard", "P001", "txtMemCardLabelName", "Li", "txtMemCardLabelCardMoney", "100", "cbPayType", "1");
+				Register(null, null, "txtMemCardLabelCard", "P001", "txtMemCardLabelName", "Li", "txtMemCardLabelCardMoney", "100", "cbPayType", "1");
 				for (int i = 0; i < 50 && !(File.Exists(PrinterStandIn.OutPath) && File.ReadAllText(PrinterStandIn.OutPath).Contains("积分")); i++) Thread.Sleep(100);
 				string printed = File.ReadAllText(PrinterStandIn.OutPath);
 				Assert.Contains("==== 发卡 [CardPrinterA]", printed);
@@ -71,6 +43,7 @@ namespace JalviZo.Tests
 		[Fact]
 		public void SaleSmsReachesTheGatewayWithTheMembersNumberAndAmount()
 		{
+			TestDb.Use();
 			using (SmsGatewayStandIn gateway = new SmsGatewayStandIn(0, null))
 			{
 				INTConfig.SMSServiceUrl = gateway.Url;
@@ -86,6 +59,7 @@ namespace JalviZo.Tests
 		[Fact]
 		public void EmailToMembersArrivesAtTheSmtpServer()
 		{
+			TestDb.Use();
 			using (SmtpStandIn smtp = new SmtpStandIn(0, null))
 			{
 				INTConfig.SmtpHost = "127.0.0.1";
@@ -120,21 +94,14 @@ namespace JalviZo.Tests
 			TestDb.Use();
 			INTConfig.SysIsNewPayCode = true;
 			string state = null;
-			try
+			Register(null, f =>
 			{
-				Register(f =>
-				{
-					NewPaySubmit pay = f as NewPaySubmit;
-					if (pay == null) return;
-					pay.btnQuery_Click(null, null);
-					state = pay.lblState.Text;
-					pay.Close();
-				}, "txtMemCardLabelCard", "N001", "txtMemCardLabelName", "Li", "txtMemCardLabelCardMoney", "50", "cbPayType", "5");
-			}
-			finally
-			{
-				INTConfig.SysIsNewPayCode = false;
-			}
+				NewPaySubmit pay = f as NewPaySubmit;
+				if (pay == null) return;
+				pay.btnQuery_Click(null, null);
+				state = pay.lblState.Text;
+				pay.Close();
+			}, "txtMemCardLabelCard", "N001", "txtMemCardLabelName", "Li", "txtMemCardLabelCardMoney", "50", "cbPayType", "5");
 			Assert.Equal("订单未支付", state);
 			Assert.Contains(NewPayStandIn.Queries, q => q.OrderCode.StartsWith("CK") && q.Money == 50M);
 			Assert.Equal(0, Convert.ToInt32(DbHelperSQL.GetSingle("SELECT COUNT(*) FROM MemCard")));

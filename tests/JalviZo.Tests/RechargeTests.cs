@@ -1,8 +1,6 @@
-using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using JalviZo.Common;
 using JalviZo.FormUI.Class;
@@ -11,44 +9,28 @@ using JalviZo.FormUI.FormsSMS;
 using JalviZo.Model;
 using JalviZo.Stubs;
 using Xunit;
+using static JalviZo.Tests.TestDb;
 
 namespace JalviZo.Tests
 {
 	public class RechargeTests
 	{
-		static int AddMember(string cardId, CardState state)
-		{
-			ModelMemCard m = new ModelMemCard { CardID = cardId, Name = "M" + cardId, LevelID = 1, State = state, PastTime = System.DateTime.Now.AddYears(1), CreateTime = System.DateTime.Now, Birthday = System.DateTime.Now, Password = "", Mobile = "", Photo = "", Remark = "", Email = "", CardmianID = "", RefererCard = "", RefererName = "", CarNumber = "", CarBrand = "" };
-			return new BLL.MemCard().AddMem(m, new Hashtable(), new List<ModelCardByCount>(), new List<ModelRechargeLog>(), new List<ModelPointLog>(), new List<ModelRemindRule>());
-		}
-
-		static T Get<T>(object form, string name)
-		{
-			return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-		}
-
-		static DataTable Rows(string sql)
-		{
-			return DbHelperSQL.Query(sql).Tables[0];
-		}
-
 		[Fact]
 		public void StoredValueTopUpByCardNumberRaisesTheBalance()
 		{
 			TestDb.Use();
-			INTConfig.AutoClosingMessageBox.Timeout = 1;
-			int id = AddMember("1001", CardState.Normal);
+			int id = AddMember("1001");
 			TestDb.Sta(() =>
 			{
 				using (RechargeMoney form = new RechargeMoney())
 				{
 					form.Show();
-					FormUI.Controls.INTSearchMember search = Get<FormUI.Controls.INTSearchMember>(form, "memberSearch");
+					FormUI.Controls.INTSearchMember search = Field<FormUI.Controls.INTSearchMember>(form, "memberSearch");
 					search.CardID = "1001";
-					search.GetType().GetMethod("CardBoxKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(search, new object[] { null, new KeyEventArgs(Keys.Enter) });
-					Get<TextBox>(form, "amountTextBox").Text = "100";
-					Get<TextBox>(form, "secondAmountTextBox").Text = "10";
-					Get<Button>(form, "rechargeButton").PerformClick();
+					Call(search, "CardBoxKeyDown", null, new KeyEventArgs(Keys.Enter));
+					Field<TextBox>(form, "amountTextBox").Text = "100";
+					Field<TextBox>(form, "secondAmountTextBox").Text = "10";
+					Field<Button>(form, "rechargeButton").PerformClick();
 				}
 			});
 			ModelMemCard card = new BLL.MemCard().GetModel(id);
@@ -65,30 +47,22 @@ namespace JalviZo.Tests
 		public void CountTopUpSavesEveryItemUnderOneCode()
 		{
 			TestDb.Use();
-			INTConfig.AutoClosingMessageBox.Timeout = 1;
-			int id = AddMember("2002", CardState.Normal);
+			int id = AddMember("2002");
 			DbHelperSQL.ExecuteSql("INSERT INTO Goods(GoodsCode,Name,Price) VALUES('W','Wash',30),('C','Cut',50)");
 			TestDb.Sta(() =>
 			{
 				using (RechargeMoney form = new RechargeMoney(id) { CurrentRecType = 2 })
 				{
 					form.Show();
-					ContextMenuStrip goods = Get<ContextMenuStrip>(form, "countGoodsMenu");
+					ContextMenuStrip goods = Field<ContextMenuStrip>(form, "countGoodsMenu");
 					goods.Items[0].PerformClick();
 					goods.Items[0].PerformClick();
 					goods.Items[1].PerformClick();
 					// CountPayType opens modally: confirm it (cash pays all) as soon as it shows.
-					Timer timer = new Timer { Interval = 50 };
-					timer.Tick += delegate
+					using (new DialogDriver(f => { if (f is CountPayType) ((Button)f.AcceptButton).PerformClick(); }))
 					{
-						foreach (Form f in Application.OpenForms)
-						{
-							if (f is CountPayType) { timer.Stop(); ((Button)f.AcceptButton).PerformClick(); break; }
-						}
-					};
-					timer.Start();
-					Get<Button>(form, "countRechargeButton").PerformClick();
-					timer.Stop();
+						Field<Button>(form, "countRechargeButton").PerformClick();
+					}
 				}
 			});
 			DataTable counts = Rows("SELECT * FROM CardByCount ORDER BY ID");
@@ -110,21 +84,20 @@ namespace JalviZo.Tests
 		public void TopUpWithoutAMemberOrOnALockedCardIsRefused()
 		{
 			TestDb.Use();
-			INTConfig.AutoClosingMessageBox.Timeout = 1;
-			int locked = AddMember("3003", CardState.Locked);
+			int locked = AddMember("3003", state: CardState.Locked);
 			TestDb.Sta(() =>
 			{
 				using (RechargeMoney form = new RechargeMoney())
 				{
 					form.Show();
-					Get<TextBox>(form, "amountTextBox").Text = "100";
-					Get<Button>(form, "rechargeButton").PerformClick();
+					Field<TextBox>(form, "amountTextBox").Text = "100";
+					Field<Button>(form, "rechargeButton").PerformClick();
 				}
 				using (RechargeMoney form = new RechargeMoney(locked))
 				{
 					form.Show();
-					Get<TextBox>(form, "amountTextBox").Text = "100";
-					Get<Button>(form, "rechargeButton").PerformClick();
+					Field<TextBox>(form, "amountTextBox").Text = "100";
+					Field<Button>(form, "rechargeButton").PerformClick();
 				}
 			});
 			Assert.Empty(Rows("SELECT * FROM RechargeLog").Rows);
@@ -135,29 +108,21 @@ namespace JalviZo.Tests
 		public void StoredValueTopUpTextsTheMemberWhenSmsIsOn()
 		{
 			TestDb.Use();
-			INTConfig.AutoClosingMessageBox.Timeout = 1;
-			int id = AddMember("4004", CardState.Normal);
+			int id = AddMember("4004");
 			DbHelperSQL.ExecuteSql("UPDATE MemCard SET Mobile='13800000004' WHERE ID=" + id);
 			using (SmsGatewayStandIn gateway = new SmsGatewayStandIn(0, null))
 			{
 				INTConfig.SMSServiceUrl = gateway.Url;
 				INTConfig.EnableSMS = true;
-				try
+				TestDb.Sta(() =>
 				{
-					TestDb.Sta(() =>
+					using (RechargeMoney form = new RechargeMoney(id))
 					{
-						using (RechargeMoney form = new RechargeMoney(id))
-						{
-							form.Show();
-							Get<TextBox>(form, "amountTextBox").Text = "50";
-							Get<Button>(form, "rechargeButton").PerformClick();
-						}
-					});
-				}
-				finally
-				{
-					INTConfig.EnableSMS = false;
-				}
+						form.Show();
+						Field<TextBox>(form, "amountTextBox").Text = "50";
+						Field<Button>(form, "rechargeButton").PerformClick();
+					}
+				});
 				SmsGatewayStandIn.Message m = gateway.Messages.Single();
 				Assert.Equal("13800000004", m.Mobile);
 				Assert.Contains("4004", m.Content);
@@ -169,56 +134,48 @@ namespace JalviZo.Tests
 		public void NewPayTopUpsThatAreNotPaidRecordNothing()
 		{
 			TestDb.Use();
-			INTConfig.AutoClosingMessageBox.Timeout = 1;
-			int id = AddMember("5005", CardState.Normal);
+			int id = AddMember("5005");
 			DbHelperSQL.ExecuteSql("INSERT INTO Goods(GoodsCode,Name,Price) VALUES('W','Wash',30)");
 			int asked = NewPayStandIn.Queries.Count;
 			INTConfig.SysIsNewPayCode = true;
-			try
+			TestDb.Sta(() =>
 			{
-				TestDb.Sta(() =>
+				using (RechargeMoney form = new RechargeMoney(id))
 				{
-					using (RechargeMoney form = new RechargeMoney(id))
+					form.Show();
+					// Each NewPay dialog asks the stand-in (unpaid) and is closed; the count payment
+					// puts the whole amount on 新生支付, then is cancelled once NewPay has said no.
+					bool confirmed = false, refused = false;
+					Timer timer = new Timer { Interval = 50 };
+					timer.Tick += delegate
 					{
-						form.Show();
-						// Each NewPay dialog asks the stand-in (unpaid) and is closed; the count payment
-						// puts the whole amount on 新生支付, then is cancelled once NewPay has said no.
-						bool confirmed = false, refused = false;
-						Timer timer = new Timer { Interval = 50 };
-						timer.Tick += delegate
+						foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
 						{
-							foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+							NewPaySubmit pay = f as NewPaySubmit;
+							CountPayType count = f as CountPayType;
+							if (pay != null) { pay.btnQuery_Click(null, null); pay.Close(); refused = confirmed; }
+							else if (count != null && refused) count.Close();
+							else if (count != null && !confirmed)
 							{
-								NewPaySubmit pay = f as NewPaySubmit;
-								CountPayType count = f as CountPayType;
-								if (pay != null) { pay.btnQuery_Click(null, null); pay.Close(); refused = confirmed; }
-								else if (count != null && refused) count.Close();
-								else if (count != null && !confirmed)
-								{
-									confirmed = true;
-									TextBox[] boxes = Get<TextBox[]>(count, "boxes");
-									boxes[0].Text = "0";
-									boxes[6].Text = "30";
-									// Clicked after this tick: Mono does not tick a timer again inside its own tick.
-									count.BeginInvoke((MethodInvoker)(() => ((Button)count.AcceptButton).PerformClick()));
-								}
+								confirmed = true;
+								TextBox[] boxes = Field<TextBox[]>(count, "boxes");
+								boxes[0].Text = "0";
+								boxes[6].Text = "30";
+								// Clicked after this tick: Mono does not tick a timer again inside its own tick.
+								count.BeginInvoke((MethodInvoker)(() => ((Button)count.AcceptButton).PerformClick()));
 							}
-						};
-						timer.Start();
-						Get<ComboBox>(form, "payComboBox").SelectedIndex = 4;
-						Get<TextBox>(form, "amountTextBox").Text = "80";
-						Get<Button>(form, "rechargeButton").PerformClick();
-						form.CurrentRecType = 2;
-						Get<ContextMenuStrip>(form, "countGoodsMenu").Items[0].PerformClick();
-						Get<Button>(form, "countRechargeButton").PerformClick();
-						timer.Stop();
-					}
-				});
-			}
-			finally
-			{
-				INTConfig.SysIsNewPayCode = false;
-			}
+						}
+					};
+					timer.Start();
+					Field<ComboBox>(form, "payComboBox").SelectedIndex = 4;
+					Field<TextBox>(form, "amountTextBox").Text = "80";
+					Field<Button>(form, "rechargeButton").PerformClick();
+					form.CurrentRecType = 2;
+					Field<ContextMenuStrip>(form, "countGoodsMenu").Items[0].PerformClick();
+					Field<Button>(form, "countRechargeButton").PerformClick();
+					timer.Stop();
+				}
+			});
 			List<NewPayStandIn.Query> queries = NewPayStandIn.Queries.Skip(asked).ToList();
 			Assert.Equal(new[] { 80M, 30M }, queries.Select(q => q.Money).ToArray());
 			Assert.StartsWith("CZ", queries[0].OrderCode);
