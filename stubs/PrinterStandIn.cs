@@ -50,7 +50,7 @@ namespace JalviZo.Stubs
 
 		public void BuildMemberCar(string cardId)
 		{
-			if (string.IsNullOrEmpty(cardId) || cardId.Trim().Length == 0)
+			if (string.IsNullOrWhiteSpace(cardId))
 			{
 				throw new ArgumentException("卡号为空，不能发卡");
 			}

@@ -132,12 +132,7 @@ namespace JalviZo.Stubs
 
 		private static string Fault(string text)
 		{
-			return "<soap:Fault><faultcode>soap:Server</faultcode><faultstring>" + SecurityElement(text) + "</faultstring></soap:Fault>";
-		}
-
-		private static string SecurityElement(string text)
-		{
-			return System.Security.SecurityElement.Escape(text);
+			return "<soap:Fault><faultcode>soap:Server</faultcode><faultstring>" + System.Security.SecurityElement.Escape(text) + "</faultstring></soap:Fault>";
 		}
 
 		private static void Answer(HttpListenerContext ctx, int status, string bodyXml)

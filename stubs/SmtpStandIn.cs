@@ -131,8 +131,7 @@ namespace JalviZo.Stubs
 						}
 						mail.Raw = raw.ToString();
 						Parse(mail);
-						Store(mail);
-						writer.WriteLine("250 OK queued as " + mails.Count);
+						writer.WriteLine("250 OK queued as " + Store(mail));
 					}
 					else if (cmd == "QUIT")
 					{
@@ -241,7 +240,10 @@ namespace JalviZo.Stubs
 			});
 		}
 
-		private void Store(Mail mail)
+		/// <summary>
+		/// Keeps the mail (and writes it to the folder) and returns its number, counted under the lock.
+		/// </summary>
+		private int Store(Mail mail)
 		{
 			lock (mails)
 			{
@@ -251,6 +253,7 @@ namespace JalviZo.Stubs
 					Directory.CreateDirectory(folder);
 					File.WriteAllText(Path.Combine(folder, "mail-" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + "-" + mails.Count + ".eml"), mail.Raw, Encoding.UTF8);
 				}
+				return mails.Count;
 			}
 		}
 
