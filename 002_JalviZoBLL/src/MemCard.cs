@@ -96,14 +96,6 @@ namespace JalviZo.BLL
 		}
 
 		/// <summary>
-		/// 余额/累计储值/积分 增减
-		/// </summary>
-		public bool UpdateMoneyPoint(int id, decimal money, decimal totalMoney, int point)
-		{
-			return dal.UpdateMoneyPoint(id, money, totalMoney, point);
-		}
-
-		/// <summary>
 		/// 修改会员等级
 		/// </summary>
 		public bool UpdateLevel(int id, int levelId)

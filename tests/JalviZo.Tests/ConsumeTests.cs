@@ -2,12 +2,14 @@ using System;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using JalviZo.Common;
 using JalviZo.FormUI.Class;
 using JalviZo.FormUI.FormsConsume;
+using JalviZo.Stubs;
 using Xunit;
 using static JalviZo.Tests.TestDb;
 
@@ -130,8 +132,17 @@ namespace JalviZo.Tests
 			TestDb.Sta(() =>
 			{
 				Seed(200);
+				DbHelperSQL.ExecuteSql("UPDATE MemCard SET Mobile='13800000001'");
 				ConsumeProduct form = Open(true, "1001", "1002", "1001");
-				Pay(form, "txtCash", "50", "txtMember", "24.70");
+				using (SmsGatewayStandIn gateway = new SmsGatewayStandIn(0, null))
+				{
+					INTConfig.SMSServiceUrl = gateway.Url;
+					INTConfig.EnableSMS = true;
+					((CheckBox)form.Controls.Find("chkSendSms", true)[0]).Checked = true;
+					Pay(form, "txtCash", "50", "txtMember", "24.70");
+					// The text carries the balance and points after the sale.
+					Assert.EndsWith("卡内余额175.3元，积分7。", gateway.Messages.Single().Content);
+				}
 				form.Dispose();
 
 				DataRow order = Rows("SELECT * FROM OrderLog").Rows[0];

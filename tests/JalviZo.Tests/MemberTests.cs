@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using JalviZo.Common;
 using JalviZo.FormUI.Class;
 using JalviZo.Model;
 using Xunit;
@@ -27,6 +28,20 @@ namespace JalviZo.Tests
 			DataRow point = Rows("SELECT * FROM PointLog").Rows.Cast<DataRow>().Single();
 			Assert.Equal("A001", point["CardID"]);
 			Assert.Equal(50m, Convert.ToDecimal(point["Point"]));
+		}
+
+		[Fact]
+		public void RegisterOnACountLevelGivesTheCardTheLevelsCount()
+		{
+			TestDb.Use();
+			DbHelperSQL.ExecuteSql("INSERT INTO Goods(GoodsCode,Name,Price) VALUES('W01','Wash',10)");
+			DbHelperSQL.ExecuteSql("INSERT INTO CardLevel(LevelName,LevelType,LevelCountMoney,LevelGoodsID,LevelCount) VALUES('Count',2,100,1,10)");
+			Assert.True(Register(null, null, "txtMemCardLabelCard", "K001", "txtMemCardLabelName", "Li", "ItemLevel", "1", "cbPayType", "1"));
+			DataRow count = Rows("SELECT * FROM CardByCount").Rows.Cast<DataRow>().Single();
+			Assert.Equal(10, Convert.ToInt32(count["OverCount"]));
+			DataRow mem = Rows("SELECT TotalCount,OverCount FROM MemCard").Rows.Cast<DataRow>().Single();
+			Assert.Equal(10, Convert.ToInt32(mem["TotalCount"]));
+			Assert.Equal(10, Convert.ToInt32(mem["OverCount"]));
 		}
 
 		[Fact]

@@ -148,14 +148,6 @@ namespace JalviZo.DAL
 			}
 		}
 
-		/// <summary>
-		/// Adds the given amounts to the member's balance, total stored value and points.
-		/// </summary>
-		public bool UpdateMoneyPoint(int id, decimal money, decimal totalMoney, int point)
-		{
-			return DbHelperSQL.ExecuteSql("UPDATE MemCard SET Money=Money+@p0,TotalMoney=TotalMoney+@p1,Point=Point+@p2 WHERE ID=@p3", money, totalMoney, point, id) > 0;
-		}
-
 		public bool UpdateLevel(int id, int levelId)
 		{
 			return DbHelperSQL.ExecuteSql("UPDATE MemCard SET LevelID=@p0 WHERE ID=@p1", levelId, id) > 0;

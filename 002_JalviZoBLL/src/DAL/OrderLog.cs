@@ -10,7 +10,9 @@ namespace JalviZo.DAL
 	{
 		/// <summary>
 		/// Writes the order, its lines, their staff commissions and the referrer's point log in one
-		/// transaction, and takes the sold normal goods off stock. An order saved again under the same
+		/// transaction, takes the sold normal goods off stock, and takes the member's balance share (the
+		/// third slot of MoneyInfo) off the member and adds the order's points, except for an open bill
+		/// (EmptyBills), so the member read after the save holds the new values. An order saved again under the same
 		/// code (an open bill being settled) replaces the earlier one. False when anything fails.
 		/// </summary>
 		public bool Add(ModelOrderLog m, List<ModelOrderDetail> details, ModelPointLog pointLog)
@@ -42,6 +44,13 @@ namespace JalviZo.DAL
 						{
 							Recharge.StaffMoneyInsert(tran, s, m.OrderTime);
 						}
+					}
+					if (m.MemID != 0 && m.PayType != OrderPayType.EmptyBills)
+					{
+						string[] money = (m.MoneyInfo ?? "").Split('|');
+						decimal memPay;
+						if (money.Length < 3 || !decimal.TryParse(money[2], out memPay)) memPay = 0;
+						tran.Execute("UPDATE MemCard SET Money=Money-@p0,Point=Point+@p1 WHERE ID=@p2", memPay, m.GavePoint, m.MemID);
 					}
 					if (pointLog != null)
 					{

@@ -9,14 +9,19 @@ namespace JalviZo.DAL
 	public class Recharge : JalviZo.IDAL.IRecharge
 	{
 		/// <summary>
-		/// Writes a recharge log, with its count card and staff commission when given.
+		/// Writes a recharge log, with its count card (raising the card's counts) and staff commission when given.
 		/// </summary>
 		public bool Add(ModelRechargeLog recLog, ModelCardByCount countInfo, ModelStaffMoney staffMoney)
 		{
 			using (DbTran tran = DbHelperSQL.BeginTran())
 			{
 				Insert(tran, recLog);
-				if (countInfo != null) CardByCount.Insert(tran, countInfo);
+				if (countInfo != null)
+				{
+					CardByCount.Insert(tran, countInfo);
+					// The card's own counts grow with the count item it buys, as in RechargeCount.
+					tran.Execute("UPDATE MemCard SET TotalCount=TotalCount+@p0,OverCount=OverCount+@p0 WHERE CardID=@p1", countInfo.TotalCount, countInfo.CardID);
+				}
 				if (staffMoney != null) StaffMoneyInsert(tran, staffMoney);
 				tran.Commit();
 				return true;

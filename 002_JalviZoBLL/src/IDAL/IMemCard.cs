@@ -14,7 +14,6 @@ namespace JalviZo.IDAL
 		ModelMemCard GetModel(string cardId);
 		int AddMem(ModelMemCard model, Hashtable custom, List<ModelCardByCount> counts, List<ModelRechargeLog> recharges, List<ModelPointLog> points, List<ModelRemindRule> reminds);
 		int UpdateMem(ModelMemCard model, Hashtable custom, List<ModelRemindRule> reminds);
-		bool UpdateMoneyPoint(int id, decimal money, decimal totalMoney, int point);
 		bool UpdateLevel(int id, int levelId);
 		DataSet GetList(int pageSize, int pageIndex, ref int recordCount, string[] filters);
 		DataSet GetListForSMS(string strWhere);

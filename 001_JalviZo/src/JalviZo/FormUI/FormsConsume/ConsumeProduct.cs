@@ -1036,8 +1036,8 @@ namespace JalviZo.FormUI.FormsConsume
         }
 
         /// <summary>
-        /// 会员余额与积分: takes what the member balance paid off the member's balance and adds the
-        /// order's points, once per saved order, then shows the member again.
+        /// 会员余额与积分: the order's save took the balance share off the member and added its points,
+        /// and the member was read again after it; this shows the member once per saved order.
         /// </summary>
         private void updateMemberMoney()
         {
@@ -1045,18 +1045,9 @@ namespace JalviZo.FormUI.FormsConsume
             {
                 return;
             }
-            string[] money = (png4L5hcxZ.MoneyInfo ?? "").Split('|');
-            decimal memPay;
-            if (money.Length < 3 || !decimal.TryParse(money[2], out memPay))
-            {
-                memPay = 0;
-            }
-            new BLL.MemCard().UpdateMoneyPoint(png4L5hcxZ.MemID, -memPay, 0, png4L5hcxZ.GavePoint);
             png4L5hcxZ = null;
             if (MemInfo != null)
             {
-                MemInfo = new BLL.MemCard().GetMemCardInfoByID(MemInfo.ID);
-                Program.UpdateMemberLevel(1, MemInfo);
                 refererMemCard = MemInfo;
                 ShowMemberInfo();
             }
