@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using JalviZo.Common;
 using JalviZo.FormUI.Class;
 using JalviZo.FormUI.FormsConsume;
+using JalviZo.Model;
 using JalviZo.Stubs;
 using Xunit;
 using static JalviZo.Tests.TestDb;
@@ -177,6 +178,36 @@ namespace JalviZo.Tests
 				Assert.Equal(47.5m, Convert.ToDecimal(order["DiscountMoney"]));
 				Assert.Equal("47.5|50|0|0|0|0|0|2.5", order["MoneyInfo"]);
 				Assert.Equal(200m, Convert.ToDecimal(DbHelperSQL.GetSingle("SELECT Money FROM MemCard")));
+			});
+		}
+
+		[Fact]
+		public void OpenBillsWithoutAReferrerOrWithoutAMemberAreSettled()
+		{
+			TestDb.Sta(() =>
+			{
+				Seed(0);
+				DbHelperSQL.ExecuteSql("UPDATE MemCard SET RefererCard=NULL");
+				DbHelperSQL.ExecuteSql("INSERT INTO OrderLog(OrderCode,MemID,CardID,MemName,DiscountMoney,PayType) VALUES('B1',1,'8001','Ann',31.95,@p0),('B2',0,'','',35.5,@p0)", (int)OrderPayType.EmptyBills);
+				DbHelperSQL.ExecuteSql("INSERT INTO OrderDetail(OrderCode,GoodsID,Number,Discount) VALUES('B1',1,1,0.9),('B2',1,1,1)");
+				INTConfig.Point_RefererOrderPercent = 10;
+				foreach (string code in new[] { "B1", "B2" })
+				{
+					// The walk-in bill is settled with the text box ticked.
+					INTConfig.EnableSMS = code == "B2";
+					ConsumeProduct form = Open(false);
+					Call(form, "btnSearchTimeHistory_Click", null, EventArgs.Empty);
+					TreeView history = Field<TreeView>(form, "treeViewTimeHistory");
+					history.SelectedNode = history.Nodes.Cast<TreeNode>().Single(n => (string)n.Tag == code);
+					Call(form, "treeViewTimeHistory_DoubleClick", null, EventArgs.Empty);
+					((CheckBox)form.Controls.Find("chkSendSms", true)[0]).Checked = true;
+					Call(form, "SetButtons");
+					Call(form, "OnPayClick", null, EventArgs.Empty);
+					form.Dispose();
+				}
+				Assert.Equal(2, Rows("SELECT * FROM OrderLog WHERE MoneyInfo IS NOT NULL").Rows.Count);
+				// A member without a referrer card gives nobody referrer points.
+				Assert.Empty(Rows("SELECT * FROM PointLog").Rows);
 			});
 		}
 

@@ -81,6 +81,37 @@ namespace JalviZo.Tests
 		}
 
 		[Fact]
+		public void CountTopUpPaidByOtherIsStoredInTheOtherSlot()
+		{
+			TestDb.Use();
+			int id = AddMember("2003");
+			DbHelperSQL.ExecuteSql("INSERT INTO Goods(GoodsCode,Name,Price) VALUES('W','Wash',30)");
+			TestDb.Sta(() =>
+			{
+				using (RechargeMoney form = new RechargeMoney(id) { CurrentRecType = 2 })
+				{
+					form.Show();
+					Field<ContextMenuStrip>(form, "countGoodsMenu").Items[0].PerformClick();
+					using (new DialogDriver(f =>
+					{
+						if (!(f is CountPayType)) return;
+						TextBox[] boxes = Field<TextBox[]>(f, "boxes");
+						boxes[0].Text = "0";
+						boxes[5].Text = "30";
+						((Button)f.AcceptButton).PerformClick();
+					}))
+					{
+						Field<Button>(form, "countRechargeButton").PerformClick();
+					}
+				}
+			});
+			DataRow log = Rows("SELECT * FROM RechargeLog").Rows.Cast<DataRow>().Single();
+			Assert.Equal((long)RechargeType.CountOther, log["Type"]);
+			// The slots run card, cash, bank, wchat, alipay, other, newpay; the other slot follows the fifth separator.
+			Assert.Contains(StringTable.StringDecoder.cSH4EVvjj(339236) + "30", log["MoneyInfo"].ToString());
+		}
+
+		[Fact]
 		public void TopUpWithoutAMemberOrOnALockedCardIsRefused()
 		{
 			TestDb.Use();

@@ -96,27 +96,32 @@ namespace JalviZo.Tests
 		}
 
 		[Fact]
-		public void BackupHourThatIsNotANumberSavesNothing()
+		public void NumberFieldsThatAreNotNumbersSaveNothing()
 		{
 			string ini = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, INIFile.DefaultFileName);
 			string before = File.ReadAllText(ini);
-			DialogDriver driver = null;
-			TestDb.Sta(() =>
+			// Each box with the message its check shows.
+			string[,] cases = { { "backupHourBox", StringTable.StringDecoder.cSH4EVvjj(479406) }, { "gaugeWidthBox", "纸张宽度必须为数字！" } };
+			for (int i = 0; i < cases.GetLength(0); i++)
 			{
-				using (SystemSetting form = Open())
+				DialogDriver driver = null;
+				TestDb.Sta(() =>
 				{
-					Field<TextBox>(form, "shopNameBox").Text = "Never Saved";
-					Field<TextBox>(form, "backupHourBox").Text = "abc";
-					using (driver = new DialogDriver(null))
+					using (SystemSetting form = Open())
 					{
-						Field<Button>(form, "saveButton").PerformClick();
+						Field<TextBox>(form, "shopNameBox").Text = "Never Saved";
+						Field<Control>(form, cases[i, 0]).Text = "abc";
+						using (driver = new DialogDriver(null))
+						{
+							Field<Button>(form, "saveButton").PerformClick();
+						}
+						Assert.True(form.Visible);
+						form.Close();
 					}
-					Assert.True(form.Visible);
-					form.Close();
-				}
-			});
-			Assert.Equal(new[] { StringTable.StringDecoder.cSH4EVvjj(479406) }, driver.Messages);
-			Assert.Empty(driver.Closed);
+				});
+				Assert.Equal(new[] { cases[i, 1] }, driver.Messages);
+				Assert.Empty(driver.Closed);
+			}
 			Assert.Equal(before, File.ReadAllText(ini));
 			INTConfig.LoadConfig();
 			Assert.NotEqual("Never Saved", INTConfig.GetShopInformation()[0]);

@@ -20,7 +20,7 @@ namespace Styles
                 IFont font = isw.CreateFont();
                 font.Color = fontColor;
                 font.FontHeightInPoints = fontHeight;
-                font.Boldweight = 10;
+                font.Boldweight = (short)FontBoldWeight.Bold;
                 style.SetFont(font);
 
                 return style;

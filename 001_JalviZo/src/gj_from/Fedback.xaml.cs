@@ -232,8 +232,8 @@ namespace gj_from
 			thread.Start();
 			thread.Join();
 
-			// The history is reloaded after the answer is sent so the new reply appears; here the
-			// question header is appended after the replies, unlike in get_info.
+			// The history is reloaded after the answer is sent so the new reply appears; the
+			// question header goes first, as in get_info.
 			WebResult<List<Api_ReplyInfo>> reply = WebApi.GetReplyInfo(JalviZo.Common.Cache.Instance[qBhtoHiZJwuTWOveM9.qdGX8jdRW(2268)].ToString(), JalviZo.Common.Cache.Instance[qBhtoHiZJwuTWOveM9.qdGX8jdRW(2284)].ToString(), gid);
 			if (reply.success)
 			{
@@ -262,12 +262,12 @@ namespace gj_from
 				// shown only when that list is non-empty.
 				allmsg = string.Concat(new string[]
 				{
-					allmsg,
 					qBhtoHiZJwuTWOveM9.qdGX8jdRW(2370),
 					information_q_no.data[0].QS_Body,
 					qBhtoHiZJwuTWOveM9.qdGX8jdRW(2380),
 					DateTime.Parse(information_q_no.data[0].QS_CreateTime.ToString()).ToString(qBhtoHiZJwuTWOveM9.qdGX8jdRW(2390)),
-					qBhtoHiZJwuTWOveM9.qdGX8jdRW(2410)
+					qBhtoHiZJwuTWOveM9.qdGX8jdRW(2410),
+					allmsg
 				});
 
 				txt_Answer1.Content = allmsg;

@@ -17,6 +17,7 @@ namespace JalviZo.Model
 		CountWchat,
 		CountAlipay,
 		CountCard,
-		CountNewPay
+		CountNewPay,
+		CountOther
 	}
 }

@@ -19,7 +19,7 @@ namespace JalviZo.FormUI
 		private static readonly string[] SexNames = { "男", "女" };
 		private static readonly string[] StateNames = { "正常", "停用", "挂失" };
 		private static readonly string[] PayTypeNames = { "普通", "欠账", "挂单" };
-		private static readonly string[] RechargeTypeNames = { "", "现金", "银联卡", "微信", "支付宝", "新生支付", "开卡", "现金", "银联卡", "微信", "支付宝", "会员卡余额", "新生支付" };
+		private static readonly string[] RechargeTypeNames = { "", "现金", "银联卡", "微信", "支付宝", "新生支付", "开卡", "现金", "银联卡", "微信", "支付宝", "会员卡余额", "新生支付", "其他" };
 
 		public FormMain()
 		{

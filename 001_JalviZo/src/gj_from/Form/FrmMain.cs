@@ -96,6 +96,7 @@ namespace gj_from.Form
 				{
 				}
 			}
+			webClient.Dispose();
 		}
 
 		/// <summary>
@@ -119,6 +120,7 @@ namespace gj_from.Form
 				{
 				}
 			}
+			webClient.Dispose();
 		}
 
 		/// <summary>

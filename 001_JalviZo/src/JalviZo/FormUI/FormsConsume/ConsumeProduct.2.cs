@@ -366,7 +366,7 @@ namespace JalviZo.FormUI.FormsConsume
                 // percent setting is non-zero, which also keeps the divisor non-zero. Type 0
                 // divides the paid amount: 199.00 / 20 gives 9. Any other type divides the points
                 // this order gave: 57 / 10 gives 5.
-                if (MemInfo.RefererCard != "" && INTConfig.Point_RefererOrderPercent != 0)
+                if (MemInfo.RefererCard != null && MemInfo.RefererCard != "" && INTConfig.Point_RefererOrderPercent != 0)
                 {
                     if (INTConfig.Point_RefererOrderType == 0)//现金
                     {

@@ -296,8 +296,8 @@ namespace JalviZo.FormUI.FormsConsume
 
 
                 // Slip printing applies to member sales only. If the print interface cannot be
-                // built, or comes back null, the method returns early and skips the reset and the
-                // BeginInvoke below.
+                // built, or comes back null, no slip is printed; the reset and the BeginInvoke below
+                // still run.
                 if (PrintCardConfig.Enable && !isMemberless)
                 {
                     IPrintOpera opera = null;
@@ -309,23 +309,20 @@ namespace JalviZo.FormUI.FormsConsume
                     {
                         ErrorLog.Add(Properties.Resources.Log_ReadPrintCardFaild, "读取消费笔记打印接口时出现错误，错误信息为：",
                             Properties.Resources.Log_BuildPrintInterfaceFaild);
-                        return;
                     }
-                    if (opera == null)
+                    if (opera != null)
                     {
-                        return;
-                    }
-                    // Printing runs on a background thread so the form is not blocked. The thread
-                    // prints the sale's own lines, which the reset steps below do not change.
-                    List<ConsumeProductTempOrde> printList = listOrder;
-                    new Thread(() =>
-                    {
-                        for (int i = 0; i < PrintCardConfig.PrintCount; i++)
+                        // Printing runs on a background thread so the form is not blocked. The thread
+                        // prints the sale's own lines, which the reset steps below do not change.
+                        List<ConsumeProductTempOrde> printList = listOrder;
+                        new Thread(() =>
                         {
-                            opera.Print(printList);
-                        }
-                    }).Start();
-
+                            for (int i = 0; i < PrintCardConfig.PrintCount; i++)
+                            {
+                                opera.Print(printList);
+                            }
+                        }).Start();
+                    }
                 }
 
                 // With Order_ComplededClearMem set, the totals and the member are cleared for the
@@ -409,8 +406,8 @@ namespace JalviZo.FormUI.FormsConsume
                 OrderPayType payType = OrderPayType.EmptyBills;
                 string orderCode = CurrentOrderID;
 
-                // This summary has seven slots, while SaveOrder writes eight.
-                amountSummary = (0M - HmR4Bemr3w) + "|0|0|0|0|0|0";
+                // Eight slots, as SaveOrder writes them.
+                amountSummary = (0M - HmR4Bemr3w) + "|0|0|0|0|0|0|0";
 
                 int TotalPoint = int.Parse(System.Math.Floor(pointBase).ToString());
                 // 挂账金额不送积分
@@ -478,9 +475,8 @@ namespace JalviZo.FormUI.FormsConsume
 
                     int GavePoint = 0;
                     ModelPointLog refererPointLog = null;
-                    // Unlike SaveOrder, this check does not test RefererCard for null before
-                    // comparing it with "".
-                    if (MemInfo.RefererCard != "" && INTConfig.Point_RefererOrderPercent != 0)
+                    // As in SaveOrder, a member without a referrer card (null or "") gives no reward.
+                    if (MemInfo.RefererCard != null && MemInfo.RefererCard != "" && INTConfig.Point_RefererOrderPercent != 0)
                     {
                         if (INTConfig.Point_RefererOrderType == 0)
                         {
@@ -519,9 +515,8 @@ namespace JalviZo.FormUI.FormsConsume
                         Program.UpdateMemberLevel(1, MemInfo);
                     }
 
-                    // The SMS check does not test isMemberless, so it relies on MemInfo being set
-                    // whenever SMS is enabled and the box is checked.
-                    if (INTConfig.EnableSMS && chkSendSms.Checked)
+                    // A walk-in bill has no member to text.
+                    if (!isMemberless && INTConfig.EnableSMS && chkSendSms.Checked)
                     {
                         //获取会员卡信息
                         MemInfo = new BLL.MemCard().GetMemCardInfoByID(MemInfo.ID);

@@ -19,7 +19,7 @@ namespace JalviZo.FormUI.FormsMember
 	public class CountPayType : FormKeyShortcutSkin
 	{
 		private static readonly string[] names = { "现金", "银联卡", "微信", "支付宝", "会员卡余额", "其他", "新生支付" };
-		private static readonly RechargeType[] types = { RechargeType.CountCash, RechargeType.CountBank, RechargeType.CountWchat, RechargeType.CountAlipay, RechargeType.CountCard, RechargeType.CountCash, RechargeType.CountNewPay };
+		private static readonly RechargeType[] types = { RechargeType.CountCash, RechargeType.CountBank, RechargeType.CountWchat, RechargeType.CountAlipay, RechargeType.CountCard, RechargeType.CountOther, RechargeType.CountNewPay };
 		private readonly ModelMemCard card;
 		private readonly decimal payMoney;
 		private readonly string code;

@@ -202,7 +202,7 @@ namespace JalviZo.FormUI.FormsMember
                         type = RechargeType.RechargeNewPay;
                         num5 = this.cardlevelInfo.LevelMoney;
                     }
-                    string moneyInfo = money + "元,支付宝支付:" + money2 + "元,银联支付:" + money3 + "元,微信支付:" + money4 + "元,消费宝支付:" + money5 + "元," + money6 + "元," + num5;
+                    string moneyInfo = money + "元,现金支付:" + money2 + "元,银联支付:" + money3 + "元,微信支付:" + money4 + "元,支付宝支付:" + money5 + "元," + money6 + "元," + num5;
                     ModelRechargeLog modelRechargeLog = new ModelRechargeLog(type, this.cardlevelInfo.LevelMoney, this.cardlevelInfo.LevelGiveMoney, moneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, string.Concat(new object[]
 					{
 						"初次开卡,会员卡类型:",
@@ -256,7 +256,7 @@ namespace JalviZo.FormUI.FormsMember
                         d6 = decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", ""));
                         this.PayMoneyInfo = "新生支付元.";
                     }
-                    string moneyInfo2 = d + "元,支付宝支付:" + num7 + "元,银联支付:" + d2 + "元,微信支付:" + d3 + "元,消费宝支付:" + d4 + "元," + d5 + "元," + d6;
+                    string moneyInfo2 = d + "元,现金支付:" + num7 + "元,银联支付:" + d2 + "元,微信支付:" + d3 + "元,支付宝支付:" + d4 + "元," + d5 + "元," + d6;
                     JalviZo.Model.ModelRechargeLog modelRechargeLog2 = new JalviZo.Model.ModelRechargeLog((RechargeType)0, decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", "")), new decimal(0), moneyInfo2, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, string.Concat(new string[]
 					{
 						"办理会员卡,余额购卡,所持用户:",
@@ -299,7 +299,7 @@ namespace JalviZo.FormUI.FormsMember
                     {
                         initMoney7 = decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", ""));
                     }
-                    string initMoneyInfo = initMoney1 + "元,支付宝支付:" + initMoney2 + "元,银联支付:" + initMoney3 + "元,微信支付:" + initMoney4 + "元,消费宝支付:" + initMoney5 + "元," + initMoney6 + "元," + initMoney7;
+                    string initMoneyInfo = initMoney1 + "元,现金支付:" + initMoney2 + "元,银联支付:" + initMoney3 + "元,微信支付:" + initMoney4 + "元,支付宝支付:" + initMoney5 + "元," + initMoney6 + "元," + initMoney7;
                     JalviZo.Model.ModelRechargeLog modelRechargeLog3 = new JalviZo.Model.ModelRechargeLog(RechargeType.CardInitMoney, decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", "")), new decimal(0), initMoneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "办理会员卡,充原金额,所持用户:" + cardData.cardInfo.Name + ",充原金额:" + this.txtMemCardLabelCardMoney.Text);
                     num += modelRechargeLog3.Money;
                     list2.Add(modelRechargeLog3);
@@ -339,7 +339,7 @@ namespace JalviZo.FormUI.FormsMember
                     feeType = RechargeType.RechargeNewPay;
                     feeMoney7 = feePayMoney;
                 }
-                string feeMoneyInfo = feeMoney1 + "元,支付宝支付:" + feeMoney2 + "元,银联支付:" + feeMoney3 + "元,微信支付:" + feeMoney4 + "元,消费宝支付:" + feeMoney5 + "元," + feeMoney6 + "元," + feeMoney7;
+                string feeMoneyInfo = feeMoney1 + "元,现金支付:" + feeMoney2 + "元,银联支付:" + feeMoney3 + "元,微信支付:" + feeMoney4 + "元,支付宝支付:" + feeMoney5 + "元," + feeMoney6 + "元," + feeMoney7;
                 ModelRechargeLog feeRechargeLog = new ModelRechargeLog(feeType, feePayMoney, decimal.Parse(this.txtMemCardLabelFeeGiveMoney.Text.Replace("￥", "")), feeMoneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "办理会员卡,所持用户:" + cardData.cardInfo.Name + ",缴纳会费:" + this.txtMemCardLabelFeeMoney.Text);
                 num += feeRechargeLog.Money;
                 num2 += feeRechargeLog.GiveMoney;
@@ -384,7 +384,7 @@ namespace JalviZo.FormUI.FormsMember
                         countType = RechargeType.CountNewPay;
                         num10 = this.cardlevelInfo.LevelCountMoney;
                     }
-                    string moneyInfo3 = money7 + "元,支付宝支付:" + money8 + "元,银联支付:" + money9 + "元,微信支付:" + money10 + "元,消费宝支付:" + money11 + "元," + num9 + "元," + num10;
+                    string moneyInfo3 = money7 + "元,现金支付:" + money8 + "元,银联支付:" + money9 + "元,微信支付:" + money10 + "元,支付宝支付:" + money11 + "元," + num9 + "元," + num10;
                     JalviZo.BLL.Goods bllgood = new JalviZo.BLL.Goods();
                     ModelGoods model = bllgood.GetModel(this.cardlevelInfo.LevelGoodsID);
                     string operateInfo = string.Concat(new object[]
@@ -525,7 +525,7 @@ namespace JalviZo.FormUI.FormsMember
                         rechargeType = RechargeType.CountNewPay;
                         num14 = tempCountInfo2.RecInfo.Money;
                     }
-                    string moneyInfo4 = money12 + "元,支付宝支付:" + money13 + "元,银联支付:" + money14 + "元,微信支付:" + money15 + "元,消费宝支付:" + money16 + "元," + money17 + "元," + num14;
+                    string moneyInfo4 = money12 + "元,现金支付:" + money13 + "元,银联支付:" + money14 + "元,微信支付:" + money15 + "元,支付宝支付:" + money16 + "元," + money17 + "元," + num14;
                     tempCountInfo2.RecInfo.MoneyInfo = moneyInfo4;
                     tempCountInfo2.RecInfo.Type = rechargeType;
                     if (tempCountInfo2.StaffMoneyInfo != null)
@@ -685,7 +685,7 @@ namespace JalviZo.FormUI.FormsMember
                     type2 = RechargeType.RechargeNewPay;
                     num26 = num22;
                 }
-                string moneyInfo5 = num24 + "元,支付宝支付:" + num18 + "元,银联支付:" + num19 + "元,微信支付:" + num20 + "元,消费宝支付:" + num21 + "元," + num25 + "元," + num26;
+                string moneyInfo5 = num24 + "元,现金支付:" + num18 + "元,银联支付:" + num19 + "元,微信支付:" + num20 + "元,支付宝支付:" + num21 + "元," + num25 + "元," + num26;
                 JalviZo.Model.ModelRechargeLog modelRechargeLog5 = new JalviZo.Model.ModelRechargeLog(cardData.cardInfo.ID, cardData.cardInfo.CardID, cardData.cardInfo.Name, type2, num22, moneyInfo5, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "修改会员卡信息,所持用户:" + cardData.cardInfo.Name + ",缴纳会费:" + this.txtMemCardLabelFeeMoney.Text, "", decimal.Parse(this.txtMemCardLabelFeeGiveMoney.Text.Replace("￥", "")));
                 if (modelRechargeLog5.Money > 0.00m || modelRechargeLog5.GiveMoney > 0.00m)
                 {

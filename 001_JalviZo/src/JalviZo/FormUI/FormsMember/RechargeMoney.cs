@@ -60,6 +60,7 @@ namespace JalviZo.FormUI.FormsMember
 
         private void ConfirmCountPay(RechargeType type, decimal cashMoney, decimal bankMoney, decimal wchatMoney, decimal alipayMoney, decimal cardMoney, decimal otherMoney, decimal newpayMoney)
         {
+            bool flag = false;
             try
             {
                 List<ModelRechargeLog> modelLogList = new List<ModelRechargeLog>();
@@ -115,6 +116,9 @@ namespace JalviZo.FormUI.FormsMember
                         case RechargeType.CountNewPay:
                             num9 = info.RecInfo.Money;
                             break;
+                        case RechargeType.CountOther:
+                            num8 = info.RecInfo.Money;
+                            break;
                     }
                     // Each item is stamped with the card, member and checkout code before saving,
                     // so the item rows and the summary log refer to the same order.
@@ -145,7 +149,7 @@ namespace JalviZo.FormUI.FormsMember
                 }
                 // All lists and the amount paid from the card are saved in one call. A false result shows the
                 // failure message, and the grid is still reset.
-                bool flag = recharge.RechargeCount(modelLogList, modelCardByCountList, staffMoneyList, cardMoney, int.Parse(memIdLabel.Text), now);
+                flag = recharge.RechargeCount(modelLogList, modelCardByCountList, staffMoneyList, cardMoney, int.Parse(memIdLabel.Text), now);
                 if (flag)
                 {
                     // The card is reloaded after saving so the text message and the printout see
@@ -188,8 +192,8 @@ namespace JalviZo.FormUI.FormsMember
             {
                 MessageBox.Show(exception.Message, StringTable.StringDecoder.cSH4EVvjj(339528), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
-            // Printing is started whether the save succeeded, returned false or threw.
-            if (PrintCardConfig.Enable)
+            // Printing is started only for a top-up that was stored, even when a later step threw.
+            if (flag && PrintCardConfig.Enable)
             {
                 this.PrintSelectedCard();
             }
@@ -766,7 +770,7 @@ namespace JalviZo.FormUI.FormsMember
                 type = types[i];
                 slots[(i == 4) ? 6 : i + 1] = money;
             }
-            string moneyInfo = slots[0] + "元,支付宝支付:" + slots[1] + "元,银联支付:" + slots[2] + "元,微信支付:" + slots[3] + "元,消费宝支付:" + slots[4] + "元," + slots[5] + "元," + slots[6];
+            string moneyInfo = slots[0] + "元,现金支付:" + slots[1] + "元,银联支付:" + slots[2] + "元,微信支付:" + slots[3] + "元,支付宝支付:" + slots[4] + "元," + slots[5] + "元," + slots[6];
             string remark = ((typeComboBox.SelectedIndex == 1) ? "充原金额" : "会员充值") + ",卡号:" + selectedCard.CardID + ",会员:" + selectedCard.Name + ",充值金额:" + money.ToString("0.00") + ",赠送金额:" + give.ToString("0.00") + (remarkTextBox.Text.Trim() == "" ? "" : "," + remarkTextBox.Text.Trim());
             string code = "CZ" + DateTime.Now.ToString("yyyyMMddHHmmssffff");
             // 新生支付 is recorded only once NewPay says the order was paid, as in the register screen.

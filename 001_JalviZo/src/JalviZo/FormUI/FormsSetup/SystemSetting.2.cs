@@ -78,6 +78,14 @@ namespace JalviZo.FormUI.FormsSetup
                 this.backupHourBox.SelectAll();
                 return;
             }
+            float gaugeWidth;
+            if (!float.TryParse(gaugeWidthBox.Text, out gaugeWidth))
+            {
+                MessageBox.Show("纸张宽度必须为数字！");
+                this.gaugeWidthBox.Focus();
+                this.gaugeWidthBox.SelectAll();
+                return;
+            }
             // The ID and key are required only when the new payment code is enabled. Text made
             // only of spaces is not treated as empty.
             if (newPayCodeCheck.Checked)
@@ -252,9 +260,8 @@ namespace JalviZo.FormUI.FormsSetup
                 printType = 3;
             }
             strSysConfig.Append(StringTable.StringDecoder.cSH4EVvjj(483532) + printType + StringTable.StringDecoder.cSH4EVvjj(483560));
-            // The width is parsed and then written again in the current culture's number format.
-            // Text that is not a number makes float.Parse throw.
-            strSysConfig.Append(StringTable.StringDecoder.cSH4EVvjj(483568) + float.Parse(gaugeWidthBox.Text).ToString() + StringTable.StringDecoder.cSH4EVvjj(483608));
+            // The width checked above is written again in the current culture's number format.
+            strSysConfig.Append(StringTable.StringDecoder.cSH4EVvjj(483568) + gaugeWidth.ToString() + StringTable.StringDecoder.cSH4EVvjj(483608));
             strSysConfig.Append(StringTable.StringDecoder.cSH4EVvjj(483616) + printTitleBox.Text + StringTable.StringDecoder.cSH4EVvjj(483646));
             strSysConfig.Append(StringTable.StringDecoder.cSH4EVvjj(483654) + footNoteBox.Text + StringTable.StringDecoder.cSH4EVvjj(483690));
             // Value is a decimal, so it is written with the current culture's decimal format.
