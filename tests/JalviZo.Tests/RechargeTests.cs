@@ -108,7 +108,7 @@ namespace JalviZo.Tests
 			DataRow log = Rows("SELECT * FROM RechargeLog").Rows.Cast<DataRow>().Single();
 			Assert.Equal((long)RechargeType.CountOther, log["Type"]);
 			// The slots run card, cash, bank, wchat, alipay, other, newpay; the other slot follows the fifth separator.
-			Assert.Contains(StringTable.StringDecoder.cSH4EVvjj(339236) + "30", log["MoneyInfo"].ToString());
+			Assert.Contains(StringTable.StringDecoder.Decode(339236) + "30", log["MoneyInfo"].ToString());
 		}
 
 		[Fact]

@@ -63,7 +63,7 @@ namespace JalviZo.Tests
 				}
 				Assert.True(form.IsDisposed || !form.Visible);
 			});
-			Assert.Equal(new[] { StringTable.StringDecoder.cSH4EVvjj(484544) }, driver.Messages);
+			Assert.Equal(new[] { StringTable.StringDecoder.Decode(484544) }, driver.Messages);
 			Assert.Empty(driver.Closed);
 			Assert.True(retitled);
 
@@ -101,7 +101,7 @@ namespace JalviZo.Tests
 			string ini = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, INIFile.DefaultFileName);
 			string before = File.ReadAllText(ini);
 			// Each box with the message its check shows.
-			string[,] cases = { { "backupHourBox", StringTable.StringDecoder.cSH4EVvjj(479406) }, { "gaugeWidthBox", "纸张宽度必须为数字！" } };
+			string[,] cases = { { "backupHourBox", StringTable.StringDecoder.Decode(479406) }, { "gaugeWidthBox", "纸张宽度必须为数字！" } };
 			for (int i = 0; i < cases.GetLength(0); i++)
 			{
 				DialogDriver driver = null;

@@ -23,12 +23,12 @@ namespace JalviZo.FormUI.FormsMember
         {
             if (this.selectedCard == null)
             {
-                INTConfig.AutoClosingMessageBox.Show(StringTable.StringDecoder.cSH4EVvjj(338982));
+                INTConfig.AutoClosingMessageBox.Show(StringTable.StringDecoder.Decode(338982));
             }
             else if (this.selectedCard.State != CardState.Normal)
             {
-                string str = (this.selectedCard.State == CardState.Locked) ? StringTable.StringDecoder.cSH4EVvjj(339024) : StringTable.StringDecoder.cSH4EVvjj(339016);
-                INTConfig.AutoClosingMessageBox.Show(StringTable.StringDecoder.cSH4EVvjj(339032) + str + StringTable.StringDecoder.cSH4EVvjj(339052));
+                string str = (this.selectedCard.State == CardState.Locked) ? StringTable.StringDecoder.Decode(339024) : StringTable.StringDecoder.Decode(339016);
+                INTConfig.AutoClosingMessageBox.Show(StringTable.StringDecoder.Decode(339032) + str + StringTable.StringDecoder.Decode(339052));
             }
             else if (this.countItems.Count > 0)
             {
@@ -36,7 +36,7 @@ namespace JalviZo.FormUI.FormsMember
                 // One code is built per checkout and reused for the summary log, every item, every
                 // commission and the printed log. This lets all saved rows be matched back to a
                 // single top-up.
-                this.RechargeCountCode = StringTable.StringDecoder.cSH4EVvjj(339084) + DateTime.Now.ToString(StringTable.StringDecoder.cSH4EVvjj(339092));
+                this.RechargeCountCode = StringTable.StringDecoder.Decode(339084) + DateTime.Now.ToString(StringTable.StringDecoder.Decode(339092));
                 for (int i = 0; i < this.countItems.Count; i++)
                 {
                     // The amount due is the sum of the item amounts. For example, items of 100 and
@@ -54,7 +54,7 @@ namespace JalviZo.FormUI.FormsMember
                 this.payTypeTabs.SelectedIndex = 0;
                 this.countGrid.Rows.Clear();
                 this.RefreshCountItems();
-                INTConfig.AutoClosingMessageBox.Show(StringTable.StringDecoder.cSH4EVvjj(339124));
+                INTConfig.AutoClosingMessageBox.Show(StringTable.StringDecoder.Decode(339124));
             }
         }
 
@@ -68,7 +68,7 @@ namespace JalviZo.FormUI.FormsMember
                 List<ModelStaffMoney> staffMoneyList = new List<ModelStaffMoney>();
                 JalviZo.BLL.Recharge recharge = new JalviZo.BLL.Recharge();
                 DateTime now = DateTime.Now;
-                string memo = cashMoney + StringTable.StringDecoder.cSH4EVvjj(339160) + bankMoney + StringTable.StringDecoder.cSH4EVvjj(339166) + wchatMoney + StringTable.StringDecoder.cSH4EVvjj(339172) + alipayMoney + StringTable.StringDecoder.cSH4EVvjj(339178) + cardMoney + StringTable.StringDecoder.cSH4EVvjj(339184) + otherMoney + StringTable.StringDecoder.cSH4EVvjj(339190) + newpayMoney;
+                string memo = cashMoney + StringTable.StringDecoder.Decode(339160) + bankMoney + StringTable.StringDecoder.Decode(339166) + wchatMoney + StringTable.StringDecoder.Decode(339172) + alipayMoney + StringTable.StringDecoder.Decode(339178) + cardMoney + StringTable.StringDecoder.Decode(339184) + otherMoney + StringTable.StringDecoder.Decode(339190) + newpayMoney;
                 
                 ModelRechargeLog countLog = new ModelRechargeLog(
                     int.Parse(memIdLabel.Text),
@@ -79,7 +79,7 @@ namespace JalviZo.FormUI.FormsMember
                     memo, "", 
                     INTConfig.CurrentMaster.ID, 
                     INTConfig.CurrentMaster.Name, 
-                    StringTable.StringDecoder.cSH4EVvjj(339196), 
+                    StringTable.StringDecoder.Decode(339196), 
                     this.RechargeCountCode, 0M);
                 string msg = "";
                 StringBuilder builder = new StringBuilder();
@@ -129,22 +129,22 @@ namespace JalviZo.FormUI.FormsMember
                     info.RecInfo.MemName = countLog.MemName;
                     info.RecInfo.ReCode = this.RechargeCountCode;
                     info.RecInfo.Type = type;
-                    info.RecInfo.MoneyInfo = d + StringTable.StringDecoder.cSH4EVvjj(339212) + num4 + StringTable.StringDecoder.cSH4EVvjj(339218) + num5 + StringTable.StringDecoder.cSH4EVvjj(339224) + num6 + StringTable.StringDecoder.cSH4EVvjj(339230) + num7 + StringTable.StringDecoder.cSH4EVvjj(339236) + num8 + StringTable.StringDecoder.cSH4EVvjj(339242) + num9;
+                    info.RecInfo.MoneyInfo = d + StringTable.StringDecoder.Decode(339212) + num4 + StringTable.StringDecoder.Decode(339218) + num5 + StringTable.StringDecoder.Decode(339224) + num6 + StringTable.StringDecoder.Decode(339230) + num7 + StringTable.StringDecoder.Decode(339236) + num8 + StringTable.StringDecoder.Decode(339242) + num9;
                     // A commission row is written only for items that carry staff information.
                     // Items without it are saved with no commission.
                     if (info.StaffMoneyInfo != null)
                     {
                         info.StaffMoneyInfo.GoodsName = info.CountInfo.Msg;
                         info.StaffMoneyInfo.OrderCode = this.RechargeCountCode;
-                        info.StaffMoneyInfo.Remark = StringTable.StringDecoder.cSH4EVvjj(339248) + countLog.CardID + StringTable.StringDecoder.cSH4EVvjj(339258) + countLog.MemName + StringTable.StringDecoder.cSH4EVvjj(339270) + info.RecInfo.Money.ToString(StringTable.StringDecoder.cSH4EVvjj(339284)) + StringTable.StringDecoder.cSH4EVvjj(339298);
+                        info.StaffMoneyInfo.Remark = StringTable.StringDecoder.Decode(339248) + countLog.CardID + StringTable.StringDecoder.Decode(339258) + countLog.MemName + StringTable.StringDecoder.Decode(339270) + info.RecInfo.Money.ToString(StringTable.StringDecoder.Decode(339284)) + StringTable.StringDecoder.Decode(339298);
                         staffMoneyList.Add(info.StaffMoneyInfo);
                     }
                     modelLogList.Add(info.RecInfo);
                     modelCardByCountList.Add(info.CountInfo);
                     // Items are numbered from 1 in the log text. For example, three items give the
                     // prefixes 1, 2 and 3.
-                    msg = num.ToString() + StringTable.StringDecoder.cSH4EVvjj(339310);
-                    builder.AppendFormat(msg, new object[] { info.CountInfo.Msg, (info.CountInfo.GoodsID == 0) ? StringTable.StringDecoder.cSH4EVvjj(339388) : StringTable.StringDecoder.cSH4EVvjj(339380), info.CountInfo.Money.ToString(StringTable.StringDecoder.cSH4EVvjj(339396)), info.CountInfo.TotalCount.ToString() });
+                    msg = num.ToString() + StringTable.StringDecoder.Decode(339310);
+                    builder.AppendFormat(msg, new object[] { info.CountInfo.Msg, (info.CountInfo.GoodsID == 0) ? StringTable.StringDecoder.Decode(339388) : StringTable.StringDecoder.Decode(339380), info.CountInfo.Money.ToString(StringTable.StringDecoder.Decode(339396)), info.CountInfo.TotalCount.ToString() });
                     num++;
                 }
                 // All lists and the amount paid from the card are saved in one call. A false result shows the
@@ -165,15 +165,15 @@ namespace JalviZo.FormUI.FormsMember
                             // and 5 report 8.
                             num11 += info.CountInfo.TotalCount;
                             object obj2 = str;
-                            str = obj2 + ((str != "") ? StringTable.StringDecoder.cSH4EVvjj(339410) : "") + info.CountInfo.Msg + info.CountInfo.TotalCount + StringTable.StringDecoder.cSH4EVvjj(339416);
+                            str = obj2 + ((str != "") ? StringTable.StringDecoder.Decode(339410) : "") + info.CountInfo.Msg + info.CountInfo.TotalCount + StringTable.StringDecoder.Decode(339416);
                         }
                         SMSFunction.SendSmsToMem(3, this.selectedCard, num11, this.RechargeCountMoney, 0M, 0, str);
                     }
                     // The history is refreshed before the grid is cleared, so the new top-up
                     // appears while the form is reset for the next one.
                     this.RefreshLog();
-                    PublicMethod.AddSysLog(INTConfig.CurrentMaster, StringTable.StringDecoder.cSH4EVvjj(339422), string.Format(StringTable.StringDecoder.cSH4EVvjj(339434), this.memNameLabel.Text, this.cardIdLabel.Text, this.RechargeCountCode) + builder.ToString());
-                    INTConfig.AutoClosingMessageBox.Show(StringTable.StringDecoder.cSH4EVvjj(339492));
+                    PublicMethod.AddSysLog(INTConfig.CurrentMaster, StringTable.StringDecoder.Decode(339422), string.Format(StringTable.StringDecoder.Decode(339434), this.memNameLabel.Text, this.cardIdLabel.Text, this.RechargeCountCode) + builder.ToString());
+                    INTConfig.AutoClosingMessageBox.Show(StringTable.StringDecoder.Decode(339492));
                     this.payTypeTabs.SelectedIndex = 0;
                     this.countGrid.Rows.Clear();
                     this.RefreshCountItems();
@@ -181,7 +181,7 @@ namespace JalviZo.FormUI.FormsMember
                 }
                 else
                 {
-                    INTConfig.AutoClosingMessageBox.Show(StringTable.StringDecoder.cSH4EVvjj(339510));
+                    INTConfig.AutoClosingMessageBox.Show(StringTable.StringDecoder.Decode(339510));
                     this.payTypeTabs.SelectedIndex = 0;
                     this.countGrid.Rows.Clear();
                     this.RefreshCountItems();
@@ -190,7 +190,7 @@ namespace JalviZo.FormUI.FormsMember
             }
             catch (Exception exception)
             {
-                MessageBox.Show(exception.Message, StringTable.StringDecoder.cSH4EVvjj(339528), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(exception.Message, StringTable.StringDecoder.Decode(339528), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             // Printing is started only for a top-up that was stored, even when a later step threw.
             if (flag && PrintCardConfig.Enable)
@@ -237,7 +237,7 @@ namespace JalviZo.FormUI.FormsMember
                 this.selectedCard = null;
                 this.activityRule = null;
                 this.SetEvent();
-                INTConfig.AutoClosingMessageBox.Show(StringTable.StringDecoder.cSH4EVvjj(339536));
+                INTConfig.AutoClosingMessageBox.Show(StringTable.StringDecoder.Decode(339536));
                 this.memberSearch.CardID = "";
             }
             else
@@ -288,11 +288,11 @@ namespace JalviZo.FormUI.FormsMember
                     DataGridViewTextBoxColumn idColumn = new DataGridViewTextBoxColumn();
                     idColumn.Visible = false;
                     this.recordGrid.Columns.Add(idColumn);
-                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.cSH4EVvjj(339592), 90));
-                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.cSH4EVvjj(339604), 90));
-                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.cSH4EVvjj(339616), 90));
-                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.cSH4EVvjj(339626), 90));
-                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.cSH4EVvjj(339638), 160));
+                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.Decode(339592), 90));
+                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.Decode(339604), 90));
+                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.Decode(339616), 90));
+                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.Decode(339626), 90));
+                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.Decode(339638), 160));
                 }
                 // Without a card, only the empty grid with its headers is shown.
                 if (this.selectedCard == null)
@@ -301,19 +301,19 @@ namespace JalviZo.FormUI.FormsMember
                 }
                 // The card number is quoted into a filter text. Each single quote is doubled
                 // first, so O'Neil becomes O''Neil.
-                string where = StringTable.StringDecoder.cSH4EVvjj(339650) + this.EscapeSql(this.selectedCard.CardID) + StringTable.StringDecoder.cSH4EVvjj(339780);
+                string where = StringTable.StringDecoder.Decode(339650) + this.EscapeSql(this.selectedCard.CardID) + StringTable.StringDecoder.Decode(339780);
                 DataTable table = new JalviZo.BLL.Recharge().GetList(where).Tables[0];
                 foreach (DataRow row in table.Rows)
                 {
                     // An empty value in this column is replaced before display, so the grid never
                     // shows a blank cell there.
-                    if (row[StringTable.StringDecoder.cSH4EVvjj(339786)].ToString() == "")
+                    if (row[StringTable.StringDecoder.Decode(339786)].ToString() == "")
                     {
-                        row[StringTable.StringDecoder.cSH4EVvjj(339808)] = StringTable.StringDecoder.cSH4EVvjj(339830);
+                        row[StringTable.StringDecoder.Decode(339808)] = StringTable.StringDecoder.Decode(339830);
                     }
                     // Both amount cells are parsed as decimals. A non-numeric value in the table
                     // throws here. The path cell must have a matching key in the map.
-                    this.recordGrid.Rows.Add(new object[] { row[StringTable.StringDecoder.cSH4EVvjj(339842)].ToString(), decimal.Parse(row[StringTable.StringDecoder.cSH4EVvjj(339850)].ToString()).ToString(StringTable.StringDecoder.cSH4EVvjj(339864)), decimal.Parse(row[StringTable.StringDecoder.cSH4EVvjj(339878)].ToString()).ToString(StringTable.StringDecoder.cSH4EVvjj(339900)), row[StringTable.StringDecoder.cSH4EVvjj(339912)].ToString(), StringResources.StringTables.PathMap[row[StringTable.StringDecoder.cSH4EVvjj(339936)].ToString()], row[StringTable.StringDecoder.cSH4EVvjj(339948)].ToString() });
+                    this.recordGrid.Rows.Add(new object[] { row[StringTable.StringDecoder.Decode(339842)].ToString(), decimal.Parse(row[StringTable.StringDecoder.Decode(339850)].ToString()).ToString(StringTable.StringDecoder.Decode(339864)), decimal.Parse(row[StringTable.StringDecoder.Decode(339878)].ToString()).ToString(StringTable.StringDecoder.Decode(339900)), row[StringTable.StringDecoder.Decode(339912)].ToString(), StringResources.StringTables.PathMap[row[StringTable.StringDecoder.Decode(339936)].ToString()], row[StringTable.StringDecoder.Decode(339948)].ToString() });
                 }
             }
             else
@@ -323,24 +323,24 @@ namespace JalviZo.FormUI.FormsMember
                     DataGridViewTextBoxColumn idColumn = new DataGridViewTextBoxColumn();
                     idColumn.Visible = false;
                     this.recordGrid.Columns.Add(idColumn);
-                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.cSH4EVvjj(339972), 100));
-                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.cSH4EVvjj(339984), 100));
-                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.cSH4EVvjj(339992), 60));
-                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.cSH4EVvjj(340000), 100));
-                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.cSH4EVvjj(340010), 145));
+                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.Decode(339972), 100));
+                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.Decode(339984), 100));
+                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.Decode(339992), 60));
+                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.Decode(340000), 100));
+                    this.recordGrid.Columns.Add(this.CreateColumn(StringTable.StringDecoder.Decode(340010), 145));
                 }
                 if (this.selectedCard == null)
                 {
                     return;
                 }
-                string where = StringTable.StringDecoder.cSH4EVvjj(340022) + this.EscapeSql(this.selectedCard.CardID) + StringTable.StringDecoder.cSH4EVvjj(340198);
+                string where = StringTable.StringDecoder.Decode(340022) + this.EscapeSql(this.selectedCard.CardID) + StringTable.StringDecoder.Decode(340198);
                 DataTable table = new JalviZo.BLL.Recharge().GetList(where).Tables[0];
                 foreach (DataRow row in table.Rows)
                 {
                     // The stored text is split on the given separator characters. Pieces 2 and 3
                     // fill two columns and show empty when the text has fewer parts.
-                    string[] parts = row[StringTable.StringDecoder.cSH4EVvjj(340204)].ToString().Split(StringTable.StringDecoder.cSH4EVvjj(340226).ToCharArray());
-                    this.recordGrid.Rows.Add(new object[] { row[StringTable.StringDecoder.cSH4EVvjj(340232)].ToString(), decimal.Parse(row[StringTable.StringDecoder.cSH4EVvjj(340240)].ToString()).ToString(StringTable.StringDecoder.cSH4EVvjj(340254)), (parts.Length > 3) ? parts[3] : "", (parts.Length > 2) ? parts[2] : "", row[StringTable.StringDecoder.cSH4EVvjj(340268)].ToString(), row[StringTable.StringDecoder.cSH4EVvjj(340292)].ToString() });
+                    string[] parts = row[StringTable.StringDecoder.Decode(340204)].ToString().Split(StringTable.StringDecoder.Decode(340226).ToCharArray());
+                    this.recordGrid.Rows.Add(new object[] { row[StringTable.StringDecoder.Decode(340232)].ToString(), decimal.Parse(row[StringTable.StringDecoder.Decode(340240)].ToString()).ToString(StringTable.StringDecoder.Decode(340254)), (parts.Length > 3) ? parts[3] : "", (parts.Length > 2) ? parts[2] : "", row[StringTable.StringDecoder.Decode(340268)].ToString(), row[StringTable.StringDecoder.Decode(340292)].ToString() });
                 }
             }
         }

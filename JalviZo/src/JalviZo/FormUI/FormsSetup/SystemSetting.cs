@@ -402,18 +402,18 @@ namespace JalviZo.FormUI.FormsSetup
             {
                 this.settingsTabs.TabPages.Remove(this.imageTab);
             }
-            string text = this.iniFile.IniReadLongValue(StringDecoder.cSH4EVvjj(478812), StringDecoder.cSH4EVvjj(478830));
-            string text2 = this.iniFile.IniReadLongValue(StringDecoder.cSH4EVvjj(478850), StringDecoder.cSH4EVvjj(478868));
-            string text3 = this.iniFile.IniReadLongValue(StringDecoder.cSH4EVvjj(478886), StringDecoder.cSH4EVvjj(478904));
+            string text = this.iniFile.IniReadLongValue(StringDecoder.Decode(478812), StringDecoder.Decode(478830));
+            string text2 = this.iniFile.IniReadLongValue(StringDecoder.Decode(478850), StringDecoder.Decode(478868));
+            string text3 = this.iniFile.IniReadLongValue(StringDecoder.Decode(478886), StringDecoder.Decode(478904));
             this.topImagePathBox.Text = text;
             this.middleImagePathBox.Text = text2;
             this.bottomImagePathBox.Text = text3;
             // bool.Parse throws if the stored text is not "True" or "False", and that stops the
             // rest of the load.
-            this.showImagesCheck.Checked = bool.Parse(this.iniFile.IniReadLongValue(StringDecoder.cSH4EVvjj(478922), StringDecoder.cSH4EVvjj(478940)));
-            string text4 = this.iniFile.IniReadLongValue(StringDecoder.cSH4EVvjj(478966), StringDecoder.cSH4EVvjj(478992));
-            string text5 = this.iniFile.IniReadLongValue(StringDecoder.cSH4EVvjj(479006), StringDecoder.cSH4EVvjj(479032));
-            string text6 = this.iniFile.IniReadLongValue(StringDecoder.cSH4EVvjj(479042), StringDecoder.cSH4EVvjj(479068));
+            this.showImagesCheck.Checked = bool.Parse(this.iniFile.IniReadLongValue(StringDecoder.Decode(478922), StringDecoder.Decode(478940)));
+            string text4 = this.iniFile.IniReadLongValue(StringDecoder.Decode(478966), StringDecoder.Decode(478992));
+            string text5 = this.iniFile.IniReadLongValue(StringDecoder.Decode(479006), StringDecoder.Decode(479032));
+            string text6 = this.iniFile.IniReadLongValue(StringDecoder.Decode(479042), StringDecoder.Decode(479068));
             // The stored image paths are appended directly to the startup path. They must begin
             // with a path separator to resolve.
             this.topImagePicture.ImageLocation = System.Windows.Forms.Application.StartupPath + text4;
@@ -432,22 +432,22 @@ namespace JalviZo.FormUI.FormsSetup
             this.staffMoneyTypeTwoRadio.Enabled = (this.staffMoneyTypeOneRadio.Enabled = this.staffCommissionCheck.Checked);
             this.printCardEnableCheck.Checked = PrintCardConfig.Enable;
             // The license group shows only when the key string matches one fixed value.
-            this.licenseGroupBox.Visible = (StringDecoder.cSH4EVvjj(479076) == JalviZo.OEM.License.KeyDogString);
+            this.licenseGroupBox.Visible = (StringDecoder.Decode(479076) == JalviZo.OEM.License.KeyDogString);
             string text7 = PrintCardConfig.PrintType.Trim();
             // Both password boxes get the same decrypted value, so the confirm field matches on
             // open.
             this.spPasswordBox.Text = (this.spPasswordConfirmBox.Text = Skin.Control.DEncrypt.DEncrypt.Decrypt(PrintCardConfig.SpPassword));
             // The print card type is matched exactly after trimming. An unknown or empty type
             // selects the first entry, the same as the first match.
-            if (text7.Equals(StringDecoder.cSH4EVvjj(479118)))
+            if (text7.Equals(StringDecoder.Decode(479118)))
             {
                 this.printCardTypeBox.SelectedIndex = 0;
             }
-            else if (text7.Equals(StringDecoder.cSH4EVvjj(479160)))
+            else if (text7.Equals(StringDecoder.Decode(479160)))
             {
                 this.printCardTypeBox.SelectedIndex = 1;
             }
-            else if (text7.Equals(StringDecoder.cSH4EVvjj(479202)))
+            else if (text7.Equals(StringDecoder.Decode(479202)))
             {
                 this.printCardTypeBox.SelectedIndex = 2;
             }
