@@ -59,11 +59,11 @@ namespace JalviZo.FormUI.FormsSetup
         {
             // The shop information array is read by position: 0 name, 1 phone, 2 the next field, 3
             // address. It needs at least four entries.
-            string[] array = INTConfig.GetShopInformation();
-            this.shopNameBox.Text = array[0];
-            this.shopPhoneBox.Text = array[1];
-            this.shopNoteBox.Text = array[2];
-            this.shopAddressBox.Text = array[3];
+            string[] shopInformation = INTConfig.GetShopInformation();
+            this.shopNameBox.Text = shopInformation[0];
+            this.shopPhoneBox.Text = shopInformation[1];
+            this.shopNoteBox.Text = shopInformation[2];
+            this.shopAddressBox.Text = shopInformation[3];
             this.pointNumberBox.Text = INTConfig.Point_Number.ToString();
             this.pointCashBox.Text = INTConfig.Point_Cash.ToString();
             this.allowEmptyPasswordCheck.Checked = INTConfig.Member_AllowEmptyPwd;
@@ -368,20 +368,20 @@ namespace JalviZo.FormUI.FormsSetup
             try
             {
                 PrintDocument printDocument = new PrintDocument();
-                List<string> list = new List<string>();
+                List<string> printers = new List<string>();
                 // The default printer goes in first, so it heads the list. The Contains check
                 // keeps it from appearing twice when the installed printers are added.
-                list.Add(printDocument.PrinterSettings.PrinterName);
-                foreach (string item in PrinterSettings.InstalledPrinters)
+                printers.Add(printDocument.PrinterSettings.PrinterName);
+                foreach (string printer in PrinterSettings.InstalledPrinters)
                 {
-                    if (!list.Contains(item))
+                    if (!printers.Contains(printer))
                     {
-                        list.Add(item);
+                        printers.Add(printer);
                     }
                 }
-                foreach (string item2 in list)
+                foreach (string printer in printers)
                 {
-                    this.printerBox.Items.Add(item2);
+                    this.printerBox.Items.Add(printer);
                 }
             }
             catch
@@ -394,7 +394,7 @@ namespace JalviZo.FormUI.FormsSetup
         /// then printers, settings, the record format list, and the controls whose state depends on
         /// loaded values.
         /// </summary>
-        private void OnFormLoad(object e, EventArgs m)
+        private void OnFormLoad(object sender, EventArgs e)
         {
             // The image tab is removed, not hidden, when the license disallows it. The image
             // fields below are still filled, only out of view.
@@ -402,23 +402,23 @@ namespace JalviZo.FormUI.FormsSetup
             {
                 this.settingsTabs.TabPages.Remove(this.imageTab);
             }
-            string text = this.iniFile.IniReadLongValue(StringDecoder.Decode(478812), StringDecoder.Decode(478830));
-            string text2 = this.iniFile.IniReadLongValue(StringDecoder.Decode(478850), StringDecoder.Decode(478868));
-            string text3 = this.iniFile.IniReadLongValue(StringDecoder.Decode(478886), StringDecoder.Decode(478904));
-            this.topImagePathBox.Text = text;
-            this.middleImagePathBox.Text = text2;
-            this.bottomImagePathBox.Text = text3;
+            string topImagePath = this.iniFile.IniReadLongValue(StringDecoder.Decode(478812), StringDecoder.Decode(478830));
+            string middleImagePath = this.iniFile.IniReadLongValue(StringDecoder.Decode(478850), StringDecoder.Decode(478868));
+            string bottomImagePath = this.iniFile.IniReadLongValue(StringDecoder.Decode(478886), StringDecoder.Decode(478904));
+            this.topImagePathBox.Text = topImagePath;
+            this.middleImagePathBox.Text = middleImagePath;
+            this.bottomImagePathBox.Text = bottomImagePath;
             // bool.Parse throws if the stored text is not "True" or "False", and that stops the
             // rest of the load.
             this.showImagesCheck.Checked = bool.Parse(this.iniFile.IniReadLongValue(StringDecoder.Decode(478922), StringDecoder.Decode(478940)));
-            string text4 = this.iniFile.IniReadLongValue(StringDecoder.Decode(478966), StringDecoder.Decode(478992));
-            string text5 = this.iniFile.IniReadLongValue(StringDecoder.Decode(479006), StringDecoder.Decode(479032));
-            string text6 = this.iniFile.IniReadLongValue(StringDecoder.Decode(479042), StringDecoder.Decode(479068));
+            string topImageFile = this.iniFile.IniReadLongValue(StringDecoder.Decode(478966), StringDecoder.Decode(478992));
+            string middleImageFile = this.iniFile.IniReadLongValue(StringDecoder.Decode(479006), StringDecoder.Decode(479032));
+            string bottomImageFile = this.iniFile.IniReadLongValue(StringDecoder.Decode(479042), StringDecoder.Decode(479068));
             // The stored image paths are appended directly to the startup path. They must begin
             // with a path separator to resolve.
-            this.topImagePicture.ImageLocation = System.Windows.Forms.Application.StartupPath + text4;
-            this.middleImagePicture.ImageLocation = System.Windows.Forms.Application.StartupPath + text5;
-            this.bottomImagePicture.ImageLocation = System.Windows.Forms.Application.StartupPath + text6;
+            this.topImagePicture.ImageLocation = System.Windows.Forms.Application.StartupPath + topImageFile;
+            this.middleImagePicture.ImageLocation = System.Windows.Forms.Application.StartupPath + middleImageFile;
+            this.bottomImagePicture.ImageLocation = System.Windows.Forms.Application.StartupPath + bottomImageFile;
             // Printers are listed before LoadSettings sets printerBox.Text, so the saved printer
             // can match an entry.
             this.LoadPrinters();
@@ -433,21 +433,21 @@ namespace JalviZo.FormUI.FormsSetup
             this.printCardEnableCheck.Checked = PrintCardConfig.Enable;
             // The license group shows only when the key string matches one fixed value.
             this.licenseGroupBox.Visible = (StringDecoder.Decode(479076) == JalviZo.OEM.License.KeyDogString);
-            string text7 = PrintCardConfig.PrintType.Trim();
+            string cardPrintType = PrintCardConfig.PrintType.Trim();
             // Both password boxes get the same decrypted value, so the confirm field matches on
             // open.
             this.spPasswordBox.Text = (this.spPasswordConfirmBox.Text = Skin.Control.DEncrypt.DEncrypt.Decrypt(PrintCardConfig.SpPassword));
             // The print card type is matched exactly after trimming. An unknown or empty type
             // selects the first entry, the same as the first match.
-            if (text7.Equals(StringDecoder.Decode(479118)))
+            if (cardPrintType.Equals(StringDecoder.Decode(479118)))
             {
                 this.printCardTypeBox.SelectedIndex = 0;
             }
-            else if (text7.Equals(StringDecoder.Decode(479160)))
+            else if (cardPrintType.Equals(StringDecoder.Decode(479160)))
             {
                 this.printCardTypeBox.SelectedIndex = 1;
             }
-            else if (text7.Equals(StringDecoder.Decode(479202)))
+            else if (cardPrintType.Equals(StringDecoder.Decode(479202)))
             {
                 this.printCardTypeBox.SelectedIndex = 2;
             }
@@ -460,7 +460,7 @@ namespace JalviZo.FormUI.FormsSetup
         /// <summary>
         /// Saving is delegated entirely to SaveSettings.
         /// </summary>
-        private void OnSaveRequested(object e, EventArgs m)
+        private void OnSaveRequested(object sender, EventArgs e)
         {
             this.SaveSettings();
         }
