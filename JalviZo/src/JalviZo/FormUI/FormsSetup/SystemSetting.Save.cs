@@ -38,8 +38,7 @@ namespace JalviZo.FormUI.FormsSetup
                 }
             }
             // Only the encrypted form of the password is kept in PrintCardConfig.
-            string strsp = DEncrypt.Encrypt(spPasswordBox.Text);
-            PrintCardConfig.SpPassword = strsp;
+            PrintCardConfig.SpPassword = DEncrypt.Encrypt(spPasswordBox.Text);
             PrintCardConfig.Enable = printCardEnableCheck.Checked;
             PrintCardConfig.PrintType = printCardTypeBox.SelectedItem == null ? StringTable.StringDecoder.Decode(479310) : printCardTypeBox.SelectedItem.ToString();
             // The card-printer options are saved at this point, before the later field checks. If
