@@ -8,17 +8,16 @@ using System.Windows.Forms;
 internal class FullWidthDigitFilter
 {
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static void NormalizeDigitKey(object e, KeyPressEventArgs m)
+    public static void NormalizeDigitKey(object sender, KeyPressEventArgs e)
     {
-        TextBox textBox = e as TextBox;
+        TextBox textBox = sender as TextBox;
         // Only TextBox senders are touched, and only the ten full-width digits U+FF10 to U+FF19.
         // Other keys pass through unchanged.
-        bool flag = textBox != null && m.KeyChar >= '０' && m.KeyChar <= '９';
-        if (flag)
+        if (textBox != null && e.KeyChar >= '０' && e.KeyChar <= '９')
         {
             // Full-width and ASCII digits sit 65248 (0xFEE0) apart. For example, '０' (0xFF10)
             // becomes '0' (0x30).
-            m.KeyChar = (char)((int)m.KeyChar - 65248);
+            e.KeyChar = (char)(e.KeyChar - 65248);
         }
     }
 }
