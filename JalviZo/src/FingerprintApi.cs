@@ -159,7 +159,7 @@ internal class FingerprintApi
     /// Returns 1 for any handle without querying the device, so callers always see the same result.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static int CheckPresence(IntPtr e)
+    public static int CheckPresence(IntPtr handle)
     {
         return 1;
     }
