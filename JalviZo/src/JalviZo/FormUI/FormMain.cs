@@ -64,9 +64,9 @@ namespace JalviZo.FormUI
 			MemInfo = mem;
 			if (mem == null)
 			{
-				foreach (Label value in new Label[] { label4, label6, label8, label10, label12, label25, label26, label27, label28, label29, label30, label31, label32, label33, label34, label35, label36 })
+				foreach (Label label in new Label[] { label4, label6, label8, label10, label12, label25, label26, label27, label28, label29, label30, label31, label32, label33, label34, label35, label36 })
 				{
-					value.Text = "";
+					label.Text = "";
 				}
 				picHYPhoto.PhotoPath = "";
 				return;
