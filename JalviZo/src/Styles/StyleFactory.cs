@@ -7,17 +7,17 @@ namespace Styles
     internal class StyleFactory
     {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public static ICellStyle CreateHeaderCellStyle(IWorkbook isw, short bgColor, short fontHeight, short fontColor)
+            public static ICellStyle CreateHeaderCellStyle(IWorkbook workbook, short bgColor, short fontHeight, short fontColor)
             {
                 // Each call adds a new style and font to the workbook, so callers should create
                 // the style once and reuse it across cells.
-                ICellStyle style = isw.CreateCellStyle();
+                ICellStyle style = workbook.CreateCellStyle();
                 // Both fill colours get the same index, so the banded pattern looks like one solid
                 // colour.
                 style.FillForegroundColor = bgColor;
                 style.FillPattern = FillPattern.ThinVerticalBands;
                 style.FillBackgroundColor = bgColor;
-                IFont font = isw.CreateFont();
+                IFont font = workbook.CreateFont();
                 font.Color = fontColor;
                 font.FontHeightInPoints = fontHeight;
                 font.Boldweight = (short)FontBoldWeight.Bold;
@@ -27,9 +27,9 @@ namespace Styles
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public static ICellStyle CreateBorderedCellStyle(HSSFWorkbook isw, IFont font, HSSFColor bgColor, FillPattern pattern, HSSFColor bgFontColor, HorizontalAlignment alignment, VerticalAlignment verticalAlignment)
+            public static ICellStyle CreateBorderedCellStyle(HSSFWorkbook workbook, IFont font, HSSFColor bgColor, FillPattern pattern, HSSFColor bgFontColor, HorizontalAlignment alignment, VerticalAlignment verticalAlignment)
             {
-                ICellStyle style = isw.CreateCellStyle();
+                ICellStyle style = workbook.CreateCellStyle();
                 style.FillPattern = pattern;
                 style.Alignment = alignment;
                 style.VerticalAlignment = verticalAlignment;
