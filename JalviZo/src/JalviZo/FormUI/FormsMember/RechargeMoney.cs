@@ -86,38 +86,38 @@ namespace JalviZo.FormUI.FormsMember
                 int num = 1;
                 foreach (TempCountInfo info in this.countItems)
                 {
-                    decimal d = 0M;
-                    decimal num4 = 0M;
-                    decimal num5 = 0M;
-                    decimal num6 = 0M;
-                    decimal num7 = 0M;
-                    decimal num8 = 0M;
-                    decimal num9 = 0M;
+                    decimal cardPaid = 0M;
+                    decimal cashPaid = 0M;
+                    decimal bankPaid = 0M;
+                    decimal wchatPaid = 0M;
+                    decimal alipayPaid = 0M;
+                    decimal otherPaid = 0M;
+                    decimal newpayPaid = 0M;
                     // The whole item amount goes into the one column that matches the chosen
                     // payment type. Every other column stays at zero. A type not listed here
                     // leaves every column at zero.
                     switch (type)
                     {
                         case RechargeType.CountCash:
-                            num4 = info.RecInfo.Money;
+                            cashPaid = info.RecInfo.Money;
                             break;
                         case RechargeType.CountBank:
-                            num5 = info.RecInfo.Money;
+                            bankPaid = info.RecInfo.Money;
                             break;
                         case RechargeType.CountWchat:
-                            num6 = info.RecInfo.Money;
+                            wchatPaid = info.RecInfo.Money;
                             break;
                         case RechargeType.CountAlipay:
-                            num7 = info.RecInfo.Money;
+                            alipayPaid = info.RecInfo.Money;
                             break;
                         case RechargeType.CountCard:
-                            d = info.RecInfo.Money;
+                            cardPaid = info.RecInfo.Money;
                             break;
                         case RechargeType.CountNewPay:
-                            num9 = info.RecInfo.Money;
+                            newpayPaid = info.RecInfo.Money;
                             break;
                         case RechargeType.CountOther:
-                            num8 = info.RecInfo.Money;
+                            otherPaid = info.RecInfo.Money;
                             break;
                     }
                     // Each item is stamped with the card, member and checkout code before saving,
@@ -129,7 +129,7 @@ namespace JalviZo.FormUI.FormsMember
                     info.RecInfo.MemName = countLog.MemName;
                     info.RecInfo.ReCode = this.RechargeCountCode;
                     info.RecInfo.Type = type;
-                    info.RecInfo.MoneyInfo = d + StringTable.StringDecoder.Decode(339212) + num4 + StringTable.StringDecoder.Decode(339218) + num5 + StringTable.StringDecoder.Decode(339224) + num6 + StringTable.StringDecoder.Decode(339230) + num7 + StringTable.StringDecoder.Decode(339236) + num8 + StringTable.StringDecoder.Decode(339242) + num9;
+                    info.RecInfo.MoneyInfo = cardPaid + StringTable.StringDecoder.Decode(339212) + cashPaid + StringTable.StringDecoder.Decode(339218) + bankPaid + StringTable.StringDecoder.Decode(339224) + wchatPaid + StringTable.StringDecoder.Decode(339230) + alipayPaid + StringTable.StringDecoder.Decode(339236) + otherPaid + StringTable.StringDecoder.Decode(339242) + newpayPaid;
                     // A commission row is written only for items that carry staff information.
                     // Items without it are saved with no commission.
                     if (info.StaffMoneyInfo != null)
