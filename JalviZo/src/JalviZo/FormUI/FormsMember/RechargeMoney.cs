@@ -60,7 +60,7 @@ namespace JalviZo.FormUI.FormsMember
 
         private void ConfirmCountPay(RechargeType type, decimal cashMoney, decimal bankMoney, decimal wchatMoney, decimal alipayMoney, decimal cardMoney, decimal otherMoney, decimal newpayMoney)
         {
-            bool flag = false;
+            bool saved = false;
             try
             {
                 List<ModelRechargeLog> modelLogList = new List<ModelRechargeLog>();
@@ -83,7 +83,7 @@ namespace JalviZo.FormUI.FormsMember
                     this.RechargeCountCode, 0M);
                 string msg = "";
                 StringBuilder builder = new StringBuilder();
-                int num = 1;
+                int itemNo = 1;
                 foreach (TempCountInfo info in this.countItems)
                 {
                     decimal cardPaid = 0M;
@@ -143,14 +143,14 @@ namespace JalviZo.FormUI.FormsMember
                     modelCardByCountList.Add(info.CountInfo);
                     // Items are numbered from 1 in the log text. For example, three items give the
                     // prefixes 1, 2 and 3.
-                    msg = num.ToString() + StringTable.StringDecoder.Decode(339310);
+                    msg = itemNo.ToString() + StringTable.StringDecoder.Decode(339310);
                     builder.AppendFormat(msg, new object[] { info.CountInfo.Msg, (info.CountInfo.GoodsID == 0) ? StringTable.StringDecoder.Decode(339388) : StringTable.StringDecoder.Decode(339380), info.CountInfo.Money.ToString(StringTable.StringDecoder.Decode(339396)), info.CountInfo.TotalCount.ToString() });
-                    num++;
+                    itemNo++;
                 }
                 // All lists and the amount paid from the card are saved in one call. A false result shows the
                 // failure message, and the grid is still reset.
-                flag = recharge.RechargeCount(modelLogList, modelCardByCountList, staffMoneyList, cardMoney, int.Parse(memIdLabel.Text), now);
-                if (flag)
+                saved = recharge.RechargeCount(modelLogList, modelCardByCountList, staffMoneyList, cardMoney, int.Parse(memIdLabel.Text), now);
+                if (saved)
                 {
                     // The card is reloaded after saving so the text message and the printout see
                     // the new balances, not the copy held before the top-up.
@@ -193,7 +193,7 @@ namespace JalviZo.FormUI.FormsMember
                 MessageBox.Show(exception.Message, StringTable.StringDecoder.Decode(339528), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             // Printing is started only for a top-up that was stored, even when a later step threw.
-            if (flag && PrintCardConfig.Enable)
+            if (saved && PrintCardConfig.Enable)
             {
                 this.PrintSelectedCard();
             }
