@@ -157,17 +157,16 @@ namespace JalviZo.FormUI.FormsMember
                     this.selectedCard = new MemCard().GetModel(this.selectedCard.ID);
                     if (INTConfig.EnableSMS && this.sendSmsCheckBox.Checked)
                     {
-                        int num11 = 0;
-                        string str = "";
+                        int totalCount = 0;
+                        string itemsText = "";
                         foreach (TempCountInfo info in this.countItems)
                         {
                             // The message sums the counts of all items. For example, items of 3
                             // and 5 report 8.
-                            num11 += info.CountInfo.TotalCount;
-                            object obj2 = str;
-                            str = obj2 + ((str != "") ? StringTable.StringDecoder.Decode(339410) : "") + info.CountInfo.Msg + info.CountInfo.TotalCount + StringTable.StringDecoder.Decode(339416);
+                            totalCount += info.CountInfo.TotalCount;
+                            itemsText += ((itemsText != "") ? StringTable.StringDecoder.Decode(339410) : "") + info.CountInfo.Msg + info.CountInfo.TotalCount + StringTable.StringDecoder.Decode(339416);
                         }
-                        SMSFunction.SendSmsToMem(3, this.selectedCard, num11, this.RechargeCountMoney, 0M, 0, str);
+                        SMSFunction.SendSmsToMem(3, this.selectedCard, totalCount, this.RechargeCountMoney, 0M, 0, itemsText);
                     }
                     // The history is refreshed before the grid is cleared, so the new top-up
                     // appears while the form is reset for the next one.
