@@ -27,8 +27,8 @@ namespace JalviZo.FormUI.FormsMember
             }
             else if (this.selectedCard.State != CardState.Normal)
             {
-                string str = (this.selectedCard.State == CardState.Locked) ? StringTable.StringDecoder.Decode(339024) : StringTable.StringDecoder.Decode(339016);
-                INTConfig.AutoClosingMessageBox.Show(StringTable.StringDecoder.Decode(339032) + str + StringTable.StringDecoder.Decode(339052));
+                string stateText = (this.selectedCard.State == CardState.Locked) ? StringTable.StringDecoder.Decode(339024) : StringTable.StringDecoder.Decode(339016);
+                INTConfig.AutoClosingMessageBox.Show(StringTable.StringDecoder.Decode(339032) + stateText + StringTable.StringDecoder.Decode(339052));
             }
             else if (this.countItems.Count > 0)
             {
@@ -43,11 +43,11 @@ namespace JalviZo.FormUI.FormsMember
                     // 50 give 150, which is passed to the payment dialog.
                     this.RechargeCountMoney += this.countItems[i].RecInfo.Money;
                 }
-                CountPayType type = new CountPayType(this.selectedCard, this.RechargeCountMoney, this.RechargeCountCode);
+                CountPayType payDialog = new CountPayType(this.selectedCard, this.RechargeCountMoney, this.RechargeCountCode);
                 // ConfirmCountPay runs only if the payment dialog raises its confirm event.
                 // Closing the dialog any other way saves nothing.
-                type.CountPayConfirm += new CountPayHandler(this.ConfirmCountPay);
-                type.ShowDialog(this);
+                payDialog.CountPayConfirm += new CountPayHandler(this.ConfirmCountPay);
+                payDialog.ShowDialog(this);
             }
             else
             {
