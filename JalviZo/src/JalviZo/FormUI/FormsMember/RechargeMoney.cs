@@ -81,7 +81,7 @@ namespace JalviZo.FormUI.FormsMember
                     INTConfig.CurrentMaster.Name, 
                     StringTable.StringDecoder.Decode(339196), 
                     this.RechargeCountCode, 0M);
-                string msg = "";
+                string lineFormat = "";
                 StringBuilder builder = new StringBuilder();
                 int itemNo = 1;
                 foreach (TempCountInfo info in this.countItems)
@@ -143,8 +143,8 @@ namespace JalviZo.FormUI.FormsMember
                     modelCardByCountList.Add(info.CountInfo);
                     // Items are numbered from 1 in the log text. For example, three items give the
                     // prefixes 1, 2 and 3.
-                    msg = itemNo.ToString() + StringTable.StringDecoder.Decode(339310);
-                    builder.AppendFormat(msg, new object[] { info.CountInfo.Msg, (info.CountInfo.GoodsID == 0) ? StringTable.StringDecoder.Decode(339388) : StringTable.StringDecoder.Decode(339380), info.CountInfo.Money.ToString(StringTable.StringDecoder.Decode(339396)), info.CountInfo.TotalCount.ToString() });
+                    lineFormat = itemNo.ToString() + StringTable.StringDecoder.Decode(339310);
+                    builder.AppendFormat(lineFormat, new object[] { info.CountInfo.Msg, (info.CountInfo.GoodsID == 0) ? StringTable.StringDecoder.Decode(339388) : StringTable.StringDecoder.Decode(339380), info.CountInfo.Money.ToString(StringTable.StringDecoder.Decode(339396)), info.CountInfo.TotalCount.ToString() });
                     itemNo++;
                 }
                 // All lists and the amount paid from the card are saved in one call. A false result shows the
