@@ -27,8 +27,8 @@ namespace JalviZo.FormUI.FormsMember
             }
             else if (this.selectedCard.State != CardState.Normal)
             {
-                string str = (this.selectedCard.State == CardState.Locked) ? StringTable.StringDecoder.Decode(339024) : StringTable.StringDecoder.Decode(339016);
-                INTConfig.AutoClosingMessageBox.Show(StringTable.StringDecoder.Decode(339032) + str + StringTable.StringDecoder.Decode(339052));
+                string stateText = (this.selectedCard.State == CardState.Locked) ? StringTable.StringDecoder.Decode(339024) : StringTable.StringDecoder.Decode(339016);
+                INTConfig.AutoClosingMessageBox.Show(StringTable.StringDecoder.Decode(339032) + stateText + StringTable.StringDecoder.Decode(339052));
             }
             else if (this.countItems.Count > 0)
             {
@@ -43,11 +43,11 @@ namespace JalviZo.FormUI.FormsMember
                     // 50 give 150, which is passed to the payment dialog.
                     this.RechargeCountMoney += this.countItems[i].RecInfo.Money;
                 }
-                CountPayType type = new CountPayType(this.selectedCard, this.RechargeCountMoney, this.RechargeCountCode);
+                CountPayType payDialog = new CountPayType(this.selectedCard, this.RechargeCountMoney, this.RechargeCountCode);
                 // ConfirmCountPay runs only if the payment dialog raises its confirm event.
                 // Closing the dialog any other way saves nothing.
-                type.CountPayConfirm += new CountPayHandler(this.ConfirmCountPay);
-                type.ShowDialog(this);
+                payDialog.CountPayConfirm += new CountPayHandler(this.ConfirmCountPay);
+                payDialog.ShowDialog(this);
             }
             else
             {
@@ -60,7 +60,7 @@ namespace JalviZo.FormUI.FormsMember
 
         private void ConfirmCountPay(RechargeType type, decimal cashMoney, decimal bankMoney, decimal wchatMoney, decimal alipayMoney, decimal cardMoney, decimal otherMoney, decimal newpayMoney)
         {
-            bool flag = false;
+            bool saved = false;
             try
             {
                 List<ModelRechargeLog> modelLogList = new List<ModelRechargeLog>();
@@ -81,43 +81,43 @@ namespace JalviZo.FormUI.FormsMember
                     INTConfig.CurrentMaster.Name, 
                     StringTable.StringDecoder.Decode(339196), 
                     this.RechargeCountCode, 0M);
-                string msg = "";
+                string lineFormat = "";
                 StringBuilder builder = new StringBuilder();
-                int num = 1;
+                int itemNo = 1;
                 foreach (TempCountInfo info in this.countItems)
                 {
-                    decimal d = 0M;
-                    decimal num4 = 0M;
-                    decimal num5 = 0M;
-                    decimal num6 = 0M;
-                    decimal num7 = 0M;
-                    decimal num8 = 0M;
-                    decimal num9 = 0M;
+                    decimal cardPaid = 0M;
+                    decimal cashPaid = 0M;
+                    decimal bankPaid = 0M;
+                    decimal wchatPaid = 0M;
+                    decimal alipayPaid = 0M;
+                    decimal otherPaid = 0M;
+                    decimal newpayPaid = 0M;
                     // The whole item amount goes into the one column that matches the chosen
                     // payment type. Every other column stays at zero. A type not listed here
                     // leaves every column at zero.
                     switch (type)
                     {
                         case RechargeType.CountCash:
-                            num4 = info.RecInfo.Money;
+                            cashPaid = info.RecInfo.Money;
                             break;
                         case RechargeType.CountBank:
-                            num5 = info.RecInfo.Money;
+                            bankPaid = info.RecInfo.Money;
                             break;
                         case RechargeType.CountWchat:
-                            num6 = info.RecInfo.Money;
+                            wchatPaid = info.RecInfo.Money;
                             break;
                         case RechargeType.CountAlipay:
-                            num7 = info.RecInfo.Money;
+                            alipayPaid = info.RecInfo.Money;
                             break;
                         case RechargeType.CountCard:
-                            d = info.RecInfo.Money;
+                            cardPaid = info.RecInfo.Money;
                             break;
                         case RechargeType.CountNewPay:
-                            num9 = info.RecInfo.Money;
+                            newpayPaid = info.RecInfo.Money;
                             break;
                         case RechargeType.CountOther:
-                            num8 = info.RecInfo.Money;
+                            otherPaid = info.RecInfo.Money;
                             break;
                     }
                     // Each item is stamped with the card, member and checkout code before saving,
@@ -129,7 +129,7 @@ namespace JalviZo.FormUI.FormsMember
                     info.RecInfo.MemName = countLog.MemName;
                     info.RecInfo.ReCode = this.RechargeCountCode;
                     info.RecInfo.Type = type;
-                    info.RecInfo.MoneyInfo = d + StringTable.StringDecoder.Decode(339212) + num4 + StringTable.StringDecoder.Decode(339218) + num5 + StringTable.StringDecoder.Decode(339224) + num6 + StringTable.StringDecoder.Decode(339230) + num7 + StringTable.StringDecoder.Decode(339236) + num8 + StringTable.StringDecoder.Decode(339242) + num9;
+                    info.RecInfo.MoneyInfo = cardPaid + StringTable.StringDecoder.Decode(339212) + cashPaid + StringTable.StringDecoder.Decode(339218) + bankPaid + StringTable.StringDecoder.Decode(339224) + wchatPaid + StringTable.StringDecoder.Decode(339230) + alipayPaid + StringTable.StringDecoder.Decode(339236) + otherPaid + StringTable.StringDecoder.Decode(339242) + newpayPaid;
                     // A commission row is written only for items that carry staff information.
                     // Items without it are saved with no commission.
                     if (info.StaffMoneyInfo != null)
@@ -143,31 +143,30 @@ namespace JalviZo.FormUI.FormsMember
                     modelCardByCountList.Add(info.CountInfo);
                     // Items are numbered from 1 in the log text. For example, three items give the
                     // prefixes 1, 2 and 3.
-                    msg = num.ToString() + StringTable.StringDecoder.Decode(339310);
-                    builder.AppendFormat(msg, new object[] { info.CountInfo.Msg, (info.CountInfo.GoodsID == 0) ? StringTable.StringDecoder.Decode(339388) : StringTable.StringDecoder.Decode(339380), info.CountInfo.Money.ToString(StringTable.StringDecoder.Decode(339396)), info.CountInfo.TotalCount.ToString() });
-                    num++;
+                    lineFormat = itemNo.ToString() + StringTable.StringDecoder.Decode(339310);
+                    builder.AppendFormat(lineFormat, new object[] { info.CountInfo.Msg, (info.CountInfo.GoodsID == 0) ? StringTable.StringDecoder.Decode(339388) : StringTable.StringDecoder.Decode(339380), info.CountInfo.Money.ToString(StringTable.StringDecoder.Decode(339396)), info.CountInfo.TotalCount.ToString() });
+                    itemNo++;
                 }
                 // All lists and the amount paid from the card are saved in one call. A false result shows the
                 // failure message, and the grid is still reset.
-                flag = recharge.RechargeCount(modelLogList, modelCardByCountList, staffMoneyList, cardMoney, int.Parse(memIdLabel.Text), now);
-                if (flag)
+                saved = recharge.RechargeCount(modelLogList, modelCardByCountList, staffMoneyList, cardMoney, int.Parse(memIdLabel.Text), now);
+                if (saved)
                 {
                     // The card is reloaded after saving so the text message and the printout see
                     // the new balances, not the copy held before the top-up.
                     this.selectedCard = new MemCard().GetModel(this.selectedCard.ID);
                     if (INTConfig.EnableSMS && this.sendSmsCheckBox.Checked)
                     {
-                        int num11 = 0;
-                        string str = "";
+                        int totalCount = 0;
+                        string itemsText = "";
                         foreach (TempCountInfo info in this.countItems)
                         {
                             // The message sums the counts of all items. For example, items of 3
                             // and 5 report 8.
-                            num11 += info.CountInfo.TotalCount;
-                            object obj2 = str;
-                            str = obj2 + ((str != "") ? StringTable.StringDecoder.Decode(339410) : "") + info.CountInfo.Msg + info.CountInfo.TotalCount + StringTable.StringDecoder.Decode(339416);
+                            totalCount += info.CountInfo.TotalCount;
+                            itemsText += ((itemsText != "") ? StringTable.StringDecoder.Decode(339410) : "") + info.CountInfo.Msg + info.CountInfo.TotalCount + StringTable.StringDecoder.Decode(339416);
                         }
-                        SMSFunction.SendSmsToMem(3, this.selectedCard, num11, this.RechargeCountMoney, 0M, 0, str);
+                        SMSFunction.SendSmsToMem(3, this.selectedCard, totalCount, this.RechargeCountMoney, 0M, 0, itemsText);
                     }
                     // The history is refreshed before the grid is cleared, so the new top-up
                     // appears while the form is reset for the next one.
@@ -193,7 +192,7 @@ namespace JalviZo.FormUI.FormsMember
                 MessageBox.Show(exception.Message, StringTable.StringDecoder.Decode(339528), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             // Printing is started only for a top-up that was stored, even when a later step threw.
-            if (flag && PrintCardConfig.Enable)
+            if (saved && PrintCardConfig.Enable)
             {
                 this.PrintSelectedCard();
             }
