@@ -18,12 +18,12 @@ namespace JalviZo.FormUI.FormsMember
 {
     public partial class MemRegister : FormKeyShortcutSkin
     {
-        private void btnSave_Click(object e, EventArgs m)
+        private void btnSave_Click(object sender, EventArgs e)
         {
             MemberCardData cardData = new MemberCardData();
             this.RegisterlistCount = this.listCountInfo = new List<TempCountInfo>();
-            decimal num = 0M;
-            decimal num2 = 0M;
+            decimal totalRechargeMoney = 0M;
+            decimal totalGiveMoney = 0M;
             if (this.Meminfo == null && PrintCardConfig.Enable)
             {
                 if (DEncrypt.Decrypt(PrintCardConfig.SpPassword).Equals(""))
@@ -95,24 +95,22 @@ namespace JalviZo.FormUI.FormsMember
                     INTConfig.AutoClosingMessageBox.Show("请先设置照片存储目录！");
                 }
             }
-            int num3 = (this.txtMemCardLabelPastDay.Text == "") ? 0 : int.Parse(this.txtMemCardLabelPastDay.Text);
-            byte b = this.cbMemCardLabelIsPointAuto.Checked ? (byte)1 : (byte)0;
-            byte b2 = this.cbMemCardLabelIsPast.Checked ? (byte)1 : (byte)0;
-            byte b3 = this.dateTimePickerBirthDate.Checked ? (byte)0 : (byte)1;
-            string str2 = DESEncrypt.MemberPassword(this.txtMemCardLabelPassword.Text);
-            string text = this.txtMemCardLabelCard.Text;
-            decimal num4;
+            int pastDay = (this.txtMemCardLabelPastDay.Text == "") ? 0 : int.Parse(this.txtMemCardLabelPastDay.Text);
+            byte isPointAuto = this.cbMemCardLabelIsPointAuto.Checked ? (byte)1 : (byte)0;
+            byte isPast = this.cbMemCardLabelIsPast.Checked ? (byte)1 : (byte)0;
+            byte enableBirthday = this.dateTimePickerBirthDate.Checked ? (byte)0 : (byte)1;
+            decimal cardTotalMoney;
             if (this.Meminfo == null)
             {
-                num4 = new decimal(0, 0, 0, false, 2);
+                cardTotalMoney = 0.00m;
             }
             else
             {
-                num4 = this.Meminfo.TotalMoney;
+                cardTotalMoney = this.Meminfo.TotalMoney;
             }
             cardData.cardInfo = new ModelMemCard();
-            cardData.cardInfo.CardID = text;
-            cardData.cardInfo.Password = str2;
+            cardData.cardInfo.CardID = this.txtMemCardLabelCard.Text;
+            cardData.cardInfo.Password = DESEncrypt.MemberPassword(this.txtMemCardLabelPassword.Text);
             cardData.cardInfo.Name = this.txtMemCardLabelName.Text;
             cardData.cardInfo.Sex = int.Parse(((DictionaryEntry)this.cbMemCardLabelSex.SelectedItem).Value.ToString());
             cardData.cardInfo.Mobile = this.txtMemCardLabelMobile.Text.Trim();
@@ -121,15 +119,15 @@ namespace JalviZo.FormUI.FormsMember
             cardData.cardInfo.Birthday_Month = 0;
             cardData.cardInfo.Birthday_Day = 0;
             cardData.cardInfo.BirthdayType = 0;
-            cardData.cardInfo.IsPast = (int)b2;
-            cardData.cardInfo.PastTime = (b2 == 1) ? DateTime.Parse(this.dateTimePickerMemCardLabelPastTime.Value.ToShortDateString()) : DateTime.Parse("3000-01-01");
+            cardData.cardInfo.IsPast = isPast;
+            cardData.cardInfo.PastTime = (isPast == 1) ? DateTime.Parse(this.dateTimePickerMemCardLabelPastTime.Value.ToShortDateString()) : DateTime.Parse("3000-01-01");
             cardData.cardInfo.Point = Convert.ToInt32(this.txtMemCardLabelPoint.Text);
             cardData.cardInfo.Money = (Convert.ToDecimal(this.txtMemCardLabelCardMoney.Text.Replace("￥", "")) + Convert.ToDecimal(this.txtMemCardLabelGiveMoney.Text.Replace("￥", "")));
-            cardData.cardInfo.TotalMoney = Convert.ToDecimal(num4);
+            cardData.cardInfo.TotalMoney = cardTotalMoney;
             cardData.cardInfo.TotalCount = 0;
             cardData.cardInfo.OverCount = 0;
             cardData.cardInfo.State = (CardState)int.Parse(((DictionaryEntry)this.cbMemCardLabelState.SelectedItem).Value.ToString());
-            cardData.cardInfo.IsPointAuto = (int)b;
+            cardData.cardInfo.IsPointAuto = isPointAuto;
             cardData.cardInfo.RefererID = ((this.txtMemCardLabelRCardID.Text != "") ? int.Parse(this.txtMemCardLabelRCardID.Text) : 0);
             cardData.cardInfo.RefererCard = ((this.txtMemCardLabelRCardID.Text != "") ? this.lblMemCardLabelRCard.Text : "");
             cardData.cardInfo.RefererName = ((this.txtMemCardLabelRCardID.Text != "") ? this.lblMemCardLabelRName.Text : "");
@@ -139,9 +137,9 @@ namespace JalviZo.FormUI.FormsMember
             cardData.cardInfo.Email = "";
             cardData.cardInfo.CardmianID = this.txtMemCardLabelCardmian.Text;
             cardData.cardInfo.Birthday = this.dateTimePickerBirthDate.Value;
-            cardData.cardInfo.EnableBirthday = (int)b3;
+            cardData.cardInfo.EnableBirthday = enableBirthday;
             cardData.cardInfo.MasterID = INTConfig.CurrentMaster.ID;
-            cardData.cardInfo.PastDay = num3;
+            cardData.cardInfo.PastDay = pastDay;
             cardData.cardInfo.FingerCode = this.fingerType;
             cardData.cardInfo.CarNumber = this.txtMemCardLabelCarNumber.Text;
             cardData.cardInfo.CarBrand = this.txtMemCardLabelCarBrand.Text;
@@ -214,8 +212,8 @@ namespace JalviZo.FormUI.FormsMember
 						"元,赠送金额:",
 						this.cardlevelInfo.LevelGiveMoney.ToString("0.00")
 					}));
-                    num += modelRechargeLog.Money;
-                    num2 += modelRechargeLog.GiveMoney;
+                    totalRechargeMoney += modelRechargeLog.Money;
+                    totalGiveMoney += modelRechargeLog.GiveMoney;
                     if (modelRechargeLog.Money > 0.00m || modelRechargeLog.GiveMoney > 0.00m)
                     {
                         list2.Add(modelRechargeLog);
@@ -266,7 +264,7 @@ namespace JalviZo.FormUI.FormsMember
 						",消费金额:",
 						this.txtMemCardLabelRMoney.Text
 					}));
-                    num += modelRechargeLog2.Money;
+                    totalRechargeMoney += modelRechargeLog2.Money;
                     list2.Add(modelRechargeLog2);
                 }
                 if (decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", "")) > 0.00m && this.cardlevelInfo.LevelType == 0)
@@ -301,7 +299,7 @@ namespace JalviZo.FormUI.FormsMember
                     }
                     string initMoneyInfo = initMoney1 + "元,现金支付:" + initMoney2 + "元,银联支付:" + initMoney3 + "元,微信支付:" + initMoney4 + "元,支付宝支付:" + initMoney5 + "元," + initMoney6 + "元," + initMoney7;
                     JalviZo.Model.ModelRechargeLog modelRechargeLog3 = new JalviZo.Model.ModelRechargeLog(RechargeType.CardInitMoney, decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", "")), new decimal(0), initMoneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "办理会员卡,充原金额,所持用户:" + cardData.cardInfo.Name + ",充原金额:" + this.txtMemCardLabelCardMoney.Text);
-                    num += modelRechargeLog3.Money;
+                    totalRechargeMoney += modelRechargeLog3.Money;
                     list2.Add(modelRechargeLog3);
                 }
                 decimal feeMoney1 = new decimal(0, 0, 0, false, 2);
@@ -341,8 +339,8 @@ namespace JalviZo.FormUI.FormsMember
                 }
                 string feeMoneyInfo = feeMoney1 + "元,现金支付:" + feeMoney2 + "元,银联支付:" + feeMoney3 + "元,微信支付:" + feeMoney4 + "元,支付宝支付:" + feeMoney5 + "元," + feeMoney6 + "元," + feeMoney7;
                 ModelRechargeLog feeRechargeLog = new ModelRechargeLog(feeType, feePayMoney, decimal.Parse(this.txtMemCardLabelFeeGiveMoney.Text.Replace("￥", "")), feeMoneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "办理会员卡,所持用户:" + cardData.cardInfo.Name + ",缴纳会费:" + this.txtMemCardLabelFeeMoney.Text);
-                num += feeRechargeLog.Money;
-                num2 += feeRechargeLog.GiveMoney;
+                totalRechargeMoney += feeRechargeLog.Money;
+                totalGiveMoney += feeRechargeLog.GiveMoney;
                 if (feeRechargeLog.Money > 0.00m || feeRechargeLog.GiveMoney > 0.00m)
                 {
                     this.RegisterRecharge = feeRechargeLog;
@@ -398,7 +396,7 @@ namespace JalviZo.FormUI.FormsMember
 						model.Name
 					});
                     ModelRechargeLog modelRechargeLog4 = new ModelRechargeLog(countType, this.cardlevelInfo.LevelCountMoney, new decimal(0), moneyInfo3, operateInfo, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "办理会员卡,所持用户:" + cardData.cardInfo.Name + ",会员卡类型:" + this.cardlevelInfo.LevelName + ",计次" + model.Name + ",数量:" + this.cardlevelInfo.LevelCount + ",金额:" + this.cardlevelInfo.LevelCountMoney.ToString("0.00"));
-                    num += modelRechargeLog4.Money;
+                    totalRechargeMoney += modelRechargeLog4.Money;
                     ModelCardByCount modelCardByCount = new ModelCardByCount(this.cardlevelInfo.LevelGoodsID, 0, 0, model.Name, new decimal(0), DateTime.Now, DateTime.Now, this.cardlevelInfo.LevelCount, this.cardlevelInfo.LevelCount);
                     TempCountInfo registerCountInfo = new TempCountInfo(modelCardByCount, modelRechargeLog4, null);
                     this.listCountInfo.Add(registerCountInfo);
@@ -412,7 +410,7 @@ namespace JalviZo.FormUI.FormsMember
                         d7 += tempCountInfo.RecInfo.Money;
                     }
                 }
-                num += d7;
+                totalRechargeMoney += d7;
                 List<ModelPointLog> list5 = new List<ModelPointLog>();
                 if (cardData.cardInfo.RefererCard != "" && INTConfig.Point_RefererRegNumber > 0)
                 {
@@ -445,7 +443,7 @@ namespace JalviZo.FormUI.FormsMember
                     INTConfig.AutoClosingMessageBox.Show("此会员ID:" + this.txtMemCardLabelCardmian.Text + "已存在,系统设置不允许重复添加！");
                     return;
                 }
-                if (this.cbPayType.SelectedIndex == 0 && num > 0m)
+                if (this.cbPayType.SelectedIndex == 0 && totalRechargeMoney > 0m)
                 {
                     INTConfig.AutoClosingMessageBox.Show("未选择付款方式！");
                     return;
@@ -456,7 +454,7 @@ namespace JalviZo.FormUI.FormsMember
                 {
                     NewPaySubmit newPaySubmit = new NewPaySubmit();
                     newPaySubmit.OrderCode = "CK" + DateTime.Now.ToString("yyyyMMddHHmmssfff");
-                    newPaySubmit.NewPayMoney = num;
+                    newPaySubmit.NewPayMoney = totalRechargeMoney;
                     newPaySubmit.eventNewPay += new NewPayHandler(this.memRegister_eventNewPay);
                     newPaySubmit.ShowDialog();
                 }
@@ -554,7 +552,7 @@ namespace JalviZo.FormUI.FormsMember
                     SMSFunction.SendSmsToMem(6, cardData.cardInfo, 0, new decimal(0), new decimal(0), 0, "");
                     if (cardData.cardInfo.Money > 0)
                     {
-                        SMSFunction.SendSmsToMem(2, cardData.cardInfo, 0, cardData.cardInfo.Money, num2, 0, "");
+                        SMSFunction.SendSmsToMem(2, cardData.cardInfo, 0, cardData.cardInfo.Money, totalGiveMoney, 0, "");
                     }
                     if (this.listCountInfo != null && this.listCountInfo.Count > 0)
                     {
