@@ -166,41 +166,41 @@ namespace JalviZo.FormUI.FormsMember
                 }
                 if (this.cardlevelInfo.LevelType == 1)
                 {
-                    decimal money = 0.00m;
-                    decimal money2 = 0.00m;
-                    decimal money3 = 0.00m;
-                    decimal money4 = 0.00m;
-                    decimal money5 = 0.00m;
-                    decimal money6 = 0.00m;
-                    decimal num5 = 0.00m;
+                    decimal cardMoney = 0.00m;
+                    decimal cashMoney = 0.00m;
+                    decimal bankMoney = 0.00m;
+                    decimal wchatMoney = 0.00m;
+                    decimal alipayMoney = 0.00m;
+                    decimal otherMoney = 0.00m;
+                    decimal newPayMoney = 0.00m;
                     RechargeType type = RechargeType.RechargeCash;
-                    int num6 = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
-                    if (num6 == 1)
+                    int payType = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
+                    if (payType == 1)
                     {
                         type = RechargeType.RechargeCash;
-                        money2 = this.cardlevelInfo.LevelMoney;
+                        cashMoney = this.cardlevelInfo.LevelMoney;
                     }
-                    if (num6 == 6)
+                    if (payType == 6)
                     {
                         type = RechargeType.RechargeBank;
-                        money3 = this.cardlevelInfo.LevelMoney;
+                        bankMoney = this.cardlevelInfo.LevelMoney;
                     }
-                    if (num6 == 8)
+                    if (payType == 8)
                     {
                         type = RechargeType.RechangeWchat;
-                        money4 = this.cardlevelInfo.LevelMoney;
+                        wchatMoney = this.cardlevelInfo.LevelMoney;
                     }
-                    if (num6 == 10)
+                    if (payType == 10)
                     {
                         type = RechargeType.RechargeAlipay;
-                        money5 = this.cardlevelInfo.LevelMoney;
+                        alipayMoney = this.cardlevelInfo.LevelMoney;
                     }
-                    if (15 == num6)
+                    if (15 == payType)
                     {
                         type = RechargeType.RechargeNewPay;
-                        num5 = this.cardlevelInfo.LevelMoney;
+                        newPayMoney = this.cardlevelInfo.LevelMoney;
                     }
-                    string moneyInfo = money + "元,现金支付:" + money2 + "元,银联支付:" + money3 + "元,微信支付:" + money4 + "元,支付宝支付:" + money5 + "元," + money6 + "元," + num5;
+                    string moneyInfo = cardMoney + "元,现金支付:" + cashMoney + "元,银联支付:" + bankMoney + "元,微信支付:" + wchatMoney + "元,支付宝支付:" + alipayMoney + "元," + otherMoney + "元," + newPayMoney;
                     ModelRechargeLog modelRechargeLog = new ModelRechargeLog(type, this.cardlevelInfo.LevelMoney, this.cardlevelInfo.LevelGiveMoney, moneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, string.Concat(new object[]
 					{
 						"初次开卡,会员卡类型:",
@@ -221,41 +221,41 @@ namespace JalviZo.FormUI.FormsMember
                 }
                 if (decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", "")) > 0.00m && this.cardlevelInfo.LevelType == 0)
                 {
-                    decimal d = new decimal(0, 0, 0, false, 2);
-                    decimal num7 = new decimal(0, 0, 0, false, 2);
-                    decimal d2 = new decimal(0, 0, 0, false, 2);
-                    decimal d3 = new decimal(0, 0, 0, false, 2);
-                    decimal d4 = new decimal(0, 0, 0, false, 2);
-                    decimal d5 = new decimal(0, 0, 0, false, 2);
-                    decimal d6 = new decimal(0, 0, 0, false, 2);
-                    int num8 = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
-                    if (num8 == 1)
+                    decimal cardMoney = 0.00m;
+                    decimal cashMoney = 0.00m;
+                    decimal bankMoney = 0.00m;
+                    decimal wchatMoney = 0.00m;
+                    decimal alipayMoney = 0.00m;
+                    decimal otherMoney = 0.00m;
+                    decimal newPayMoney = 0.00m;
+                    int payType = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
+                    if (payType == 1)
                     {
-                        num7 = decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", ""));
+                        cashMoney = decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", ""));
                         this.PayMoneyInfo = "现金支付元.";
                     }
-                    if (num8 == 6)
+                    if (payType == 6)
                     {
-                        d2 = decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", ""));
+                        bankMoney = decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", ""));
                         this.PayMoneyInfo = "银联支付元.";
                     }
-                    if (num8 == 8)
+                    if (payType == 8)
                     {
-                        d3 = decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", ""));
+                        wchatMoney = decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", ""));
                         this.PayMoneyInfo = "微信支付元.";
                     }
-                    if (num8 == 10)
+                    if (payType == 10)
                     {
-                        d4 = decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", ""));
+                        alipayMoney = decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", ""));
                         this.PayMoneyInfo = "支付宝支付元.";
                     }
-                    if (num8 == 15)
+                    if (payType == 15)
                     {
-                        d6 = decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", ""));
+                        newPayMoney = decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", ""));
                         this.PayMoneyInfo = "新生支付元.";
                     }
-                    string moneyInfo2 = d + "元,现金支付:" + num7 + "元,银联支付:" + d2 + "元,微信支付:" + d3 + "元,支付宝支付:" + d4 + "元," + d5 + "元," + d6;
-                    JalviZo.Model.ModelRechargeLog modelRechargeLog2 = new JalviZo.Model.ModelRechargeLog((RechargeType)0, decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", "")), new decimal(0), moneyInfo2, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, string.Concat(new string[]
+                    string moneyInfo = cardMoney + "元,现金支付:" + cashMoney + "元,银联支付:" + bankMoney + "元,微信支付:" + wchatMoney + "元,支付宝支付:" + alipayMoney + "元," + otherMoney + "元," + newPayMoney;
+                    JalviZo.Model.ModelRechargeLog modelRechargeLog2 = new JalviZo.Model.ModelRechargeLog((RechargeType)0, decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", "")), 0M, moneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, string.Concat(new string[]
 					{
 						"办理会员卡,余额购卡,所持用户:",
 						cardData.cardInfo.Name,
@@ -348,41 +348,41 @@ namespace JalviZo.FormUI.FormsMember
                 }
                 if (this.cardlevelInfo.LevelType == 2)
                 {
-                    decimal money7 = new decimal(0, 0, 0, false, 2);
-                    decimal money8 = new decimal(0, 0, 0, false, 2);
-                    decimal money9 = new decimal(0, 0, 0, false, 2);
-                    decimal money10 = new decimal(0, 0, 0, false, 2);
-                    decimal money11 = new decimal(0, 0, 0, false, 2);
-                    decimal num9 = new decimal(0, 0, 0, false, 2);
-                    decimal num10 = new decimal(0, 0, 0, false, 2);
+                    decimal cardMoney = 0.00m;
+                    decimal cashMoney = 0.00m;
+                    decimal bankMoney = 0.00m;
+                    decimal wchatMoney = 0.00m;
+                    decimal alipayMoney = 0.00m;
+                    decimal otherMoney = 0.00m;
+                    decimal newPayMoney = 0.00m;
                     RechargeType countType = RechargeType.CountCash;
-                    int num11 = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
-                    if (num11 == 1)
+                    int payType = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
+                    if (payType == 1)
                     {
                         countType = RechargeType.CountCash;
-                        money8 = this.cardlevelInfo.LevelCountMoney;
+                        cashMoney = this.cardlevelInfo.LevelCountMoney;
                     }
-                    if (num11 == 6)
+                    if (payType == 6)
                     {
                         countType = RechargeType.CountBank;
-                        money9 = this.cardlevelInfo.LevelCountMoney;
+                        bankMoney = this.cardlevelInfo.LevelCountMoney;
                     }
-                    if (num11 == 8)
+                    if (payType == 8)
                     {
                         countType = RechargeType.CountWchat;
-                        money10 = this.cardlevelInfo.LevelCountMoney;
+                        wchatMoney = this.cardlevelInfo.LevelCountMoney;
                     }
-                    if (num11 == 10)
+                    if (payType == 10)
                     {
                         countType = RechargeType.CountAlipay;
-                        money11 = this.cardlevelInfo.LevelCountMoney;
+                        alipayMoney = this.cardlevelInfo.LevelCountMoney;
                     }
-                    if (15 == num11)
+                    if (15 == payType)
                     {
                         countType = RechargeType.CountNewPay;
-                        num10 = this.cardlevelInfo.LevelCountMoney;
+                        newPayMoney = this.cardlevelInfo.LevelCountMoney;
                     }
-                    string moneyInfo3 = money7 + "元,现金支付:" + money8 + "元,银联支付:" + money9 + "元,微信支付:" + money10 + "元,支付宝支付:" + money11 + "元," + num9 + "元," + num10;
+                    string moneyInfo = cardMoney + "元,现金支付:" + cashMoney + "元,银联支付:" + bankMoney + "元,微信支付:" + wchatMoney + "元,支付宝支付:" + alipayMoney + "元," + otherMoney + "元," + newPayMoney;
                     JalviZo.BLL.Goods bllgood = new JalviZo.BLL.Goods();
                     ModelGoods model = bllgood.GetModel(this.cardlevelInfo.LevelGoodsID);
                     string operateInfo = string.Concat(new object[]
@@ -395,7 +395,7 @@ namespace JalviZo.FormUI.FormsMember
 						"次->",
 						model.Name
 					});
-                    ModelRechargeLog modelRechargeLog4 = new ModelRechargeLog(countType, this.cardlevelInfo.LevelCountMoney, new decimal(0), moneyInfo3, operateInfo, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "办理会员卡,所持用户:" + cardData.cardInfo.Name + ",会员卡类型:" + this.cardlevelInfo.LevelName + ",计次" + model.Name + ",数量:" + this.cardlevelInfo.LevelCount + ",金额:" + this.cardlevelInfo.LevelCountMoney.ToString("0.00"));
+                    ModelRechargeLog modelRechargeLog4 = new ModelRechargeLog(countType, this.cardlevelInfo.LevelCountMoney, 0M, moneyInfo, operateInfo, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "办理会员卡,所持用户:" + cardData.cardInfo.Name + ",会员卡类型:" + this.cardlevelInfo.LevelName + ",计次" + model.Name + ",数量:" + this.cardlevelInfo.LevelCount + ",金额:" + this.cardlevelInfo.LevelCountMoney.ToString("0.00"));
                     totalRechargeMoney += modelRechargeLog4.Money;
                     ModelCardByCount modelCardByCount = new ModelCardByCount(this.cardlevelInfo.LevelGoodsID, 0, 0, model.Name, new decimal(0), DateTime.Now, DateTime.Now, this.cardlevelInfo.LevelCount, this.cardlevelInfo.LevelCount);
                     TempCountInfo registerCountInfo = new TempCountInfo(modelCardByCount, modelRechargeLog4, null);
@@ -489,42 +489,42 @@ namespace JalviZo.FormUI.FormsMember
                     tempCountInfo2.RecInfo.MemName = cardData.cardInfo.Name;
                     tempCountInfo2.RecInfo.ReCode = recCode;
                     tempCountInfo2.RecInfo.Type = RechargeType.CountCash;
-                    decimal money12 = new decimal(0, 0, 0, false, 2);
-                    decimal money13 = new decimal(0, 0, 0, false, 2);
-                    decimal money14 = new decimal(0, 0, 0, false, 2);
-                    decimal money15 = new decimal(0, 0, 0, false, 2);
-                    decimal money16 = new decimal(0, 0, 0, false, 2);
-                    decimal money17 = new decimal(0, 0, 0, false, 2);
-                    decimal num14 = new decimal(0, 0, 0, false, 2);
+                    decimal cardMoney = 0.00m;
+                    decimal cashMoney = 0.00m;
+                    decimal bankMoney = 0.00m;
+                    decimal wchatMoney = 0.00m;
+                    decimal alipayMoney = 0.00m;
+                    decimal otherMoney = 0.00m;
+                    decimal newPayMoney = 0.00m;
                     RechargeType rechargeType = RechargeType.CountCash;
-                    int num15 = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
-                    if (num15 == 1)
+                    int payType = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
+                    if (payType == 1)
                     {
                         rechargeType = RechargeType.CountCash;
-                        money13 = tempCountInfo2.RecInfo.Money;
+                        cashMoney = tempCountInfo2.RecInfo.Money;
                     }
-                    if (num15 == 6)
+                    if (payType == 6)
                     {
                         rechargeType = RechargeType.CountBank;
-                        money14 = tempCountInfo2.RecInfo.Money;
+                        bankMoney = tempCountInfo2.RecInfo.Money;
                     }
-                    if (num15 == 8)
+                    if (payType == 8)
                     {
                         rechargeType = RechargeType.CountWchat;
-                        money15 = tempCountInfo2.RecInfo.Money;
+                        wchatMoney = tempCountInfo2.RecInfo.Money;
                     }
-                    if (num15 == 10)
+                    if (payType == 10)
                     {
                         rechargeType = RechargeType.CountAlipay;
-                        money16 = tempCountInfo2.RecInfo.Money;
+                        alipayMoney = tempCountInfo2.RecInfo.Money;
                     }
-                    if (15 == num15)
+                    if (15 == payType)
                     {
                         rechargeType = RechargeType.CountNewPay;
-                        num14 = tempCountInfo2.RecInfo.Money;
+                        newPayMoney = tempCountInfo2.RecInfo.Money;
                     }
-                    string moneyInfo4 = money12 + "元,现金支付:" + money13 + "元,银联支付:" + money14 + "元,微信支付:" + money15 + "元,支付宝支付:" + money16 + "元," + money17 + "元," + num14;
-                    tempCountInfo2.RecInfo.MoneyInfo = moneyInfo4;
+                    string moneyInfo = cardMoney + "元,现金支付:" + cashMoney + "元,银联支付:" + bankMoney + "元,微信支付:" + wchatMoney + "元,支付宝支付:" + alipayMoney + "元," + otherMoney + "元," + newPayMoney;
+                    tempCountInfo2.RecInfo.MoneyInfo = moneyInfo;
                     tempCountInfo2.RecInfo.Type = rechargeType;
                     if (tempCountInfo2.StaffMoneyInfo != null)
                     {
@@ -648,43 +648,43 @@ namespace JalviZo.FormUI.FormsMember
                     return;
                 }
                 INTConfig.AutoClosingMessageBox.Show("修改会员信息成功！");
-                decimal num24 = 0.00m;
-                decimal num18 = 0.00m;
-                decimal num19 = 0.00m;
-                decimal num20 = 0.00m;
-                decimal num21 = 0.00m;
-                decimal num25 = 0.00m;
-                decimal num26 = 0.00m;
-                decimal num22 = decimal.Parse(this.txtMemCardLabelPayMoney.Text.Replace("￥", ""));
+                decimal cardMoney = 0.00m;
+                decimal cashMoney = 0.00m;
+                decimal bankMoney = 0.00m;
+                decimal wchatMoney = 0.00m;
+                decimal alipayMoney = 0.00m;
+                decimal otherMoney = 0.00m;
+                decimal newPayMoney = 0.00m;
+                decimal payMoney = decimal.Parse(this.txtMemCardLabelPayMoney.Text.Replace("￥", ""));
                 RechargeType type2 = RechargeType.RechargeCash;
-                int num23 = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
-                if (num23 == 1)
+                int payType = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
+                if (payType == 1)
                 {
                     type2 = RechargeType.RechargeCash;
-                    num18 = num22;
+                    cashMoney = payMoney;
                 }
-                if (num23 == 6)
+                if (payType == 6)
                 {
                     type2 = RechargeType.RechargeBank;
-                    num19 = num22;
+                    bankMoney = payMoney;
                 }
-                if (num23 == 8)
+                if (payType == 8)
                 {
                     type2 = RechargeType.RechangeWchat;
-                    num20 = num22;
+                    wchatMoney = payMoney;
                 }
-                if (num23 == 10)
+                if (payType == 10)
                 {
                     type2 = RechargeType.RechargeAlipay;
-                    num21 = num22;
+                    alipayMoney = payMoney;
                 }
-                if (15 == num23)
+                if (15 == payType)
                 {
                     type2 = RechargeType.RechargeNewPay;
-                    num26 = num22;
+                    newPayMoney = payMoney;
                 }
-                string moneyInfo5 = num24 + "元,现金支付:" + num18 + "元,银联支付:" + num19 + "元,微信支付:" + num20 + "元,支付宝支付:" + num21 + "元," + num25 + "元," + num26;
-                JalviZo.Model.ModelRechargeLog modelRechargeLog5 = new JalviZo.Model.ModelRechargeLog(cardData.cardInfo.ID, cardData.cardInfo.CardID, cardData.cardInfo.Name, type2, num22, moneyInfo5, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "修改会员卡信息,所持用户:" + cardData.cardInfo.Name + ",缴纳会费:" + this.txtMemCardLabelFeeMoney.Text, "", decimal.Parse(this.txtMemCardLabelFeeGiveMoney.Text.Replace("￥", "")));
+                string moneyInfo = cardMoney + "元,现金支付:" + cashMoney + "元,银联支付:" + bankMoney + "元,微信支付:" + wchatMoney + "元,支付宝支付:" + alipayMoney + "元," + otherMoney + "元," + newPayMoney;
+                JalviZo.Model.ModelRechargeLog modelRechargeLog5 = new JalviZo.Model.ModelRechargeLog(cardData.cardInfo.ID, cardData.cardInfo.CardID, cardData.cardInfo.Name, type2, payMoney, moneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "修改会员卡信息,所持用户:" + cardData.cardInfo.Name + ",缴纳会费:" + this.txtMemCardLabelFeeMoney.Text, "", decimal.Parse(this.txtMemCardLabelFeeGiveMoney.Text.Replace("￥", "")));
                 if (modelRechargeLog5.Money > 0.00m || modelRechargeLog5.GiveMoney > 0.00m)
                 {
                     this.RegisterRecharge = modelRechargeLog5;
