@@ -240,7 +240,7 @@ namespace JalviZo.FormUI.FormsMember
         /// <summary>
         /// Custom-field values: column name -> text.
         /// </summary>
-        private object lHashtable()
+        private Hashtable CustomFieldValues()
         {
             Hashtable table = new Hashtable();
             foreach (KeyValuePair<string, TextBox> pair in customFieldBoxes)

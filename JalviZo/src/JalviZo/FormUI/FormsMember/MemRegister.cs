@@ -157,12 +157,12 @@ namespace JalviZo.FormUI.FormsMember
                     return;
                 }
                 JalviZo.BLL.Recharge recharge = new JalviZo.BLL.Recharge();
-                List<ModelRechargeLog> list2 = new List<ModelRechargeLog>();
-                List<ModelCardByCount> list3 = new List<ModelCardByCount>();
-                List<ModelRemindRule> list4 = new List<ModelRemindRule>();
+                List<ModelRechargeLog> rechargeLogs = new List<ModelRechargeLog>();
+                List<ModelCardByCount> countCards = new List<ModelCardByCount>();
+                List<ModelRemindRule> remindRules = new List<ModelRemindRule>();
                 foreach (TempRemind tempRemind in this.RegisterlistRemind)
                 {
-                    list4.Add(tempRemind.RemindruleInfo);
+                    remindRules.Add(tempRemind.RemindruleInfo);
                 }
                 if (this.cardlevelInfo.LevelType == 1)
                 {
@@ -216,7 +216,7 @@ namespace JalviZo.FormUI.FormsMember
                     totalGiveMoney += modelRechargeLog.GiveMoney;
                     if (modelRechargeLog.Money > 0.00m || modelRechargeLog.GiveMoney > 0.00m)
                     {
-                        list2.Add(modelRechargeLog);
+                        rechargeLogs.Add(modelRechargeLog);
                     }
                 }
                 if (decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", "")) > 0.00m && this.cardlevelInfo.LevelType == 0)
@@ -265,7 +265,7 @@ namespace JalviZo.FormUI.FormsMember
 						this.txtMemCardLabelRMoney.Text
 					}));
                     totalRechargeMoney += modelRechargeLog2.Money;
-                    list2.Add(modelRechargeLog2);
+                    rechargeLogs.Add(modelRechargeLog2);
                 }
                 if (decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", "")) > 0.00m && this.cardlevelInfo.LevelType == 0)
                 {
@@ -300,7 +300,7 @@ namespace JalviZo.FormUI.FormsMember
                     string initMoneyInfo = initMoney1 + "元,现金支付:" + initMoney2 + "元,银联支付:" + initMoney3 + "元,微信支付:" + initMoney4 + "元,支付宝支付:" + initMoney5 + "元," + initMoney6 + "元," + initMoney7;
                     JalviZo.Model.ModelRechargeLog modelRechargeLog3 = new JalviZo.Model.ModelRechargeLog(RechargeType.CardInitMoney, decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", "")), new decimal(0), initMoneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "办理会员卡,充原金额,所持用户:" + cardData.cardInfo.Name + ",充原金额:" + this.txtMemCardLabelCardMoney.Text);
                     totalRechargeMoney += modelRechargeLog3.Money;
-                    list2.Add(modelRechargeLog3);
+                    rechargeLogs.Add(modelRechargeLog3);
                 }
                 decimal feeMoney1 = new decimal(0, 0, 0, false, 2);
                 decimal feeMoney2 = new decimal(0, 0, 0, false, 2);
@@ -344,7 +344,7 @@ namespace JalviZo.FormUI.FormsMember
                 if (feeRechargeLog.Money > 0.00m || feeRechargeLog.GiveMoney > 0.00m)
                 {
                     this.RegisterRecharge = feeRechargeLog;
-                    list2.Add(feeRechargeLog);
+                    rechargeLogs.Add(feeRechargeLog);
                 }
                 if (this.cardlevelInfo.LevelType == 2)
                 {
@@ -401,44 +401,44 @@ namespace JalviZo.FormUI.FormsMember
                     TempCountInfo registerCountInfo = new TempCountInfo(modelCardByCount, modelRechargeLog4, null);
                     this.listCountInfo.Add(registerCountInfo);
                 }
-                decimal d7 = new decimal(0);
+                decimal countMoney = 0M;
                 using (List<TempCountInfo>.Enumerator enumerator = this.listCountInfo.GetEnumerator())
                 {
                     while (enumerator.MoveNext())
                     {
                         TempCountInfo tempCountInfo = enumerator.Current;
-                        d7 += tempCountInfo.RecInfo.Money;
+                        countMoney += tempCountInfo.RecInfo.Money;
                     }
                 }
-                totalRechargeMoney += d7;
-                List<ModelPointLog> list5 = new List<ModelPointLog>();
+                totalRechargeMoney += countMoney;
+                List<ModelPointLog> pointLogs = new List<ModelPointLog>();
                 if (cardData.cardInfo.RefererCard != "" && INTConfig.Point_RefererRegNumber > 0)
                 {
-                    list5.Add(new ModelPointLog(cardData.cardInfo.RefererCard, cardData.cardInfo.RefererName, (decimal)INTConfig.Point_RefererRegNumber, (PointLogType)10, "推荐人:" + cardData.cardInfo.CardID + ",会员:" + cardData.cardInfo.Name + ".", System.DateTime.Now, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "", cardData.cardInfo.CardID));
+                    pointLogs.Add(new ModelPointLog(cardData.cardInfo.RefererCard, cardData.cardInfo.RefererName, INTConfig.Point_RefererRegNumber, (PointLogType)10, "推荐人:" + cardData.cardInfo.CardID + ",会员:" + cardData.cardInfo.Name + ".", System.DateTime.Now, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "", cardData.cardInfo.CardID));
                 }
                 if (cardData.cardInfo.Point > 0)
                 {
-                    list5.Add(new ModelPointLog(cardData.cardInfo.CardID, cardData.cardInfo.Name, (decimal)cardData.cardInfo.Point, PointLogType.InitRegisterPoint, "开卡赠送积分获得:" + cardData.cardInfo.Point, System.DateTime.Now, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "", cardData.cardInfo.CardID));
+                    pointLogs.Add(new ModelPointLog(cardData.cardInfo.CardID, cardData.cardInfo.Name, cardData.cardInfo.Point, PointLogType.InitRegisterPoint, "开卡赠送积分获得:" + cardData.cardInfo.Point, System.DateTime.Now, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "", cardData.cardInfo.CardID));
                 }
-                int num12 = this.bllMem.Exists(cardData.cardInfo.CardID, cardData.cardInfo.Mobile, cardData.cardInfo.CardmianID);
-                if (num12 == -2 && INTConfig.Member_IsRepeatMobile)
+                int existResult = this.bllMem.Exists(cardData.cardInfo.CardID, cardData.cardInfo.Mobile, cardData.cardInfo.CardmianID);
+                if (existResult == -2 && INTConfig.Member_IsRepeatMobile)
                 {
                     if (MessageBox.Show("此手机号:" + this.txtMemCardLabelMobile.Text + "已存在,继续开卡?", "手机号重复确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                     {
                         return;
                     }
                 }
-                else if (num12 == -2 && !INTConfig.Member_IsRepeatMobile)
+                else if (existResult == -2 && !INTConfig.Member_IsRepeatMobile)
                 {
                     INTConfig.AutoClosingMessageBox.Show("此手机号:" + this.txtMemCardLabelMobile.Text + "已存在,系统设置不允许重复添加！");
                     return;
                 }
-                if (num12 == -1)
+                if (existResult == -1)
                 {
                     INTConfig.AutoClosingMessageBox.Show("此卡号:" + this.txtMemCardLabelCard.Text + "已存在,系统设置不允许重复添加！");
                     return;
                 }
-                if (num12 == -3)
+                if (existResult == -3)
                 {
                     INTConfig.AutoClosingMessageBox.Show("此会员ID:" + this.txtMemCardLabelCardmian.Text + "已存在,系统设置不允许重复添加！");
                     return;
@@ -448,9 +448,9 @@ namespace JalviZo.FormUI.FormsMember
                     INTConfig.AutoClosingMessageBox.Show("未选择付款方式！");
                     return;
                 }
-                int num13 = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
+                int selectedPayType = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
                 int addmemresult = 0;
-                if (num13 == 15 && INTConfig.SysIsNewPayCode)
+                if (selectedPayType == 15 && INTConfig.SysIsNewPayCode)
                 {
                     NewPaySubmit newPaySubmit = new NewPaySubmit();
                     newPaySubmit.OrderCode = "CK" + DateTime.Now.ToString("yyyyMMddHHmmssfff");
@@ -464,7 +464,7 @@ namespace JalviZo.FormUI.FormsMember
                 }
                 if (this.bAddMemResult)
                 {
-                    addmemresult = new MemCard().AddMem(cardData.cardInfo, (Hashtable)this.lHashtable(), list3, list2, list5, list4);
+                    addmemresult = new MemCard().AddMem(cardData.cardInfo, this.CustomFieldValues(), countCards, rechargeLogs, pointLogs, remindRules);
                 }
                 if (addmemresult == 0)
                 {
@@ -580,7 +580,7 @@ namespace JalviZo.FormUI.FormsMember
 								"(次)"
 							});
                         }
-                        SMSFunction.SendSmsToMem(3, cardData.cardInfo, num16, d7, new decimal(0), 0, text2);
+                        SMSFunction.SendSmsToMem(3, cardData.cardInfo, num16, countMoney, 0M, 0, text2);
                     }
                 }
                 string text3 = string.Format("办理会员,卡号:{0},会员:{1}[卡级别:{2}]", cardData.cardInfo.CardID, cardData.cardInfo.Name, Program.LevelIDToName(cardData.cardInfo.LevelID));
@@ -612,17 +612,17 @@ namespace JalviZo.FormUI.FormsMember
                     this.lblMemCardLabelRCard.Focus();
                     return;
                 }
-                List<ModelRemindRule> list6 = new List<ModelRemindRule>();
+                List<ModelRemindRule> remindRules = new List<ModelRemindRule>();
                 foreach (TempRemind tempRemind2 in this.RegisterlistRemind)
                 {
-                    list6.Add(tempRemind2.RemindruleInfo);
+                    remindRules.Add(tempRemind2.RemindruleInfo);
                 }
                 cardData.cardInfo.ID = this.Meminfo.ID;
                 bool flag = true;
                 if (cardData.cardInfo.Mobile != "")
                 {
-                    int num17 = this.bllMem.Exists(cardData.cardInfo.ID, cardData.cardInfo.Mobile);
-                    if (num17 == -1 && INTConfig.Member_IsRepeatMobile)
+                    int existResult = this.bllMem.Exists(cardData.cardInfo.ID, cardData.cardInfo.Mobile);
+                    if (existResult == -1 && INTConfig.Member_IsRepeatMobile)
                     {
                         if (MessageBox.Show("此手机号:" + this.txtMemCardLabelMobile.Text + "已存在,继续修改?", "手机号重复确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                         {
@@ -630,7 +630,7 @@ namespace JalviZo.FormUI.FormsMember
                             return;
                         }
                     }
-                    else if (num17 == -1 && !INTConfig.Member_IsRepeatMobile)
+                    else if (existResult == -1 && !INTConfig.Member_IsRepeatMobile)
                     {
                         flag = false;
                         INTConfig.AutoClosingMessageBox.Show("此手机号已存在,系统设置不允许重复添加！");
@@ -640,7 +640,7 @@ namespace JalviZo.FormUI.FormsMember
                 int modmemresult = 0;
                 if (flag)
                 {
-                    modmemresult = new MemCard().UpdateMem(cardData.cardInfo, (Hashtable)this.lHashtable(), list6);
+                    modmemresult = new MemCard().UpdateMem(cardData.cardInfo, this.CustomFieldValues(), remindRules);
                 }
                 if (modmemresult == 0)
                 {
