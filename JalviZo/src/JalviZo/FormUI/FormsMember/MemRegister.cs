@@ -710,21 +710,19 @@ namespace JalviZo.FormUI.FormsMember
             }
             if (INTConfig.IsStaffCommission && this.cbStaffCommission.SelectedIndex != 0)
             {
-                ModelMemCard memCard2 = this.bllMem.NewGetModel(cardData.cardInfo.CardID);
-                int staffid2 = int.Parse(((DictionaryEntry)this.cbStaffCommission.SelectedItem).Value.ToString());
+                ModelMemCard memCard = this.bllMem.NewGetModel(cardData.cardInfo.CardID);
+                int staffid = int.Parse(((DictionaryEntry)this.cbStaffCommission.SelectedItem).Value.ToString());
                 int recordType = 1;
-                int staffid3 = staffid2;
                 decimal recMoney = decimal.Parse(this.txtStaffCommission.Text.Replace("￥", ""));
-                ModelMemCard memCard3 = memCard2;
                 string remark = string.Concat(new object[]
 				{
 					"支付卡号:",
-					memCard2.CardID,
+					memCard.CardID,
 					",支付金额:",
 					this.txtMemCardLabelPayMoney.Text,
 					".请人介绍员工提成"
 				});
-                PublicMethod.AddCommissionLog(recordType, staffid3, recMoney, memCard3, remark, "");
+                PublicMethod.AddCommissionLog(recordType, staffid, recMoney, memCard, remark, "");
             }
             if (this.Meminfo == null && PrintCardConfig.Enable)
             {
