@@ -28,11 +28,11 @@ namespace JalviZo.FormUI.FormsMember
             var memId = Int32.Parse(dr.Cells[1].Value.ToString());
             var cardId = dr.Cells[2].Value.ToString();
 
-            var aa = dr.Cells[3].Value.ToString();
-            var cardblack = new MemCard();
-            var dt = cardblack.GetList(" Where CardID='" + cardId.Replace("'", "''") + "'").Tables[0];
-            var cardstate = Int32.Parse(dt.Rows[0]["CardState"].ToString());
-            var endtime = (DateTime)dt.Rows[0]["EndDate"];
+            var memberName = dr.Cells[3].Value.ToString();
+            var cardBll = new MemCard();
+            var cardTable = cardBll.GetList(" Where CardID='" + cardId.Replace("'", "''") + "'").Tables[0];
+            var cardstate = Int32.Parse(cardTable.Rows[0]["CardState"].ToString());
+            var endtime = (DateTime)cardTable.Rows[0]["EndDate"];
             switch (mItem.Name)
             {
                 case "_tsmiLookinfo":
@@ -232,10 +232,10 @@ namespace JalviZo.FormUI.FormsMember
                 return;
             }
 
-            var resultF = MessageBox.Show(@"密码清零后将没有办法恢复，请确认是否要密码清零？", "系统提示",
+            var result = MessageBox.Show(@"密码清零后将没有办法恢复，请确认是否要密码清零？", "系统提示",
                                           MessageBoxButtons.YesNo, MessageBoxIcon.Question,
                                           MessageBoxDefaultButton.Button2);
-            if (resultF == DialogResult.No)
+            if (result == DialogResult.No)
             {
                 return;
             }
@@ -246,9 +246,9 @@ namespace JalviZo.FormUI.FormsMember
             {
                 memcard.Add(dataRow["CardID"].ToString());
             }
-            var bl = new MemCard().UpdateZero(memcard);
+            var cleared = new MemCard().UpdateZero(memcard);
 
-            if (bl)
+            if (cleared)
             {
                 MessageBox.Show("密码清零成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 RefreshMemberList();
@@ -280,8 +280,8 @@ namespace JalviZo.FormUI.FormsMember
         private void LoadMembers()
         {
             var mMember = new MemCard();
-            var str2 = new[] {cardFilter};
-            var memList = mMember.GetList(pager.PageSize, pageIndex, ref pageOffset, str2);
+            var filters = new[] {cardFilter};
+            var memList = mMember.GetList(pager.PageSize, pageIndex, ref pageOffset, filters);
             var dtList = memList.Tables[0];
             decimal dTotalMoney = 0;
             int iTotalScore = 0;
@@ -289,8 +289,8 @@ namespace JalviZo.FormUI.FormsMember
             {
                 decimal dMoney = Math.Round(Decimal.Parse(dtList.Rows[i]["Money"].ToString()), 2);
                 dTotalMoney += dMoney;
-                int iMoney = Int32.Parse(dtList.Rows[i]["Score"].ToString());
-                iTotalScore += iMoney;
+                int iScore = Int32.Parse(dtList.Rows[i]["Score"].ToString());
+                iTotalScore += iScore;
                 string cid = dtList.Rows[i]["CardmianID"].ToString();
                 int iCount = new CardByCount().GetCountNumber(cid);
                 dtList.Rows[i]["IntegrationToRMB"] = iCount;

@@ -492,9 +492,9 @@ namespace JalviZo.FormUI.FormsMember
             {
                 // Despite the date wording, this is also a contains-match on whichever column is
                 // chosen.
-                string dateSign = ((DictionaryEntry)customFieldCombo.SelectedItem).Value.ToString();
+                string customColumn = ((DictionaryEntry)customFieldCombo.SelectedItem).Value.ToString();
 
-                if (dateSign == "")
+                if (customColumn == "")
                 {
                     MessageBox.Show("请选择日期对象", "提示",
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -507,7 +507,7 @@ namespace JalviZo.FormUI.FormsMember
                     {
                         strbQuery.Append(" AND ");
                     }
-                    strbQuery.Append(dateSign + " like '%" + customFieldValueBox.Text.Replace("'", "''") + "%'");
+                    strbQuery.Append(customColumn + " like '%" + customFieldValueBox.Text.Replace("'", "''") + "%'");
                 }
             }
             // A search with no conditions is refused rather than treated as showing all, because
