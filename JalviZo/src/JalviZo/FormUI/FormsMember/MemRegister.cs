@@ -583,8 +583,7 @@ namespace JalviZo.FormUI.FormsMember
                         SMSFunction.SendSmsToMem(3, cardData.cardInfo, num16, countMoney, 0M, 0, text2);
                     }
                 }
-                string text3 = string.Format("办理会员,卡号:{0},会员:{1}[卡级别:{2}]", cardData.cardInfo.CardID, cardData.cardInfo.Name, Program.LevelIDToName(cardData.cardInfo.LevelID));
-                PublicMethod.AddSysLog(INTConfig.CurrentMaster, "办理会员", text3);
+                PublicMethod.AddSysLog(INTConfig.CurrentMaster, "办理会员", string.Format("办理会员,卡号:{0},会员:{1}[卡级别:{2}]", cardData.cardInfo.CardID, cardData.cardInfo.Name, Program.LevelIDToName(cardData.cardInfo.LevelID)));
                 INTConfig.AutoClosingMessageBox.Show("办理会员成功！");
                 if (INTConfig.Print_AutoPrint && this.checkBoxAutoPrint.Checked)
                 {
@@ -618,7 +617,7 @@ namespace JalviZo.FormUI.FormsMember
                     remindRules.Add(tempRemind2.RemindruleInfo);
                 }
                 cardData.cardInfo.ID = this.Meminfo.ID;
-                bool flag = true;
+                bool updateMem = true;
                 if (cardData.cardInfo.Mobile != "")
                 {
                     int existResult = this.bllMem.Exists(cardData.cardInfo.ID, cardData.cardInfo.Mobile);
@@ -626,19 +625,19 @@ namespace JalviZo.FormUI.FormsMember
                     {
                         if (MessageBox.Show("此手机号:" + this.txtMemCardLabelMobile.Text + "已存在,继续修改?", "手机号重复确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                         {
-                            flag = false;
+                            updateMem = false;
                             return;
                         }
                     }
                     else if (existResult == -1 && !INTConfig.Member_IsRepeatMobile)
                     {
-                        flag = false;
+                        updateMem = false;
                         INTConfig.AutoClosingMessageBox.Show("此手机号已存在,系统设置不允许重复添加！");
                         return;
                     }
                 }
                 int modmemresult = 0;
-                if (flag)
+                if (updateMem)
                 {
                     modmemresult = new MemCard().UpdateMem(cardData.cardInfo, this.CustomFieldValues(), remindRules);
                 }
