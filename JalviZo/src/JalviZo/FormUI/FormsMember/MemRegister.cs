@@ -18,12 +18,12 @@ namespace JalviZo.FormUI.FormsMember
 {
     public partial class MemRegister : FormKeyShortcutSkin
     {
-        private void btnSave_Click(object e, EventArgs m)
+        private void btnSave_Click(object sender, EventArgs e)
         {
             MemberCardData cardData = new MemberCardData();
             this.RegisterlistCount = this.listCountInfo = new List<TempCountInfo>();
-            decimal num = 0M;
-            decimal num2 = 0M;
+            decimal totalRechargeMoney = 0M;
+            decimal totalGiveMoney = 0M;
             if (this.Meminfo == null && PrintCardConfig.Enable)
             {
                 if (DEncrypt.Decrypt(PrintCardConfig.SpPassword).Equals(""))
@@ -95,24 +95,22 @@ namespace JalviZo.FormUI.FormsMember
                     INTConfig.AutoClosingMessageBox.Show("请先设置照片存储目录！");
                 }
             }
-            int num3 = (this.txtMemCardLabelPastDay.Text == "") ? 0 : int.Parse(this.txtMemCardLabelPastDay.Text);
-            byte b = this.cbMemCardLabelIsPointAuto.Checked ? (byte)1 : (byte)0;
-            byte b2 = this.cbMemCardLabelIsPast.Checked ? (byte)1 : (byte)0;
-            byte b3 = this.dateTimePickerBirthDate.Checked ? (byte)0 : (byte)1;
-            string str2 = DESEncrypt.MemberPassword(this.txtMemCardLabelPassword.Text);
-            string text = this.txtMemCardLabelCard.Text;
-            decimal num4;
+            int pastDay = (this.txtMemCardLabelPastDay.Text == "") ? 0 : int.Parse(this.txtMemCardLabelPastDay.Text);
+            byte isPointAuto = this.cbMemCardLabelIsPointAuto.Checked ? (byte)1 : (byte)0;
+            byte isPast = this.cbMemCardLabelIsPast.Checked ? (byte)1 : (byte)0;
+            byte enableBirthday = this.dateTimePickerBirthDate.Checked ? (byte)0 : (byte)1;
+            decimal cardTotalMoney;
             if (this.Meminfo == null)
             {
-                num4 = new decimal(0, 0, 0, false, 2);
+                cardTotalMoney = 0.00m;
             }
             else
             {
-                num4 = this.Meminfo.TotalMoney;
+                cardTotalMoney = this.Meminfo.TotalMoney;
             }
             cardData.cardInfo = new ModelMemCard();
-            cardData.cardInfo.CardID = text;
-            cardData.cardInfo.Password = str2;
+            cardData.cardInfo.CardID = this.txtMemCardLabelCard.Text;
+            cardData.cardInfo.Password = DESEncrypt.MemberPassword(this.txtMemCardLabelPassword.Text);
             cardData.cardInfo.Name = this.txtMemCardLabelName.Text;
             cardData.cardInfo.Sex = int.Parse(((DictionaryEntry)this.cbMemCardLabelSex.SelectedItem).Value.ToString());
             cardData.cardInfo.Mobile = this.txtMemCardLabelMobile.Text.Trim();
@@ -121,15 +119,15 @@ namespace JalviZo.FormUI.FormsMember
             cardData.cardInfo.Birthday_Month = 0;
             cardData.cardInfo.Birthday_Day = 0;
             cardData.cardInfo.BirthdayType = 0;
-            cardData.cardInfo.IsPast = (int)b2;
-            cardData.cardInfo.PastTime = (b2 == 1) ? DateTime.Parse(this.dateTimePickerMemCardLabelPastTime.Value.ToShortDateString()) : DateTime.Parse("3000-01-01");
+            cardData.cardInfo.IsPast = isPast;
+            cardData.cardInfo.PastTime = (isPast == 1) ? DateTime.Parse(this.dateTimePickerMemCardLabelPastTime.Value.ToShortDateString()) : DateTime.Parse("3000-01-01");
             cardData.cardInfo.Point = Convert.ToInt32(this.txtMemCardLabelPoint.Text);
             cardData.cardInfo.Money = (Convert.ToDecimal(this.txtMemCardLabelCardMoney.Text.Replace("￥", "")) + Convert.ToDecimal(this.txtMemCardLabelGiveMoney.Text.Replace("￥", "")));
-            cardData.cardInfo.TotalMoney = Convert.ToDecimal(num4);
+            cardData.cardInfo.TotalMoney = cardTotalMoney;
             cardData.cardInfo.TotalCount = 0;
             cardData.cardInfo.OverCount = 0;
             cardData.cardInfo.State = (CardState)int.Parse(((DictionaryEntry)this.cbMemCardLabelState.SelectedItem).Value.ToString());
-            cardData.cardInfo.IsPointAuto = (int)b;
+            cardData.cardInfo.IsPointAuto = isPointAuto;
             cardData.cardInfo.RefererID = ((this.txtMemCardLabelRCardID.Text != "") ? int.Parse(this.txtMemCardLabelRCardID.Text) : 0);
             cardData.cardInfo.RefererCard = ((this.txtMemCardLabelRCardID.Text != "") ? this.lblMemCardLabelRCard.Text : "");
             cardData.cardInfo.RefererName = ((this.txtMemCardLabelRCardID.Text != "") ? this.lblMemCardLabelRName.Text : "");
@@ -139,9 +137,9 @@ namespace JalviZo.FormUI.FormsMember
             cardData.cardInfo.Email = "";
             cardData.cardInfo.CardmianID = this.txtMemCardLabelCardmian.Text;
             cardData.cardInfo.Birthday = this.dateTimePickerBirthDate.Value;
-            cardData.cardInfo.EnableBirthday = (int)b3;
+            cardData.cardInfo.EnableBirthday = enableBirthday;
             cardData.cardInfo.MasterID = INTConfig.CurrentMaster.ID;
-            cardData.cardInfo.PastDay = num3;
+            cardData.cardInfo.PastDay = pastDay;
             cardData.cardInfo.FingerCode = this.fingerType;
             cardData.cardInfo.CarNumber = this.txtMemCardLabelCarNumber.Text;
             cardData.cardInfo.CarBrand = this.txtMemCardLabelCarBrand.Text;
@@ -159,50 +157,50 @@ namespace JalviZo.FormUI.FormsMember
                     return;
                 }
                 JalviZo.BLL.Recharge recharge = new JalviZo.BLL.Recharge();
-                List<ModelRechargeLog> list2 = new List<ModelRechargeLog>();
-                List<ModelCardByCount> list3 = new List<ModelCardByCount>();
-                List<ModelRemindRule> list4 = new List<ModelRemindRule>();
+                List<ModelRechargeLog> rechargeLogs = new List<ModelRechargeLog>();
+                List<ModelCardByCount> countCards = new List<ModelCardByCount>();
+                List<ModelRemindRule> remindRules = new List<ModelRemindRule>();
                 foreach (TempRemind tempRemind in this.RegisterlistRemind)
                 {
-                    list4.Add(tempRemind.RemindruleInfo);
+                    remindRules.Add(tempRemind.RemindruleInfo);
                 }
                 if (this.cardlevelInfo.LevelType == 1)
                 {
-                    decimal money = 0.00m;
-                    decimal money2 = 0.00m;
-                    decimal money3 = 0.00m;
-                    decimal money4 = 0.00m;
-                    decimal money5 = 0.00m;
-                    decimal money6 = 0.00m;
-                    decimal num5 = 0.00m;
+                    decimal cardMoney = 0.00m;
+                    decimal cashMoney = 0.00m;
+                    decimal bankMoney = 0.00m;
+                    decimal wchatMoney = 0.00m;
+                    decimal alipayMoney = 0.00m;
+                    decimal otherMoney = 0.00m;
+                    decimal newPayMoney = 0.00m;
                     RechargeType type = RechargeType.RechargeCash;
-                    int num6 = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
-                    if (num6 == 1)
+                    int payType = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
+                    if (payType == 1)
                     {
                         type = RechargeType.RechargeCash;
-                        money2 = this.cardlevelInfo.LevelMoney;
+                        cashMoney = this.cardlevelInfo.LevelMoney;
                     }
-                    if (num6 == 6)
+                    if (payType == 6)
                     {
                         type = RechargeType.RechargeBank;
-                        money3 = this.cardlevelInfo.LevelMoney;
+                        bankMoney = this.cardlevelInfo.LevelMoney;
                     }
-                    if (num6 == 8)
+                    if (payType == 8)
                     {
                         type = RechargeType.RechangeWchat;
-                        money4 = this.cardlevelInfo.LevelMoney;
+                        wchatMoney = this.cardlevelInfo.LevelMoney;
                     }
-                    if (num6 == 10)
+                    if (payType == 10)
                     {
                         type = RechargeType.RechargeAlipay;
-                        money5 = this.cardlevelInfo.LevelMoney;
+                        alipayMoney = this.cardlevelInfo.LevelMoney;
                     }
-                    if (15 == num6)
+                    if (15 == payType)
                     {
                         type = RechargeType.RechargeNewPay;
-                        num5 = this.cardlevelInfo.LevelMoney;
+                        newPayMoney = this.cardlevelInfo.LevelMoney;
                     }
-                    string moneyInfo = money + "元,现金支付:" + money2 + "元,银联支付:" + money3 + "元,微信支付:" + money4 + "元,支付宝支付:" + money5 + "元," + money6 + "元," + num5;
+                    string moneyInfo = cardMoney + "元,现金支付:" + cashMoney + "元,银联支付:" + bankMoney + "元,微信支付:" + wchatMoney + "元,支付宝支付:" + alipayMoney + "元," + otherMoney + "元," + newPayMoney;
                     ModelRechargeLog modelRechargeLog = new ModelRechargeLog(type, this.cardlevelInfo.LevelMoney, this.cardlevelInfo.LevelGiveMoney, moneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, string.Concat(new object[]
 					{
 						"初次开卡,会员卡类型:",
@@ -214,50 +212,50 @@ namespace JalviZo.FormUI.FormsMember
 						"元,赠送金额:",
 						this.cardlevelInfo.LevelGiveMoney.ToString("0.00")
 					}));
-                    num += modelRechargeLog.Money;
-                    num2 += modelRechargeLog.GiveMoney;
+                    totalRechargeMoney += modelRechargeLog.Money;
+                    totalGiveMoney += modelRechargeLog.GiveMoney;
                     if (modelRechargeLog.Money > 0.00m || modelRechargeLog.GiveMoney > 0.00m)
                     {
-                        list2.Add(modelRechargeLog);
+                        rechargeLogs.Add(modelRechargeLog);
                     }
                 }
                 if (decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", "")) > 0.00m && this.cardlevelInfo.LevelType == 0)
                 {
-                    decimal d = new decimal(0, 0, 0, false, 2);
-                    decimal num7 = new decimal(0, 0, 0, false, 2);
-                    decimal d2 = new decimal(0, 0, 0, false, 2);
-                    decimal d3 = new decimal(0, 0, 0, false, 2);
-                    decimal d4 = new decimal(0, 0, 0, false, 2);
-                    decimal d5 = new decimal(0, 0, 0, false, 2);
-                    decimal d6 = new decimal(0, 0, 0, false, 2);
-                    int num8 = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
-                    if (num8 == 1)
+                    decimal cardMoney = 0.00m;
+                    decimal cashMoney = 0.00m;
+                    decimal bankMoney = 0.00m;
+                    decimal wchatMoney = 0.00m;
+                    decimal alipayMoney = 0.00m;
+                    decimal otherMoney = 0.00m;
+                    decimal newPayMoney = 0.00m;
+                    int payType = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
+                    if (payType == 1)
                     {
-                        num7 = decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", ""));
+                        cashMoney = decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", ""));
                         this.PayMoneyInfo = "现金支付元.";
                     }
-                    if (num8 == 6)
+                    if (payType == 6)
                     {
-                        d2 = decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", ""));
+                        bankMoney = decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", ""));
                         this.PayMoneyInfo = "银联支付元.";
                     }
-                    if (num8 == 8)
+                    if (payType == 8)
                     {
-                        d3 = decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", ""));
+                        wchatMoney = decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", ""));
                         this.PayMoneyInfo = "微信支付元.";
                     }
-                    if (num8 == 10)
+                    if (payType == 10)
                     {
-                        d4 = decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", ""));
+                        alipayMoney = decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", ""));
                         this.PayMoneyInfo = "支付宝支付元.";
                     }
-                    if (num8 == 15)
+                    if (payType == 15)
                     {
-                        d6 = decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", ""));
+                        newPayMoney = decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", ""));
                         this.PayMoneyInfo = "新生支付元.";
                     }
-                    string moneyInfo2 = d + "元,现金支付:" + num7 + "元,银联支付:" + d2 + "元,微信支付:" + d3 + "元,支付宝支付:" + d4 + "元," + d5 + "元," + d6;
-                    JalviZo.Model.ModelRechargeLog modelRechargeLog2 = new JalviZo.Model.ModelRechargeLog((RechargeType)0, decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", "")), new decimal(0), moneyInfo2, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, string.Concat(new string[]
+                    string moneyInfo = cardMoney + "元,现金支付:" + cashMoney + "元,银联支付:" + bankMoney + "元,微信支付:" + wchatMoney + "元,支付宝支付:" + alipayMoney + "元," + otherMoney + "元," + newPayMoney;
+                    JalviZo.Model.ModelRechargeLog modelRechargeLog2 = new JalviZo.Model.ModelRechargeLog((RechargeType)0, decimal.Parse(this.txtMemCardLabelRMoney.Text.Replace("￥", "")), 0M, moneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, string.Concat(new string[]
 					{
 						"办理会员卡,余额购卡,所持用户:",
 						cardData.cardInfo.Name,
@@ -266,8 +264,8 @@ namespace JalviZo.FormUI.FormsMember
 						",消费金额:",
 						this.txtMemCardLabelRMoney.Text
 					}));
-                    num += modelRechargeLog2.Money;
-                    list2.Add(modelRechargeLog2);
+                    totalRechargeMoney += modelRechargeLog2.Money;
+                    rechargeLogs.Add(modelRechargeLog2);
                 }
                 if (decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", "")) > 0.00m && this.cardlevelInfo.LevelType == 0)
                 {
@@ -301,8 +299,8 @@ namespace JalviZo.FormUI.FormsMember
                     }
                     string initMoneyInfo = initMoney1 + "元,现金支付:" + initMoney2 + "元,银联支付:" + initMoney3 + "元,微信支付:" + initMoney4 + "元,支付宝支付:" + initMoney5 + "元," + initMoney6 + "元," + initMoney7;
                     JalviZo.Model.ModelRechargeLog modelRechargeLog3 = new JalviZo.Model.ModelRechargeLog(RechargeType.CardInitMoney, decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", "")), new decimal(0), initMoneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "办理会员卡,充原金额,所持用户:" + cardData.cardInfo.Name + ",充原金额:" + this.txtMemCardLabelCardMoney.Text);
-                    num += modelRechargeLog3.Money;
-                    list2.Add(modelRechargeLog3);
+                    totalRechargeMoney += modelRechargeLog3.Money;
+                    rechargeLogs.Add(modelRechargeLog3);
                 }
                 decimal feeMoney1 = new decimal(0, 0, 0, false, 2);
                 decimal feeMoney2 = new decimal(0, 0, 0, false, 2);
@@ -341,50 +339,50 @@ namespace JalviZo.FormUI.FormsMember
                 }
                 string feeMoneyInfo = feeMoney1 + "元,现金支付:" + feeMoney2 + "元,银联支付:" + feeMoney3 + "元,微信支付:" + feeMoney4 + "元,支付宝支付:" + feeMoney5 + "元," + feeMoney6 + "元," + feeMoney7;
                 ModelRechargeLog feeRechargeLog = new ModelRechargeLog(feeType, feePayMoney, decimal.Parse(this.txtMemCardLabelFeeGiveMoney.Text.Replace("￥", "")), feeMoneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "办理会员卡,所持用户:" + cardData.cardInfo.Name + ",缴纳会费:" + this.txtMemCardLabelFeeMoney.Text);
-                num += feeRechargeLog.Money;
-                num2 += feeRechargeLog.GiveMoney;
+                totalRechargeMoney += feeRechargeLog.Money;
+                totalGiveMoney += feeRechargeLog.GiveMoney;
                 if (feeRechargeLog.Money > 0.00m || feeRechargeLog.GiveMoney > 0.00m)
                 {
                     this.RegisterRecharge = feeRechargeLog;
-                    list2.Add(feeRechargeLog);
+                    rechargeLogs.Add(feeRechargeLog);
                 }
                 if (this.cardlevelInfo.LevelType == 2)
                 {
-                    decimal money7 = new decimal(0, 0, 0, false, 2);
-                    decimal money8 = new decimal(0, 0, 0, false, 2);
-                    decimal money9 = new decimal(0, 0, 0, false, 2);
-                    decimal money10 = new decimal(0, 0, 0, false, 2);
-                    decimal money11 = new decimal(0, 0, 0, false, 2);
-                    decimal num9 = new decimal(0, 0, 0, false, 2);
-                    decimal num10 = new decimal(0, 0, 0, false, 2);
+                    decimal cardMoney = 0.00m;
+                    decimal cashMoney = 0.00m;
+                    decimal bankMoney = 0.00m;
+                    decimal wchatMoney = 0.00m;
+                    decimal alipayMoney = 0.00m;
+                    decimal otherMoney = 0.00m;
+                    decimal newPayMoney = 0.00m;
                     RechargeType countType = RechargeType.CountCash;
-                    int num11 = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
-                    if (num11 == 1)
+                    int payType = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
+                    if (payType == 1)
                     {
                         countType = RechargeType.CountCash;
-                        money8 = this.cardlevelInfo.LevelCountMoney;
+                        cashMoney = this.cardlevelInfo.LevelCountMoney;
                     }
-                    if (num11 == 6)
+                    if (payType == 6)
                     {
                         countType = RechargeType.CountBank;
-                        money9 = this.cardlevelInfo.LevelCountMoney;
+                        bankMoney = this.cardlevelInfo.LevelCountMoney;
                     }
-                    if (num11 == 8)
+                    if (payType == 8)
                     {
                         countType = RechargeType.CountWchat;
-                        money10 = this.cardlevelInfo.LevelCountMoney;
+                        wchatMoney = this.cardlevelInfo.LevelCountMoney;
                     }
-                    if (num11 == 10)
+                    if (payType == 10)
                     {
                         countType = RechargeType.CountAlipay;
-                        money11 = this.cardlevelInfo.LevelCountMoney;
+                        alipayMoney = this.cardlevelInfo.LevelCountMoney;
                     }
-                    if (15 == num11)
+                    if (15 == payType)
                     {
                         countType = RechargeType.CountNewPay;
-                        num10 = this.cardlevelInfo.LevelCountMoney;
+                        newPayMoney = this.cardlevelInfo.LevelCountMoney;
                     }
-                    string moneyInfo3 = money7 + "元,现金支付:" + money8 + "元,银联支付:" + money9 + "元,微信支付:" + money10 + "元,支付宝支付:" + money11 + "元," + num9 + "元," + num10;
+                    string moneyInfo = cardMoney + "元,现金支付:" + cashMoney + "元,银联支付:" + bankMoney + "元,微信支付:" + wchatMoney + "元,支付宝支付:" + alipayMoney + "元," + otherMoney + "元," + newPayMoney;
                     JalviZo.BLL.Goods bllgood = new JalviZo.BLL.Goods();
                     ModelGoods model = bllgood.GetModel(this.cardlevelInfo.LevelGoodsID);
                     string operateInfo = string.Concat(new object[]
@@ -397,66 +395,66 @@ namespace JalviZo.FormUI.FormsMember
 						"次->",
 						model.Name
 					});
-                    ModelRechargeLog modelRechargeLog4 = new ModelRechargeLog(countType, this.cardlevelInfo.LevelCountMoney, new decimal(0), moneyInfo3, operateInfo, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "办理会员卡,所持用户:" + cardData.cardInfo.Name + ",会员卡类型:" + this.cardlevelInfo.LevelName + ",计次" + model.Name + ",数量:" + this.cardlevelInfo.LevelCount + ",金额:" + this.cardlevelInfo.LevelCountMoney.ToString("0.00"));
-                    num += modelRechargeLog4.Money;
+                    ModelRechargeLog modelRechargeLog4 = new ModelRechargeLog(countType, this.cardlevelInfo.LevelCountMoney, 0M, moneyInfo, operateInfo, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "办理会员卡,所持用户:" + cardData.cardInfo.Name + ",会员卡类型:" + this.cardlevelInfo.LevelName + ",计次" + model.Name + ",数量:" + this.cardlevelInfo.LevelCount + ",金额:" + this.cardlevelInfo.LevelCountMoney.ToString("0.00"));
+                    totalRechargeMoney += modelRechargeLog4.Money;
                     ModelCardByCount modelCardByCount = new ModelCardByCount(this.cardlevelInfo.LevelGoodsID, 0, 0, model.Name, new decimal(0), DateTime.Now, DateTime.Now, this.cardlevelInfo.LevelCount, this.cardlevelInfo.LevelCount);
                     TempCountInfo registerCountInfo = new TempCountInfo(modelCardByCount, modelRechargeLog4, null);
                     this.listCountInfo.Add(registerCountInfo);
                 }
-                decimal d7 = new decimal(0);
+                decimal countMoney = 0M;
                 using (List<TempCountInfo>.Enumerator enumerator = this.listCountInfo.GetEnumerator())
                 {
                     while (enumerator.MoveNext())
                     {
                         TempCountInfo tempCountInfo = enumerator.Current;
-                        d7 += tempCountInfo.RecInfo.Money;
+                        countMoney += tempCountInfo.RecInfo.Money;
                     }
                 }
-                num += d7;
-                List<ModelPointLog> list5 = new List<ModelPointLog>();
+                totalRechargeMoney += countMoney;
+                List<ModelPointLog> pointLogs = new List<ModelPointLog>();
                 if (cardData.cardInfo.RefererCard != "" && INTConfig.Point_RefererRegNumber > 0)
                 {
-                    list5.Add(new ModelPointLog(cardData.cardInfo.RefererCard, cardData.cardInfo.RefererName, (decimal)INTConfig.Point_RefererRegNumber, (PointLogType)10, "推荐人:" + cardData.cardInfo.CardID + ",会员:" + cardData.cardInfo.Name + ".", System.DateTime.Now, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "", cardData.cardInfo.CardID));
+                    pointLogs.Add(new ModelPointLog(cardData.cardInfo.RefererCard, cardData.cardInfo.RefererName, INTConfig.Point_RefererRegNumber, (PointLogType)10, "推荐人:" + cardData.cardInfo.CardID + ",会员:" + cardData.cardInfo.Name + ".", System.DateTime.Now, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "", cardData.cardInfo.CardID));
                 }
                 if (cardData.cardInfo.Point > 0)
                 {
-                    list5.Add(new ModelPointLog(cardData.cardInfo.CardID, cardData.cardInfo.Name, (decimal)cardData.cardInfo.Point, PointLogType.InitRegisterPoint, "开卡赠送积分获得:" + cardData.cardInfo.Point, System.DateTime.Now, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "", cardData.cardInfo.CardID));
+                    pointLogs.Add(new ModelPointLog(cardData.cardInfo.CardID, cardData.cardInfo.Name, cardData.cardInfo.Point, PointLogType.InitRegisterPoint, "开卡赠送积分获得:" + cardData.cardInfo.Point, System.DateTime.Now, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "", cardData.cardInfo.CardID));
                 }
-                int num12 = this.bllMem.Exists(cardData.cardInfo.CardID, cardData.cardInfo.Mobile, cardData.cardInfo.CardmianID);
-                if (num12 == -2 && INTConfig.Member_IsRepeatMobile)
+                int existResult = this.bllMem.Exists(cardData.cardInfo.CardID, cardData.cardInfo.Mobile, cardData.cardInfo.CardmianID);
+                if (existResult == -2 && INTConfig.Member_IsRepeatMobile)
                 {
                     if (MessageBox.Show("此手机号:" + this.txtMemCardLabelMobile.Text + "已存在,继续开卡?", "手机号重复确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                     {
                         return;
                     }
                 }
-                else if (num12 == -2 && !INTConfig.Member_IsRepeatMobile)
+                else if (existResult == -2 && !INTConfig.Member_IsRepeatMobile)
                 {
                     INTConfig.AutoClosingMessageBox.Show("此手机号:" + this.txtMemCardLabelMobile.Text + "已存在,系统设置不允许重复添加！");
                     return;
                 }
-                if (num12 == -1)
+                if (existResult == -1)
                 {
                     INTConfig.AutoClosingMessageBox.Show("此卡号:" + this.txtMemCardLabelCard.Text + "已存在,系统设置不允许重复添加！");
                     return;
                 }
-                if (num12 == -3)
+                if (existResult == -3)
                 {
                     INTConfig.AutoClosingMessageBox.Show("此会员ID:" + this.txtMemCardLabelCardmian.Text + "已存在,系统设置不允许重复添加！");
                     return;
                 }
-                if (this.cbPayType.SelectedIndex == 0 && num > 0m)
+                if (this.cbPayType.SelectedIndex == 0 && totalRechargeMoney > 0m)
                 {
                     INTConfig.AutoClosingMessageBox.Show("未选择付款方式！");
                     return;
                 }
-                int num13 = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
+                int selectedPayType = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
                 int addmemresult = 0;
-                if (num13 == 15 && INTConfig.SysIsNewPayCode)
+                if (selectedPayType == 15 && INTConfig.SysIsNewPayCode)
                 {
                     NewPaySubmit newPaySubmit = new NewPaySubmit();
                     newPaySubmit.OrderCode = "CK" + DateTime.Now.ToString("yyyyMMddHHmmssfff");
-                    newPaySubmit.NewPayMoney = num;
+                    newPaySubmit.NewPayMoney = totalRechargeMoney;
                     newPaySubmit.eventNewPay += new NewPayHandler(this.memRegister_eventNewPay);
                     newPaySubmit.ShowDialog();
                 }
@@ -466,7 +464,7 @@ namespace JalviZo.FormUI.FormsMember
                 }
                 if (this.bAddMemResult)
                 {
-                    addmemresult = new MemCard().AddMem(cardData.cardInfo, (Hashtable)this.lHashtable(), list3, list2, list5, list4);
+                    addmemresult = new MemCard().AddMem(cardData.cardInfo, this.CustomFieldValues(), countCards, rechargeLogs, pointLogs, remindRules);
                 }
                 if (addmemresult == 0)
                 {
@@ -491,42 +489,42 @@ namespace JalviZo.FormUI.FormsMember
                     tempCountInfo2.RecInfo.MemName = cardData.cardInfo.Name;
                     tempCountInfo2.RecInfo.ReCode = recCode;
                     tempCountInfo2.RecInfo.Type = RechargeType.CountCash;
-                    decimal money12 = new decimal(0, 0, 0, false, 2);
-                    decimal money13 = new decimal(0, 0, 0, false, 2);
-                    decimal money14 = new decimal(0, 0, 0, false, 2);
-                    decimal money15 = new decimal(0, 0, 0, false, 2);
-                    decimal money16 = new decimal(0, 0, 0, false, 2);
-                    decimal money17 = new decimal(0, 0, 0, false, 2);
-                    decimal num14 = new decimal(0, 0, 0, false, 2);
+                    decimal cardMoney = 0.00m;
+                    decimal cashMoney = 0.00m;
+                    decimal bankMoney = 0.00m;
+                    decimal wchatMoney = 0.00m;
+                    decimal alipayMoney = 0.00m;
+                    decimal otherMoney = 0.00m;
+                    decimal newPayMoney = 0.00m;
                     RechargeType rechargeType = RechargeType.CountCash;
-                    int num15 = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
-                    if (num15 == 1)
+                    int payType = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
+                    if (payType == 1)
                     {
                         rechargeType = RechargeType.CountCash;
-                        money13 = tempCountInfo2.RecInfo.Money;
+                        cashMoney = tempCountInfo2.RecInfo.Money;
                     }
-                    if (num15 == 6)
+                    if (payType == 6)
                     {
                         rechargeType = RechargeType.CountBank;
-                        money14 = tempCountInfo2.RecInfo.Money;
+                        bankMoney = tempCountInfo2.RecInfo.Money;
                     }
-                    if (num15 == 8)
+                    if (payType == 8)
                     {
                         rechargeType = RechargeType.CountWchat;
-                        money15 = tempCountInfo2.RecInfo.Money;
+                        wchatMoney = tempCountInfo2.RecInfo.Money;
                     }
-                    if (num15 == 10)
+                    if (payType == 10)
                     {
                         rechargeType = RechargeType.CountAlipay;
-                        money16 = tempCountInfo2.RecInfo.Money;
+                        alipayMoney = tempCountInfo2.RecInfo.Money;
                     }
-                    if (15 == num15)
+                    if (15 == payType)
                     {
                         rechargeType = RechargeType.CountNewPay;
-                        num14 = tempCountInfo2.RecInfo.Money;
+                        newPayMoney = tempCountInfo2.RecInfo.Money;
                     }
-                    string moneyInfo4 = money12 + "元,现金支付:" + money13 + "元,银联支付:" + money14 + "元,微信支付:" + money15 + "元,支付宝支付:" + money16 + "元," + money17 + "元," + num14;
-                    tempCountInfo2.RecInfo.MoneyInfo = moneyInfo4;
+                    string moneyInfo = cardMoney + "元,现金支付:" + cashMoney + "元,银联支付:" + bankMoney + "元,微信支付:" + wchatMoney + "元,支付宝支付:" + alipayMoney + "元," + otherMoney + "元," + newPayMoney;
+                    tempCountInfo2.RecInfo.MoneyInfo = moneyInfo;
                     tempCountInfo2.RecInfo.Type = rechargeType;
                     if (tempCountInfo2.StaffMoneyInfo != null)
                     {
@@ -554,7 +552,7 @@ namespace JalviZo.FormUI.FormsMember
                     SMSFunction.SendSmsToMem(6, cardData.cardInfo, 0, new decimal(0), new decimal(0), 0, "");
                     if (cardData.cardInfo.Money > 0)
                     {
-                        SMSFunction.SendSmsToMem(2, cardData.cardInfo, 0, cardData.cardInfo.Money, num2, 0, "");
+                        SMSFunction.SendSmsToMem(2, cardData.cardInfo, 0, cardData.cardInfo.Money, totalGiveMoney, 0, "");
                     }
                     if (this.listCountInfo != null && this.listCountInfo.Count > 0)
                     {
@@ -582,11 +580,10 @@ namespace JalviZo.FormUI.FormsMember
 								"(次)"
 							});
                         }
-                        SMSFunction.SendSmsToMem(3, cardData.cardInfo, num16, d7, new decimal(0), 0, text2);
+                        SMSFunction.SendSmsToMem(3, cardData.cardInfo, num16, countMoney, 0M, 0, text2);
                     }
                 }
-                string text3 = string.Format("办理会员,卡号:{0},会员:{1}[卡级别:{2}]", cardData.cardInfo.CardID, cardData.cardInfo.Name, Program.LevelIDToName(cardData.cardInfo.LevelID));
-                PublicMethod.AddSysLog(INTConfig.CurrentMaster, "办理会员", text3);
+                PublicMethod.AddSysLog(INTConfig.CurrentMaster, "办理会员", string.Format("办理会员,卡号:{0},会员:{1}[卡级别:{2}]", cardData.cardInfo.CardID, cardData.cardInfo.Name, Program.LevelIDToName(cardData.cardInfo.LevelID)));
                 INTConfig.AutoClosingMessageBox.Show("办理会员成功！");
                 if (INTConfig.Print_AutoPrint && this.checkBoxAutoPrint.Checked)
                 {
@@ -614,35 +611,35 @@ namespace JalviZo.FormUI.FormsMember
                     this.lblMemCardLabelRCard.Focus();
                     return;
                 }
-                List<ModelRemindRule> list6 = new List<ModelRemindRule>();
+                List<ModelRemindRule> remindRules = new List<ModelRemindRule>();
                 foreach (TempRemind tempRemind2 in this.RegisterlistRemind)
                 {
-                    list6.Add(tempRemind2.RemindruleInfo);
+                    remindRules.Add(tempRemind2.RemindruleInfo);
                 }
                 cardData.cardInfo.ID = this.Meminfo.ID;
-                bool flag = true;
+                bool updateMem = true;
                 if (cardData.cardInfo.Mobile != "")
                 {
-                    int num17 = this.bllMem.Exists(cardData.cardInfo.ID, cardData.cardInfo.Mobile);
-                    if (num17 == -1 && INTConfig.Member_IsRepeatMobile)
+                    int existResult = this.bllMem.Exists(cardData.cardInfo.ID, cardData.cardInfo.Mobile);
+                    if (existResult == -1 && INTConfig.Member_IsRepeatMobile)
                     {
                         if (MessageBox.Show("此手机号:" + this.txtMemCardLabelMobile.Text + "已存在,继续修改?", "手机号重复确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                         {
-                            flag = false;
+                            updateMem = false;
                             return;
                         }
                     }
-                    else if (num17 == -1 && !INTConfig.Member_IsRepeatMobile)
+                    else if (existResult == -1 && !INTConfig.Member_IsRepeatMobile)
                     {
-                        flag = false;
+                        updateMem = false;
                         INTConfig.AutoClosingMessageBox.Show("此手机号已存在,系统设置不允许重复添加！");
                         return;
                     }
                 }
                 int modmemresult = 0;
-                if (flag)
+                if (updateMem)
                 {
-                    modmemresult = new MemCard().UpdateMem(cardData.cardInfo, (Hashtable)this.lHashtable(), list6);
+                    modmemresult = new MemCard().UpdateMem(cardData.cardInfo, this.CustomFieldValues(), remindRules);
                 }
                 if (modmemresult == 0)
                 {
@@ -650,43 +647,43 @@ namespace JalviZo.FormUI.FormsMember
                     return;
                 }
                 INTConfig.AutoClosingMessageBox.Show("修改会员信息成功！");
-                decimal num24 = 0.00m;
-                decimal num18 = 0.00m;
-                decimal num19 = 0.00m;
-                decimal num20 = 0.00m;
-                decimal num21 = 0.00m;
-                decimal num25 = 0.00m;
-                decimal num26 = 0.00m;
-                decimal num22 = decimal.Parse(this.txtMemCardLabelPayMoney.Text.Replace("￥", ""));
+                decimal cardMoney = 0.00m;
+                decimal cashMoney = 0.00m;
+                decimal bankMoney = 0.00m;
+                decimal wchatMoney = 0.00m;
+                decimal alipayMoney = 0.00m;
+                decimal otherMoney = 0.00m;
+                decimal newPayMoney = 0.00m;
+                decimal payMoney = decimal.Parse(this.txtMemCardLabelPayMoney.Text.Replace("￥", ""));
                 RechargeType type2 = RechargeType.RechargeCash;
-                int num23 = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
-                if (num23 == 1)
+                int payType = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
+                if (payType == 1)
                 {
                     type2 = RechargeType.RechargeCash;
-                    num18 = num22;
+                    cashMoney = payMoney;
                 }
-                if (num23 == 6)
+                if (payType == 6)
                 {
                     type2 = RechargeType.RechargeBank;
-                    num19 = num22;
+                    bankMoney = payMoney;
                 }
-                if (num23 == 8)
+                if (payType == 8)
                 {
                     type2 = RechargeType.RechangeWchat;
-                    num20 = num22;
+                    wchatMoney = payMoney;
                 }
-                if (num23 == 10)
+                if (payType == 10)
                 {
                     type2 = RechargeType.RechargeAlipay;
-                    num21 = num22;
+                    alipayMoney = payMoney;
                 }
-                if (15 == num23)
+                if (15 == payType)
                 {
                     type2 = RechargeType.RechargeNewPay;
-                    num26 = num22;
+                    newPayMoney = payMoney;
                 }
-                string moneyInfo5 = num24 + "元,现金支付:" + num18 + "元,银联支付:" + num19 + "元,微信支付:" + num20 + "元,支付宝支付:" + num21 + "元," + num25 + "元," + num26;
-                JalviZo.Model.ModelRechargeLog modelRechargeLog5 = new JalviZo.Model.ModelRechargeLog(cardData.cardInfo.ID, cardData.cardInfo.CardID, cardData.cardInfo.Name, type2, num22, moneyInfo5, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "修改会员卡信息,所持用户:" + cardData.cardInfo.Name + ",缴纳会费:" + this.txtMemCardLabelFeeMoney.Text, "", decimal.Parse(this.txtMemCardLabelFeeGiveMoney.Text.Replace("￥", "")));
+                string moneyInfo = cardMoney + "元,现金支付:" + cashMoney + "元,银联支付:" + bankMoney + "元,微信支付:" + wchatMoney + "元,支付宝支付:" + alipayMoney + "元," + otherMoney + "元," + newPayMoney;
+                JalviZo.Model.ModelRechargeLog modelRechargeLog5 = new JalviZo.Model.ModelRechargeLog(cardData.cardInfo.ID, cardData.cardInfo.CardID, cardData.cardInfo.Name, type2, payMoney, moneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "修改会员卡信息,所持用户:" + cardData.cardInfo.Name + ",缴纳会费:" + this.txtMemCardLabelFeeMoney.Text, "", decimal.Parse(this.txtMemCardLabelFeeGiveMoney.Text.Replace("￥", "")));
                 if (modelRechargeLog5.Money > 0.00m || modelRechargeLog5.GiveMoney > 0.00m)
                 {
                     this.RegisterRecharge = modelRechargeLog5;
@@ -712,21 +709,19 @@ namespace JalviZo.FormUI.FormsMember
             }
             if (INTConfig.IsStaffCommission && this.cbStaffCommission.SelectedIndex != 0)
             {
-                ModelMemCard memCard2 = this.bllMem.NewGetModel(cardData.cardInfo.CardID);
-                int staffid2 = int.Parse(((DictionaryEntry)this.cbStaffCommission.SelectedItem).Value.ToString());
+                ModelMemCard memCard = this.bllMem.NewGetModel(cardData.cardInfo.CardID);
+                int staffid = int.Parse(((DictionaryEntry)this.cbStaffCommission.SelectedItem).Value.ToString());
                 int recordType = 1;
-                int staffid3 = staffid2;
                 decimal recMoney = decimal.Parse(this.txtStaffCommission.Text.Replace("￥", ""));
-                ModelMemCard memCard3 = memCard2;
                 string remark = string.Concat(new object[]
 				{
 					"支付卡号:",
-					memCard2.CardID,
+					memCard.CardID,
 					",支付金额:",
 					this.txtMemCardLabelPayMoney.Text,
 					".请人介绍员工提成"
 				});
-                PublicMethod.AddCommissionLog(recordType, staffid3, recMoney, memCard3, remark, "");
+                PublicMethod.AddCommissionLog(recordType, staffid, recMoney, memCard, remark, "");
             }
             if (this.Meminfo == null && PrintCardConfig.Enable)
             {
