@@ -130,21 +130,21 @@ namespace gj_from.Form
 		private void ShowTotalData()
 		{
 			MemCard memCard = new MemCard();
-			ct = memCard.GetReportList("TodayFilter").Tables[0].Rows.Count;
-			aaFFHZ05c = memCard.GetReportList("YesterdayFilter").Tables[0].Rows.Count;
+			todayMemCount = memCard.GetReportList("TodayFilter").Tables[0].Rows.Count;
+			yesterdayMemCount = memCard.GetReportList("YesterdayFilter").Tables[0].Rows.Count;
 			// Growth ratio is (today - yesterday) / yesterday; zero yesterday yields 0 rather than
 			// dividing by zero. Example: 12 today, 8 yesterday gives 0.5.
-			DaOPR4BnQ = (aaFFHZ05c == 0) ? 0m : ((decimal)ct - aaFFHZ05c) / aaFFHZ05c;
+			memCountRatio = (yesterdayMemCount == 0) ? 0m : ((decimal)todayMemCount - yesterdayMemCount) / yesterdayMemCount;
 			OrderLog orderLog = new OrderLog();
-			TGCIw3KqY = orderLog.GetTodayMoney("TodayFilter").ToString("#0.00");
-			sMIeeyK6m = orderLog.GetTodayMoney("YesterdayFilter").ToString("#0.00");
+			todayConsumeMoney = orderLog.GetTodayMoney("TodayFilter").ToString("#0.00");
+			yesterdayConsumeMoney = orderLog.GetTodayMoney("YesterdayFilter").ToString("#0.00");
 			// Amounts are rounded to two decimals as strings first, so the ratio uses the
 			// displayed values, not the raw totals.
-			Impz9RGle = (Convert.ToDecimal(sMIeeyK6m) == 0m) ? 0m : (Convert.ToDecimal(TGCIw3KqY) - Convert.ToDecimal(sMIeeyK6m)) / Convert.ToDecimal(sMIeeyK6m);
+			consumeMoneyRatio = (Convert.ToDecimal(yesterdayConsumeMoney) == 0m) ? 0m : (Convert.ToDecimal(todayConsumeMoney) - Convert.ToDecimal(yesterdayConsumeMoney)) / Convert.ToDecimal(yesterdayConsumeMoney);
 			Recharge recharge = new Recharge();
-			yHMxZUPgc = recharge.GetRecMoney("TodayFilter").ToString("#0.00");
-			cu = recharge.GetRecMoney("YesterdayFilter").ToString("#0.00");
-			nS9NKqb0Y = (Convert.ToDecimal(cu) == 0m) ? 0m : (Convert.ToDecimal(yHMxZUPgc) - Convert.ToDecimal(cu)) / Convert.ToDecimal(cu);
+			todayRechargeMoney = recharge.GetRecMoney("TodayFilter").ToString("#0.00");
+			yesterdayRechargeMoney = recharge.GetRecMoney("YesterdayFilter").ToString("#0.00");
+			rechargeMoneyRatio = (Convert.ToDecimal(yesterdayRechargeMoney) == 0m) ? 0m : (Convert.ToDecimal(todayRechargeMoney) - Convert.ToDecimal(yesterdayRechargeMoney)) / Convert.ToDecimal(yesterdayRechargeMoney);
 			InitChart();
 			// Statistics are computed by the caller's thread; only the UI update is marshalled to
 			// the dispatcher.
@@ -159,7 +159,7 @@ namespace gj_from.Form
 		{
 			// Uses the dictionary built by InitChart, so it must run after ShowTotalData has
 			// filled it.
-			CreateChartSpline(JNKCE41dHN);
+			CreateChartSpline(memCountByDay);
 			loading.Visibility = Visibility.Hidden;
 			loading_1.Visibility = Visibility.Hidden;
 			loading_2.Visibility = Visibility.Hidden;
@@ -169,12 +169,12 @@ namespace gj_from.Form
 			loading_Arrow1.Visibility = Visibility.Hidden;
 			loading_Arrow2.Visibility = Visibility.Hidden;
 			loading_Arrow3.Visibility = Visibility.Hidden;
-			newMen_Today.Text = ct.ToString();
-			newMen_Yesterday.Text = aaFFHZ05c.ToString();
-			newCash_Today.Text = TGCIw3KqY;
-			newCash_Yesterday.Text = sMIeeyK6m;
-			newMoney_Today.Text = yHMxZUPgc;
-			newMoney_Yesterday.Text = cu;
+			newMen_Today.Text = todayMemCount.ToString();
+			newMen_Yesterday.Text = yesterdayMemCount.ToString();
+			newCash_Today.Text = todayConsumeMoney;
+			newCash_Yesterday.Text = yesterdayConsumeMoney;
+			newMoney_Today.Text = todayRechargeMoney;
+			newMoney_Yesterday.Text = yesterdayRechargeMoney;
 			ScaleTransform renderTransform = new ScaleTransform();
 			renderTransform.ScaleY = -1.0;
 			renderTransform.ScaleX = 1.0;
@@ -190,15 +190,15 @@ namespace gj_from.Form
 			Arrow_CMoney.RenderTransformOrigin = new Point(0.5, 0.5);
 			// A positive ratio flips the arrow vertically around its centre; zero or negative
 			// keeps it unflipped, so "no change" looks the same as a decline.
-			Arrow_NewMem.RenderTransform = (DaOPR4BnQ > 0m) ? transformGroup : transformGroup2;
-			Arrow_RMoney.RenderTransform = (nS9NKqb0Y > 0m) ? transformGroup : transformGroup2;
-			Arrow_CMoney.RenderTransform = (Impz9RGle > 0m) ? transformGroup : transformGroup2;
-			decimal num = new decimal(9.999);
+			Arrow_NewMem.RenderTransform = (memCountRatio > 0m) ? transformGroup : transformGroup2;
+			Arrow_RMoney.RenderTransform = (rechargeMoneyRatio > 0m) ? transformGroup : transformGroup2;
+			Arrow_CMoney.RenderTransform = (consumeMoneyRatio > 0m) ? transformGroup : transformGroup2;
+			decimal maxRatio = 9.999m;
 			// Ratios beyond ±9.999 (over ±999.99%) show "--" instead of a percentage; e.g. 0.25
 			// shows "25.00%".
-			Arrow_NewMem_P.Text = ((DaOPR4BnQ > num || DaOPR4BnQ < -num) ? "--" : ((DaOPR4BnQ * 100m).ToString("#0.00") + "%"));
-			Arrow_RMoney_P.Text = ((nS9NKqb0Y > num || nS9NKqb0Y < -num) ? "--" : ((nS9NKqb0Y * 100m).ToString("#0.00") + "%"));
-			Arrow_CMoney_P.Text = ((Impz9RGle > num || Impz9RGle < -num) ? "--" : ((Impz9RGle * 100m).ToString("#0.00") + "%"));
+			Arrow_NewMem_P.Text = ((memCountRatio > maxRatio || memCountRatio < -maxRatio) ? "--" : ((memCountRatio * 100m).ToString("#0.00") + "%"));
+			Arrow_RMoney_P.Text = ((rechargeMoneyRatio > maxRatio || rechargeMoneyRatio < -maxRatio) ? "--" : ((rechargeMoneyRatio * 100m).ToString("#0.00") + "%"));
+			Arrow_CMoney_P.Text = ((consumeMoneyRatio > maxRatio || consumeMoneyRatio < -maxRatio) ? "--" : ((consumeMoneyRatio * 100m).ToString("#0.00") + "%"));
 			Arrow_NewMem.Visibility = Visibility.Visible;
 			Arrow_RMoney.Visibility = Visibility.Visible;
 			Arrow_CMoney.Visibility = Visibility.Visible;
@@ -208,18 +208,18 @@ namespace gj_from.Form
 		private void InitChart()
 		{
 			DataSet memCountList = new MemCard().GetMemCountList();
-			JNKCE41dHN = new Dictionary<string, int>();
+			memCountByDay = new Dictionary<string, int>();
 			// Seeds all 16 days, oldest first, with zero so days without rows still plot and the
 			// chart keeps date order.
 			for (int days = 15; days >= 0; days--)
 			{
-				JNKCE41dHN.Add(DateTime.Now.AddDays(-days).ToString("MM月dd日"), 0);
+				memCountByDay.Add(DateTime.Now.AddDays(-days).ToString("MM月dd日"), 0);
 			}
 			foreach (DataRow row in memCountList.Tables[0].Rows)
 			{
 				// Keys must match the "MM月dd日" format above; a C_DAY not among the seeded days
 				// adds a new key instead of failing.
-				JNKCE41dHN[row["C_DAY"].ToString()] = ConvertHelper.ToInt(row["C_COUNT"].ToString());
+				memCountByDay[row["C_DAY"].ToString()] = ConvertHelper.ToInt(row["C_COUNT"].ToString());
 			}
 		}
 
