@@ -19,17 +19,17 @@ namespace gj_from.Form {
         [DebuggerNonUserCode()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
         public void InitializeComponent() {
-            if (PsJCpqgaKm) {
+            if (_contentLoaded) {
                 return;
             }
-            PsJCpqgaKm = true;
+            _contentLoaded = true;
             System.Uri resourceLocater = new System.Uri("/大包管理系统2018.02;component/form/frmmain.xaml", System.UriKind.Relative);
             System.Windows.Application.LoadComponent(this, resourceLocater);
         }
         
         protected override void OnClosing(CancelEventArgs e) {
-            e.Cancel = this.RXmCCSwMFF;
-            this.RXmCCSwMFF = false;
+            e.Cancel = this.cancelClose;
+            this.cancelClose = false;
             base.OnClosing(e);
             System.Windows.Media.Animation.Storyboard closeWinStoryboard = new System.Windows.Media.Animation.Storyboard();
             System.Windows.Media.Animation.DoubleAnimation widthAnimation = new System.Windows.Media.Animation.DoubleAnimation();
@@ -51,7 +51,7 @@ namespace gj_from.Form {
             closeWinStoryboard.Children.Add(widthAnimation);
             closeWinStoryboard.Children.Add(heightAnimation);
             closeWinStoryboard.Children.Add(opacityAnimation);
-            closeWinStoryboard.Completed += dd;
+            closeWinStoryboard.Completed += CloseWinStoryboard_Completed;
             closeWinStoryboard.Begin();
         }
         
@@ -96,17 +96,17 @@ namespace gj_from.Form {
             System.Windows.Forms.MenuItem close = new System.Windows.Forms.MenuItem();
             System.Windows.Forms.MenuItem[] childen = new System.Windows.Forms.MenuItem[] {
                     close};
-            this.ASDCXK0nyL = new System.Windows.Forms.NotifyIcon();
-            this.ASDCXK0nyL.BalloonTipText = "大包管理系统";
-            this.ASDCXK0nyL.Text = "大包管理系统";
-            this.ASDCXK0nyL.Icon = new System.Drawing.Icon(System.IO.Path.Combine(System.AppDomain.CurrentDomain.SetupInformation.ApplicationBase, "fav icon.ico"));
-            this.ASDCXK0nyL.Visible = true;
-            this.ASDCXK0nyL.ShowBalloonTip(100);
-            this.ASDCXK0nyL.MouseDown += NotifyIcon_MouseDown;
+            this.notifyIcon = new System.Windows.Forms.NotifyIcon();
+            this.notifyIcon.BalloonTipText = "大包管理系统";
+            this.notifyIcon.Text = "大包管理系统";
+            this.notifyIcon.Icon = new System.Drawing.Icon(System.IO.Path.Combine(System.AppDomain.CurrentDomain.SetupInformation.ApplicationBase, "fav icon.ico"));
+            this.notifyIcon.Visible = true;
+            this.notifyIcon.ShowBalloonTip(100);
+            this.notifyIcon.MouseDown += NotifyIcon_MouseDown;
             close.Text = "关闭";
             close.Name = "close";
             close.Click += CloseMenuItem_Click;
-            this.ASDCXK0nyL.ContextMenu = new System.Windows.Forms.ContextMenu(childen);
+            this.notifyIcon.ContextMenu = new System.Windows.Forms.ContextMenu(childen);
             this.StateChanged += Window_StateChanged;
         }
         
@@ -131,11 +131,11 @@ namespace gj_from.Form {
         }
         
         private void CloseMenuItem_Click(object sender, EventArgs e) {
-            Thread th = new System.Threading.Thread(whf506tQD);
+            Thread th = new System.Threading.Thread(RunExitWork);
             th.IsBackground = true;
             th.Start();
             JalviZo.FormUI.FormExit exitForm = new JalviZo.FormUI.FormExit();
-            exitForm.ExResultClosed += U58vObAD7;
+            exitForm.ExResultClosed += ExitForm_ExResultClosed;
             exitForm.ShowDialog();
         }
         
