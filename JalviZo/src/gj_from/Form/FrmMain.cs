@@ -37,17 +37,17 @@ namespace gj_from.Form
 				// Cleared before fetching so a failed request leaves no stale entries from the
 				// last load.
 				advertisement.ClearADImagList();
-				WebResult<List<Api_AdverPop>> popResult = WebApi.GetPopList(cs, JalviZo.Common.Cache.Instance["PopListKey"].ToString());
+				WebResult<List<Api_AdverPop>> popResult = WebApi.GetPopList(serverUrl, JalviZo.Common.Cache.Instance["PopListKey"].ToString());
 				if (popResult != null && checkPop(popResult))
 				{
 					advertisement.AddImg(popResult.data);
 				}
-				WebResult<List<Api_AdverImg>> imgResult = WebApi.GetImgList(cs, JalviZo.Common.Cache.Instance["f757979afafc4b3e82c62de58c512014"].ToString());
+				WebResult<List<Api_AdverImg>> imgResult = WebApi.GetImgList(serverUrl, JalviZo.Common.Cache.Instance["f757979afafc4b3e82c62de58c512014"].ToString());
 				if (imgResult != null && checkImg(imgResult))
 				{
 					advertisement.AddImg(imgResult.data);
 				}
-				WebResult<List<Api_AdverText>> textResult = WebApi.GetTextList(cs, JalviZo.Common.Cache.Instance["acc67a3724c44bdf893d6984a574d2ab"].ToString());
+				WebResult<List<Api_AdverText>> textResult = WebApi.GetTextList(serverUrl, JalviZo.Common.Cache.Instance["acc67a3724c44bdf893d6984a574d2ab"].ToString());
 				if (textResult != null && checkText(textResult))
 				{
 					advertisement.AddText(textResult.data);
@@ -68,7 +68,7 @@ namespace gj_from.Form
 			}
 			// Runs even when loading failed, since the empty catch swallows every error; ShowAD
 			// then works with whatever was cleared or added.
-			YyWAflulr.Start();
+			adTimer.Start();
 			ShowAD();
 		}
 
@@ -79,18 +79,18 @@ namespace gj_from.Form
 		private void LoadADImages(List<Api_AdverImg> adList)
 		{
 			WebClient webClient;
-			string text;
+			string imageUrl;
 			// One client is reused for every file; a failed download skips only that ad.
 			webClient = new WebClient();
 			foreach (Api_AdverImg ad in adList)
 			{
 				try
 				{
-					text = cs + ad.AD_ImgUrl;
+					imageUrl = serverUrl + ad.AD_ImgUrl;
 					string imgDownloadPath = AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "ADImg\\";
 					// The local name is the URL's file name, so ads sharing a name overwrite each
 					// other.
-					webClient.DownloadFile(text, string.Concat(imgDownloadPath, Path.GetFileName(text)));
+					webClient.DownloadFile(imageUrl, string.Concat(imgDownloadPath, Path.GetFileName(imageUrl)));
 				}
 				catch
 				{
@@ -106,15 +106,15 @@ namespace gj_from.Form
 		private void LoadPopImages(List<Api_AdverPop> adList)
 		{
 			WebClient webClient;
-			string text;
+			string imageUrl;
 			webClient = new WebClient();
 			foreach (Api_AdverPop ad in adList)
 			{
 				try
 				{
-					text = cs + ad.AD_ImgUrl;
+					imageUrl = serverUrl + ad.AD_ImgUrl;
 					string imgDownloadPath = AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "ADPop\\";
-					webClient.DownloadFile(text, string.Concat(imgDownloadPath, Path.GetFileName(text)));
+					webClient.DownloadFile(imageUrl, string.Concat(imgDownloadPath, Path.GetFileName(imageUrl)));
 				}
 				catch
 				{
