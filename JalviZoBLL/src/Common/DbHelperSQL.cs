@@ -38,9 +38,9 @@ namespace JalviZo.Common
 		public static string Where(string strWhere)
 		{
 			if (string.IsNullOrEmpty(strWhere) || strWhere.Trim() == "") return "";
-			string w = strWhere.Trim();
-			if (w.StartsWith("where ", StringComparison.OrdinalIgnoreCase)) return " " + w;
-			return " WHERE " + w;
+			string where = strWhere.Trim();
+			if (where.StartsWith("where ", StringComparison.OrdinalIgnoreCase)) return " " + where;
+			return " WHERE " + where;
 		}
 
 		internal static SqliteCommand Command(SqliteConnection conn, string sql, object[] values)
@@ -86,15 +86,15 @@ namespace JalviZo.Common
 			using (SqliteConnection conn = Connect())
 			using (SqliteCommand cmd = Command(conn, sql, values))
 			{
-				object obj = cmd.ExecuteScalar();
-				return (obj == null || obj == DBNull.Value) ? null : obj;
+				object value = cmd.ExecuteScalar();
+				return (value == null || value == DBNull.Value) ? null : value;
 			}
 		}
 
 		public static bool Exists(string sql, params object[] values)
 		{
-			object obj = GetSingle(sql, values);
-			return obj != null && Convert.ToInt64(obj) != 0;
+			object count = GetSingle(sql, values);
+			return count != null && Convert.ToInt64(count) != 0;
 		}
 
 		public static DataSet Query(string sql, params object[] values)

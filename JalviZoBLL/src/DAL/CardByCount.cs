@@ -13,8 +13,8 @@ namespace JalviZo.DAL
 		/// </summary>
 		public int GetCountNumber(string cardmianId)
 		{
-			object obj = DbHelperSQL.GetSingle("SELECT SUM(OverCount) FROM CardByCount WHERE CardID=@p0 OR CardID IN (SELECT CardID FROM MemCard WHERE CardmianID=@p0 AND CardmianID<>'')", cardmianId);
-			return obj == null ? 0 : Convert.ToInt32(obj);
+			object sum = DbHelperSQL.GetSingle("SELECT SUM(OverCount) FROM CardByCount WHERE CardID=@p0 OR CardID IN (SELECT CardID FROM MemCard WHERE CardmianID=@p0 AND CardmianID<>'')", cardmianId);
+			return sum == null ? 0 : Convert.ToInt32(sum);
 		}
 
 		internal static int Insert(DbTran tran, ModelCardByCount m)

@@ -126,12 +126,12 @@ namespace JalviZo.DAL
 			{
 				using (DbTran tran = DbHelperSQL.BeginTran())
 				{
-					int n = columns.Length - 2;
+					int setColumnCount = columns.Length - 2;
 					// An empty password keeps the stored one (the edit form never shows it).
-					string sets = string.Join(",", columns.Take(n).Select((c, i) => c == "Password" ? "Password=COALESCE(NULLIF(@p" + i + ",''),Password)" : c + "=@p" + i));
-					List<object> values = Values(model).Take(n).ToList();
+					string sets = string.Join(",", columns.Take(setColumnCount).Select((c, i) => c == "Password" ? "Password=COALESCE(NULLIF(@p" + i + ",''),Password)" : c + "=@p" + i));
+					List<object> values = Values(model).Take(setColumnCount).ToList();
 					values.Add(model.ID);
-					int rows = tran.Execute("UPDATE MemCard SET " + sets + " WHERE ID=@p" + n, values.ToArray());
+					int rows = tran.Execute("UPDATE MemCard SET " + sets + " WHERE ID=@p" + setColumnCount, values.ToArray());
 					if (rows == 0) return 0;
 					SetCustom(tran, model.ID, custom);
 					foreach (ModelRemindRule rule in reminds)
