@@ -178,21 +178,21 @@ namespace gj_from.Form
 			ScaleTransform renderTransform = new ScaleTransform();
 			renderTransform.ScaleY = -1.0;
 			renderTransform.ScaleX = 1.0;
-			ScaleTransform renderTransform2 = new ScaleTransform();
-			renderTransform2.ScaleY = 1.0;
-			renderTransform2.ScaleX = 1.0;
-			TransformGroup transformGroup = new TransformGroup();
-			transformGroup.Children.Add(renderTransform);
-			TransformGroup transformGroup2 = new TransformGroup();
-			transformGroup2.Children.Add(renderTransform2);
+			ScaleTransform unflippedScale = new ScaleTransform();
+			unflippedScale.ScaleY = 1.0;
+			unflippedScale.ScaleX = 1.0;
+			TransformGroup flippedTransform = new TransformGroup();
+			flippedTransform.Children.Add(renderTransform);
+			TransformGroup unflippedTransform = new TransformGroup();
+			unflippedTransform.Children.Add(unflippedScale);
 			Arrow_NewMem.RenderTransformOrigin = new Point(0.5, 0.5);
 			Arrow_RMoney.RenderTransformOrigin = new Point(0.5, 0.5);
 			Arrow_CMoney.RenderTransformOrigin = new Point(0.5, 0.5);
 			// A positive ratio flips the arrow vertically around its centre; zero or negative
 			// keeps it unflipped, so "no change" looks the same as a decline.
-			Arrow_NewMem.RenderTransform = (memCountRatio > 0m) ? transformGroup : transformGroup2;
-			Arrow_RMoney.RenderTransform = (rechargeMoneyRatio > 0m) ? transformGroup : transformGroup2;
-			Arrow_CMoney.RenderTransform = (consumeMoneyRatio > 0m) ? transformGroup : transformGroup2;
+			Arrow_NewMem.RenderTransform = (memCountRatio > 0m) ? flippedTransform : unflippedTransform;
+			Arrow_RMoney.RenderTransform = (rechargeMoneyRatio > 0m) ? flippedTransform : unflippedTransform;
+			Arrow_CMoney.RenderTransform = (consumeMoneyRatio > 0m) ? flippedTransform : unflippedTransform;
 			decimal maxRatio = 9.999m;
 			// Ratios beyond ±9.999 (over ±999.99%) show "--" instead of a percentage; e.g. 0.25
 			// shows "25.00%".
