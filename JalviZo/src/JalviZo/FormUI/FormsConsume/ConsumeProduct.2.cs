@@ -339,13 +339,13 @@ namespace JalviZo.FormUI.FormsConsume
             string singlemail;
             if (isMemberless)//散客消费
             {
-                png4L5hcxZ = new ModelOrderLog(orderCode, 0, 0, "", "", originalMoney, discountAmount, needMoney,
+                savedOrder = new ModelOrderLog(orderCode, 0, 0, "", "", originalMoney, discountAmount, needMoney,
                     amountSummary, pointnum, orderTime, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, type, "", "");
-                boolOrder = blld.Add(png4L5hcxZ, listOrderdd);
+                boolOrder = blld.Add(savedOrder, listOrderdd);
                 strmsg = ScrollNoticeMsg.分散客;
                 sendmail = string.Format(INTConfig.SysLan["SaasWeb.Message.Consume_Single"].ToString(),
-                                            png4L5hcxZ.OrderCode, png4L5hcxZ.DiscountMoney);
-                singlemail = string.Format(INTConfig.SysLan["SaasWeb.Message.Consume_SingleAccount"].ToString(), png4L5hcxZ.DiscountMoney);
+                                            savedOrder.OrderCode, savedOrder.DiscountMoney);
+                singlemail = string.Format(INTConfig.SysLan["SaasWeb.Message.Consume_SingleAccount"].ToString(), savedOrder.DiscountMoney);
             }
             else
             {
@@ -356,7 +356,7 @@ namespace JalviZo.FormUI.FormsConsume
                 {
                     strWhereId.Append((strWhereId.Length == 0 ? "" : ",") + mRule.ID);
                 }
-                png4L5hcxZ = new ModelOrderLog(orderCode, 0, MemInfo.ID, MemInfo.CardID, MemInfo.Name, originalMoney,
+                savedOrder = new ModelOrderLog(orderCode, 0, MemInfo.ID, MemInfo.CardID, MemInfo.Name, originalMoney,
                     discountAmount, needMoney, amountSummary, pointnum, orderTime,
                     INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, type, strWhereId.ToString(), remarkTextBox.Text.Trim());//写积分
                 //推荐积分
@@ -370,12 +370,12 @@ namespace JalviZo.FormUI.FormsConsume
                 {
                     if (INTConfig.Point_RefererOrderType == 0)//现金
                     {
-                        decimal pr = Math.Floor(png4L5hcxZ.DiscountMoney / (decimal)INTConfig.Point_RefererOrderPercent);
+                        decimal pr = Math.Floor(savedOrder.DiscountMoney / (decimal)INTConfig.Point_RefererOrderPercent);
                         ordertoSub = int.Parse(pr.ToString());
                     }
                     else
                     {
-                        int ops = png4L5hcxZ.GavePoint;
+                        int ops = savedOrder.GavePoint;
                         double pr = Math.Floor(double.Parse(ops.ToString()) / INTConfig.Point_RefererOrderPercent);
                         ordertoSub = int.Parse(pr.ToString());
                     }
@@ -385,12 +385,12 @@ namespace JalviZo.FormUI.FormsConsume
                 }//写入推荐会员积分值
                 // The order, its detail lines with staff commissions, and the optional referral
                 // point log go to the same Add call. pointlog stays null when no referral applies.
-                boolOrder = blld.Add(png4L5hcxZ, listOrderdd, pointlog);
+                boolOrder = blld.Add(savedOrder, listOrderdd, pointlog);
                 strmsg = ScrollNoticeMsg.消费会员;
                 sendmail = string.Format(INTConfig.SysLan["SaasWeb.Member_LastMessage"].ToString(),
-                                        png4L5hcxZ.OrderCode, png4L5hcxZ.CardID, png4L5hcxZ.MemName, png4L5hcxZ.DiscountMoney, png4L5hcxZ.GavePoint, png4L5hcxZ.PayType.ToString());
+                                        savedOrder.OrderCode, savedOrder.CardID, savedOrder.MemName, savedOrder.DiscountMoney, savedOrder.GavePoint, savedOrder.PayType.ToString());
                 singlemail = string.Format(INTConfig.SysLan["SaasWeb.Member_SingleMessage"].ToString(),
-                                        png4L5hcxZ.CardID, png4L5hcxZ.MemName, png4L5hcxZ.DiscountMoney, png4L5hcxZ.GavePoint, png4L5hcxZ.PayType.ToString());
+                                        savedOrder.CardID, savedOrder.MemName, savedOrder.DiscountMoney, savedOrder.GavePoint, savedOrder.PayType.ToString());
             }
             if (boolOrder)
             {
@@ -409,7 +409,7 @@ namespace JalviZo.FormUI.FormsConsume
                     if (INTConfig.EnableSMS && chkSendSms.Checked)
                     {
                         MemInfo = new BLL.MemCard().GetMemCardInfoByID(MemInfo.ID);//更新会员信息
-                        SMSFunction.SendSmsToMem(1, MemInfo, 0, needMoney, 0, png4L5hcxZ.GavePoint, "");
+                        SMSFunction.SendSmsToMem(1, MemInfo, 0, needMoney, 0, savedOrder.GavePoint, "");
                     }
                 }
 
@@ -435,7 +435,7 @@ namespace JalviZo.FormUI.FormsConsume
                 // failure the current items stay, so payment can be retried.
                 listOrder = new List<ConsumeProductTempOrde>();
                 CurrentOrderID = "";
-                png4L5hcxZ = null;//订单句柄用完应释放 以免控制器打印订单
+                savedOrder = null;//订单句柄用完应释放 以免控制器打印订单
                 gridOrders.Rows.Clear();
                 // When the clear-member setting is on, totals and the member are dropped after a
                 // member sale. Otherwise the keep-member box is unticked and its handler runs.

@@ -195,11 +195,11 @@ namespace JalviZo.FormUI.FormsConsume
             // and it never creates a referrer reward.
             if (isMemberless)
             {
-                png4L5hcxZ = new ModelOrderLog(orderCode, 0, 0, "", "", originalMoney, discountAmount, payMoney, amountSummary, TotalPoint, orderTime,
+                savedOrder = new ModelOrderLog(orderCode, 0, 0, "", "", originalMoney, discountAmount, payMoney, amountSummary, TotalPoint, orderTime,
                     INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, payType, "", remarkTextBox.Text.Trim());
-                m_go = bllOrderLog.Add(png4L5hcxZ, sOrderDetailList);
-                logs = string.Format(Properties.Resources.Log_OrderOneCardName, png4L5hcxZ.OrderCode, png4L5hcxZ.DiscountMoney);
-                logs2 = string.Format(Properties.Resources.Log_OrderOneCardNameCard, png4L5hcxZ.DiscountMoney);
+                m_go = bllOrderLog.Add(savedOrder, sOrderDetailList);
+                logs = string.Format(Properties.Resources.Log_OrderOneCardName, savedOrder.OrderCode, savedOrder.DiscountMoney);
+                logs2 = string.Format(Properties.Resources.Log_OrderOneCardNameCard, savedOrder.DiscountMoney);
             }
             else
             {
@@ -211,7 +211,7 @@ namespace JalviZo.FormUI.FormsConsume
                     AddStr += (AddStr == "" ? "" : ",") + item.ID;
 
                 }
-                png4L5hcxZ = new ModelOrderLog(orderCode, 0, MemInfo.ID, MemInfo.CardID, MemInfo.Name,
+                savedOrder = new ModelOrderLog(orderCode, 0, MemInfo.ID, MemInfo.CardID, MemInfo.Name,
                     originalMoney, discountAmount, payMoney, amountSummary, TotalPoint, orderTime, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, payType, AddStr, remarkTextBox.Text.Trim());
 
                 int GavePoint = 0;
@@ -225,11 +225,11 @@ namespace JalviZo.FormUI.FormsConsume
 
                     if (INTConfig.Point_RefererOrderType == 0)
                     {
-                        GavePoint = int.Parse(System.Math.Floor(png4L5hcxZ.DiscountMoney / (decimal)INTConfig.Point_RefererOrderPercent).ToString());
+                        GavePoint = int.Parse(System.Math.Floor(savedOrder.DiscountMoney / (decimal)INTConfig.Point_RefererOrderPercent).ToString());
                     }
                     else
                     {
-                        GavePoint = int.Parse(System.Math.Floor(double.Parse(png4L5hcxZ.GavePoint.ToString()) / INTConfig.Point_RefererOrderPercent).ToString());
+                        GavePoint = int.Parse(System.Math.Floor(double.Parse(savedOrder.GavePoint.ToString()) / INTConfig.Point_RefererOrderPercent).ToString());
                     }
 
 
@@ -239,29 +239,29 @@ namespace JalviZo.FormUI.FormsConsume
                 }
                 // The order, its details and the optional referrer point log are passed to Add
                 // together, and m_go reports the result.
-                m_go = bllOrderLog.Add(png4L5hcxZ, sOrderDetailList, refererPointLog);
-                if (png4L5hcxZ.PayType == OrderPayType.EmptyBills)
+                m_go = bllOrderLog.Add(savedOrder, sOrderDetailList, refererPointLog);
+                if (savedOrder.PayType == OrderPayType.EmptyBills)
                 {
-                    logs = string.Format(Properties.Resources.Log_OrderNameLend, png4L5hcxZ.OrderCode,
-                        png4L5hcxZ.CardID, png4L5hcxZ.MemName, png4L5hcxZ.DiscountMoney,
-                        png4L5hcxZ.GavePoint, png4L5hcxZ.PayType.ToString());
-                    logs2 = string.Format(Properties.Resources.Log_LendCardSaveCardNameMoney, png4L5hcxZ.CardID,
-                        png4L5hcxZ.MemName, png4L5hcxZ.DiscountMoney, png4L5hcxZ.GavePoint, png4L5hcxZ.PayType.ToString());
+                    logs = string.Format(Properties.Resources.Log_OrderNameLend, savedOrder.OrderCode,
+                        savedOrder.CardID, savedOrder.MemName, savedOrder.DiscountMoney,
+                        savedOrder.GavePoint, savedOrder.PayType.ToString());
+                    logs2 = string.Format(Properties.Resources.Log_LendCardSaveCardNameMoney, savedOrder.CardID,
+                        savedOrder.MemName, savedOrder.DiscountMoney, savedOrder.GavePoint, savedOrder.PayType.ToString());
                 }
-                else if (png4L5hcxZ.PayType == OrderPayType.LendMoney)
+                else if (savedOrder.PayType == OrderPayType.LendMoney)
                 {
-                    logs = string.Format(Properties.Resources.Log_OrderNameLed, png4L5hcxZ.OrderCode,
-                        png4L5hcxZ.CardID, png4L5hcxZ.MemName, png4L5hcxZ.DiscountMoney,
-                        png4L5hcxZ.GavePoint, png4L5hcxZ.PayType.ToString());
-                    logs2 = string.Format(Properties.Resources.Log_LedCardSaveCardNameMoney, png4L5hcxZ.CardID,
-                        png4L5hcxZ.MemName, png4L5hcxZ.DiscountMoney, png4L5hcxZ.GavePoint, png4L5hcxZ.PayType.ToString());
+                    logs = string.Format(Properties.Resources.Log_OrderNameLed, savedOrder.OrderCode,
+                        savedOrder.CardID, savedOrder.MemName, savedOrder.DiscountMoney,
+                        savedOrder.GavePoint, savedOrder.PayType.ToString());
+                    logs2 = string.Format(Properties.Resources.Log_LedCardSaveCardNameMoney, savedOrder.CardID,
+                        savedOrder.MemName, savedOrder.DiscountMoney, savedOrder.GavePoint, savedOrder.PayType.ToString());
                 }
                 else
                 {
-                    logs = string.Format(Properties.Resources.Log_OrderName, png4L5hcxZ.OrderCode, png4L5hcxZ.CardID,
-                        png4L5hcxZ.MemName, png4L5hcxZ.DiscountMoney, png4L5hcxZ.GavePoint, png4L5hcxZ.PayType.ToString());
-                    logs2 = string.Format(Properties.Resources.Log_CardSaveCardNameMoney, png4L5hcxZ.CardID,
-                        png4L5hcxZ.MemName, png4L5hcxZ.DiscountMoney, png4L5hcxZ.GavePoint, png4L5hcxZ.PayType.ToString());
+                    logs = string.Format(Properties.Resources.Log_OrderName, savedOrder.OrderCode, savedOrder.CardID,
+                        savedOrder.MemName, savedOrder.DiscountMoney, savedOrder.GavePoint, savedOrder.PayType.ToString());
+                    logs2 = string.Format(Properties.Resources.Log_CardSaveCardNameMoney, savedOrder.CardID,
+                        savedOrder.MemName, savedOrder.DiscountMoney, savedOrder.GavePoint, savedOrder.PayType.ToString());
                 }
             }
 
@@ -269,8 +269,8 @@ namespace JalviZo.FormUI.FormsConsume
             {
 
                 //窗体提示
-                INTConfig.AutoClosingMessageBox.Show(png4L5hcxZ.PayType == OrderPayType.EmptyBills ?
-                    ALabel63.Text : png4L5hcxZ.PayType == OrderPayType.LendMoney ?
+                INTConfig.AutoClosingMessageBox.Show(savedOrder.PayType == OrderPayType.EmptyBills ?
+                    ALabel63.Text : savedOrder.PayType == OrderPayType.LendMoney ?
                      Properties.Resources.txtLend : Properties.Resources.txtSeasonsSell);
                 // The optional customer-display port is sent amount5 as the balance figure.
                 if (INTConfig.G_PortBuad)
@@ -287,7 +287,7 @@ namespace JalviZo.FormUI.FormsConsume
                     {
                         //获取会员卡信息
                         MemInfo = new BLL.MemCard().GetMemCardInfoByID(MemInfo.ID);
-                        SMSFunction.SendSmsToMem(1, MemInfo, 0, payMoney, new decimal(0), png4L5hcxZ.GavePoint, "");
+                        SMSFunction.SendSmsToMem(1, MemInfo, 0, payMoney, new decimal(0), savedOrder.GavePoint, "");
                     }
                 }
 
@@ -457,11 +457,11 @@ namespace JalviZo.FormUI.FormsConsume
                 // remark text.
                 if (isMemberless)
                 {
-                    png4L5hcxZ = new ModelOrderLog(orderCode, 0, 0, "", "", originalMoney, discountAmount, payMoney, amountSummary, TotalPoint, orderTime,
+                    savedOrder = new ModelOrderLog(orderCode, 0, 0, "", "", originalMoney, discountAmount, payMoney, amountSummary, TotalPoint, orderTime,
                         INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, payType, "", "");
-                    m_go = orderLogBll.Add(png4L5hcxZ, sOrderDetailList);
-                    logs = string.Format(Properties.Resources.Log_OrderOneCardName, png4L5hcxZ.OrderCode, png4L5hcxZ.DiscountMoney);
-                    logs2 = string.Format(Properties.Resources.Log_OrderOneCardNameCard, png4L5hcxZ.DiscountMoney);
+                    m_go = orderLogBll.Add(savedOrder, sOrderDetailList);
+                    logs = string.Format(Properties.Resources.Log_OrderOneCardName, savedOrder.OrderCode, savedOrder.DiscountMoney);
+                    logs2 = string.Format(Properties.Resources.Log_OrderOneCardNameCard, savedOrder.DiscountMoney);
                 }
                 else
                 {
@@ -470,7 +470,7 @@ namespace JalviZo.FormUI.FormsConsume
                     {
                         AddStr += (AddStr == "" ? "" : ",") + item.ID;
                     }
-                    png4L5hcxZ = new ModelOrderLog(orderCode, 0, MemInfo.ID, MemInfo.CardID, MemInfo.Name,
+                    savedOrder = new ModelOrderLog(orderCode, 0, MemInfo.ID, MemInfo.CardID, MemInfo.Name,
                         originalMoney, discountAmount, payMoney, amountSummary, TotalPoint, orderTime, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, payType, AddStr, remarkTextBox.Text.Trim());
 
                     int GavePoint = 0;
@@ -480,22 +480,22 @@ namespace JalviZo.FormUI.FormsConsume
                     {
                         if (INTConfig.Point_RefererOrderType == 0)
                         {
-                            GavePoint = int.Parse(System.Math.Floor(png4L5hcxZ.DiscountMoney / (decimal)INTConfig.Point_RefererOrderPercent).ToString());
+                            GavePoint = int.Parse(System.Math.Floor(savedOrder.DiscountMoney / (decimal)INTConfig.Point_RefererOrderPercent).ToString());
                         }
                         else
                         {
-                            GavePoint = int.Parse(System.Math.Floor(double.Parse(png4L5hcxZ.GavePoint.ToString()) / INTConfig.Point_RefererOrderPercent).ToString());
+                            GavePoint = int.Parse(System.Math.Floor(double.Parse(savedOrder.GavePoint.ToString()) / INTConfig.Point_RefererOrderPercent).ToString());
                         }
 
                         refererPointLog = new ModelPointLog(MemInfo.RefererCard, MemInfo.RefererName, GavePoint,
                             PointLogType.RefererOrderPoint, Properties.Resources.Log_MemberConsumption + refererMemCard.Name + Properties.Resources.Log_OrderReward,
                             DateTime.Now, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, orderCode, refererMemCard.CardID);
                     }
-                    m_go = orderLogBll.Add(png4L5hcxZ, sOrderDetailList, refererPointLog);
-                    logs = string.Format(Properties.Resources.Log_OrderName, png4L5hcxZ.OrderCode, png4L5hcxZ.CardID,
-                        png4L5hcxZ.MemName, png4L5hcxZ.DiscountMoney, png4L5hcxZ.GavePoint, png4L5hcxZ.PayType.ToString());
-                    logs2 = string.Format(Properties.Resources.Log_CardSaveCardNameMoney, png4L5hcxZ.CardID,
-                        png4L5hcxZ.MemName, png4L5hcxZ.DiscountMoney, png4L5hcxZ.GavePoint, png4L5hcxZ.PayType.ToString());
+                    m_go = orderLogBll.Add(savedOrder, sOrderDetailList, refererPointLog);
+                    logs = string.Format(Properties.Resources.Log_OrderName, savedOrder.OrderCode, savedOrder.CardID,
+                        savedOrder.MemName, savedOrder.DiscountMoney, savedOrder.GavePoint, savedOrder.PayType.ToString());
+                    logs2 = string.Format(Properties.Resources.Log_CardSaveCardNameMoney, savedOrder.CardID,
+                        savedOrder.MemName, savedOrder.DiscountMoney, savedOrder.GavePoint, savedOrder.PayType.ToString());
                 }
 
                 if (m_go)
@@ -521,7 +521,7 @@ namespace JalviZo.FormUI.FormsConsume
                         //获取会员卡信息
                         MemInfo = new BLL.MemCard().GetMemCardInfoByID(MemInfo.ID);
                         SMSFunction.SendSmsToMem(1, MemInfo, 0, payMoney, new decimal(0),
-                            png4L5hcxZ.GavePoint, "");
+                            savedOrder.GavePoint, "");
                     }
 
                     updateMemberMoney();

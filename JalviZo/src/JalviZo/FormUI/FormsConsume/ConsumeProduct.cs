@@ -901,7 +901,7 @@ namespace JalviZo.FormUI.FormsConsume
         private int ChooseGoodsID;
         private List<ModelActivityRule> listActivity = new List<ModelActivityRule>();
         private DateTime? orderTime;
-        private ModelOrderLog png4L5hcxZ;
+        private ModelOrderLog savedOrder;
         private TempOrderCountInfo TCM;
         private List<TempOrderCountInfo> listCount = new List<TempOrderCountInfo>();
         private List<TempOrderStaffMoneyInfo> staffMoneyList = new List<TempOrderStaffMoneyInfo>();
@@ -1041,11 +1041,11 @@ namespace JalviZo.FormUI.FormsConsume
         /// </summary>
         private void updateMemberMoney()
         {
-            if (png4L5hcxZ == null || png4L5hcxZ.MemID == 0)
+            if (savedOrder == null || savedOrder.MemID == 0)
             {
                 return;
             }
-            png4L5hcxZ = null;
+            savedOrder = null;
             if (MemInfo != null)
             {
                 refererMemCard = MemInfo;
