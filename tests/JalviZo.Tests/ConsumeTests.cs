@@ -50,7 +50,7 @@ namespace JalviZo.Tests
 			foreach (string code in codes)
 			{
 				input.Text = code;
-				Call(form, "lBo18J0QC", null, null);
+				Call(form, "AddTypedGoods", null, null);
 			}
 			return form;
 		}

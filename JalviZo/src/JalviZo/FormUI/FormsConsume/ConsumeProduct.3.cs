@@ -20,13 +20,13 @@ namespace JalviZo.FormUI.FormsConsume
     public partial class ConsumeProduct : FormKeyShortcutSkin
     {
         /// <summary>
-        /// Pressing Enter runs lBo18J0QC.
+        /// Pressing Enter runs AddTypedGoods.
         /// </summary>
         private void OnKeyDownEnter(object sender, KeyEventArgs e)
         {
             if (e.KeyData == Keys.Return)
             {
-                lBo18J0QC(null, null);
+                AddTypedGoods(null, null);
             }
 
         }
@@ -326,7 +326,8 @@ namespace JalviZo.FormUI.FormsConsume
                 }
 
                 // With Order_ComplededClearMem set, the totals and the member are cleared for the
-                // next sale. Otherwise chkKeepMember is unchecked before J6nNd1EjR runs.
+                // next sale. Otherwise chkKeepMember is unchecked before
+                // cbKeepMemberInfo_CheckedChanged runs.
                 if (INTConfig.Order_ComplededClearMem && !isMemberless)
                 {
                     // 重新开单清空会员
@@ -338,11 +339,11 @@ namespace JalviZo.FormUI.FormsConsume
                     chkKeepMember.Checked = false;
                     cbKeepMemberInfo_CheckedChanged(null, null);
                 }
-                ofw89xioj();
+                ResetForNewSale();
 
-                // DgP4FD7iwT is queued with BeginInvoke, so it runs after this handler has
+                // FocusSaleStart is queued with BeginInvoke, so it runs after this handler has
                 // returned.
-                this.BeginInvoke(new InvokeChoose(DgP4FD7iwT));
+                this.BeginInvoke(new InvokeChoose(FocusSaleStart));
                 return;
 
             }
@@ -359,7 +360,7 @@ namespace JalviZo.FormUI.FormsConsume
 
         /// <summary>
         /// Credit sale of the full payable total. The button's Enabled state is checked because
-        /// this handler can also be called directly, not only by a click. lm6F9UCo6 must pass
+        /// this handler can also be called directly, not only by a click. AuthBoth must pass
         /// before anything is saved.
         /// </summary>
         private void OnLendMoneyClick(object sender, EventArgs e)
@@ -539,9 +540,9 @@ namespace JalviZo.FormUI.FormsConsume
                         chkKeepMember.Checked = false;
                         cbKeepMemberInfo_CheckedChanged(null, null);
                     }
-                    // After a successful save, kIB4Qna8Ti is queued. SaveOrder queues DgP4FD7iwT
-                    // instead.
-                    this.BeginInvoke(new InvokeChoose(kIB4Qna8Ti));
+                    // After a successful save, ResetAfterOpenBillSaved is queued. SaveOrder queues
+                    // FocusSaleStart instead.
+                    this.BeginInvoke(new InvokeChoose(ResetAfterOpenBillSaved));
                 }
                 else
                 {

@@ -964,7 +964,7 @@ namespace JalviZo.FormUI.FormsConsume
         /// 录入商品: the code typed in the input box adds its goods to the basket, or one more to its
         /// line, and the basket is priced again.
         /// </summary>
-        private void lBo18J0QC(object sender, EventArgs e)
+        private void AddTypedGoods(object sender, EventArgs e)
         {
             string code = txtSummaryInput.Text.Trim();
             if (code == "")
@@ -1056,7 +1056,7 @@ namespace JalviZo.FormUI.FormsConsume
         /// <summary>
         /// 新开单: empties the basket and the totals for the next sale.
         /// </summary>
-        private void ofw89xioj()
+        private void ResetForNewSale()
         {
             listOrder = new List<ConsumeProductTempOrde>();
             listCount.Clear();
@@ -1071,7 +1071,7 @@ namespace JalviZo.FormUI.FormsConsume
         /// <summary>
         /// Puts the cursor where the next sale starts: the card box, or the goods box once a customer is chosen.
         /// </summary>
-        private void DgP4FD7iwT()
+        private void FocusSaleStart()
         {
             if (MemInfo == null && !isMemberless)
             {
@@ -1086,11 +1086,11 @@ namespace JalviZo.FormUI.FormsConsume
         /// <summary>
         /// After an open bill was saved again: the screen goes back to a new sale.
         /// </summary>
-        private void kIB4Qna8Ti()
+        private void ResetAfterOpenBillSaved()
         {
             CurrentOrderID = "";
-            ofw89xioj();
-            DgP4FD7iwT();
+            ResetForNewSale();
+            FocusSaleStart();
         }
 
         /// <summary>
@@ -1241,7 +1241,7 @@ namespace JalviZo.FormUI.FormsConsume
 
         private void ConsumeExpense_Activated(object sender, EventArgs e)
         {
-            DgP4FD7iwT();
+            FocusSaleStart();
         }
 
         /// <summary>
