@@ -209,7 +209,7 @@ namespace JalviZo.FormUI.FormsConsume
                     // An order that is already identified is being re-entered, so it keeps its own
                     // ID and is saved through SaveOrder2. A new sale gets a time-based ID and is
                     // saved through SaveOrder.
-                    ConsumeBalance cb = new ConsumeBalance(payableTotal - HmR4Bemr3w, isMemberless, MemInfo, CurrentOrderID);
+                    ConsumeBalance cb = new ConsumeBalance(payableTotal - payableDeduction, isMemberless, MemInfo, CurrentOrderID);
                     cb.eventPayConfirm += new PayConfirmHandler(SaveOrder2);
                     cb.ShowDialog(this);
                 }
@@ -258,7 +258,7 @@ namespace JalviZo.FormUI.FormsConsume
             // The pipe-separated payment breakdown is stored with the order. Its first field is
             // discountMoney minus the same amount that was taken off the payable total before the
             // pay dialog opened.
-            amountSummary = (discountMoney - HmR4Bemr3w) + "|" + CashPayMoney + "|" + MemPayMoney
+            amountSummary = (discountMoney - payableDeduction) + "|" + CashPayMoney + "|" + MemPayMoney
                 + "|" + NcashPayMoney + "|" + NPointPayMoney + "|" + IntegralMoney + "|" + OrderSrcMoney + "|" + change;
 
             #region 返送积分计算

@@ -100,10 +100,10 @@ namespace JalviZo.FormUI.FormsConsume
                 }
             }
 
-            // The first slot stores amount1 minus HmR4Bemr3w, and the other slots go in as passed.
-            // For example, amount1 = 100 with HmR4Bemr3w = 10 and the rest zero gives
-            // "90|0|0|0|0|0|0|0".
-            amountSummary = (amount1 - HmR4Bemr3w)
+            // The first slot stores amount1 minus payableDeduction, and the other slots go in as
+            // passed. For example, amount1 = 100 with payableDeduction = 10 and the rest zero
+            // gives "90|0|0|0|0|0|0|0".
+            amountSummary = (amount1 - payableDeduction)
                 + "|" + amount2
                 + "|" + amount3
                 + "|" + amount4
@@ -408,7 +408,7 @@ namespace JalviZo.FormUI.FormsConsume
                 string orderCode = CurrentOrderID;
 
                 // Eight slots, as SaveOrder writes them.
-                amountSummary = (0M - HmR4Bemr3w) + "|0|0|0|0|0|0|0";
+                amountSummary = (0M - payableDeduction) + "|0|0|0|0|0|0|0";
 
                 int TotalPoint = int.Parse(System.Math.Floor(pointBase).ToString());
                 // 挂账金额不送积分

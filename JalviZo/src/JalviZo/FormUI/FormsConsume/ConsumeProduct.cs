@@ -891,7 +891,11 @@ namespace JalviZo.FormUI.FormsConsume
         private decimal originalMoney;
         private decimal cashOffset;
         private decimal activityPoints;
-        private decimal HmR4Bemr3w;
+        /// <summary>
+        /// Taken off the payable total of an open bill and off the first MoneyInfo slot; nothing
+        /// sets it, so it stays 0.
+        /// </summary>
+        private decimal payableDeduction;
         private int bonusPoints;
         private string amountSummary = "";
         /// <summary>
