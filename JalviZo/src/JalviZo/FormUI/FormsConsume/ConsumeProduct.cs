@@ -141,7 +141,7 @@ namespace JalviZo.FormUI.FormsConsume
                     {//积分为零直接跳过
                         if (MemInfo.CardLevel.Point == 0)
                         {
-                            pointBase = pointBase;
+                            // A level Point of 0 gives the line no points.
                         }
                         else
                         {
@@ -355,7 +355,7 @@ namespace JalviZo.FormUI.FormsConsume
                         {//积分为零直接跳过
                             if (MemInfo.CardLevel.Point == 0)
                             {
-                                pointBase = pointBase;
+                                // A level Point of 0 gives the line no points.
                             }
                             else
                             {
@@ -555,7 +555,7 @@ namespace JalviZo.FormUI.FormsConsume
                     {//积分为零直接跳过
                         if (MemInfo.CardLevel.Point == 0)
                         {
-                            pointBase = pointBase;
+                            // A level Point of 0 gives the line no points.
                         }
                         else
                         {
