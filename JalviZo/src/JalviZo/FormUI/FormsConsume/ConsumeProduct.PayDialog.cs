@@ -326,7 +326,7 @@ namespace JalviZo.FormUI.FormsConsume
                     listStaffMoney.Add(ModelStaffMoney);
                 }
                 ModelOrderDetail odd = new ModelOrderDetail(orderCode, temp.GInfo.ID, (int)temp.GInfo.GoodsType, temp.GInfo.GoodsCode, temp.GInfo.Name,
-                    temp.GInfo.Price, temp.DiscountPrice, temp.Number, temp.GInfo.GoodsType != 0);
+                    temp.GInfo.Price, temp.DiscountPrice, temp.Number, temp.GInfo.GoodsType != GoodType.Normal);
                 odd.StaffMoneyList = listStaffMoney;
                 listOrderdd.Add(odd);
             }

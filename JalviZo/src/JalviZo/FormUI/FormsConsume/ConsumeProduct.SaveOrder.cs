@@ -287,7 +287,7 @@ namespace JalviZo.FormUI.FormsConsume
                     {
                         //获取会员卡信息
                         MemInfo = new BLL.MemCard().GetMemCardInfoByID(MemInfo.ID);
-                        SMSFunction.SendSmsToMem(1, MemInfo, 0, payMoney, new decimal(0), savedOrder.GavePoint, "");
+                        SMSFunction.SendSmsToMem(1, MemInfo, 0, payMoney, 0, savedOrder.GavePoint, "");
                     }
                 }
 
@@ -521,7 +521,7 @@ namespace JalviZo.FormUI.FormsConsume
                     {
                         //获取会员卡信息
                         MemInfo = new BLL.MemCard().GetMemCardInfoByID(MemInfo.ID);
-                        SMSFunction.SendSmsToMem(1, MemInfo, 0, payMoney, new decimal(0),
+                        SMSFunction.SendSmsToMem(1, MemInfo, 0, payMoney, 0,
                             savedOrder.GavePoint, "");
                     }
 

@@ -155,7 +155,7 @@ namespace JalviZo.FormUI.FormsConsume
                 // Number), and only for GoodsType 0. Other types show 0.
                 gridOrders.Rows.Add(item.Guid, item.CountID.ToString(), item.GInfo.Name,
                     item.GInfo.Price.ToString(),
-                    item.GInfo.MemPrice.ToString(), item.GInfo.GoodsType == 0 ?
+                    item.GInfo.MemPrice.ToString(), item.GInfo.GoodsType == GoodType.Normal ?
                             item.GInfo.Number - item.Number :
                             0, item.Number.ToString(),
                     item.GInfo.Point,
@@ -368,7 +368,7 @@ namespace JalviZo.FormUI.FormsConsume
 
                 gridOrders.Rows.Add(item.Guid, item.CountID.ToString(), item.GInfo.Name,
                     item.GInfo.Price.ToString(),
-                    item.GInfo.MemPrice.ToString(), item.GInfo.GoodsType == 0 ?
+                    item.GInfo.MemPrice.ToString(), item.GInfo.GoodsType == GoodType.Normal ?
                             item.GInfo.Number - item.Number :
                             0, item.Number.ToString(),
                     item.GInfo.Point,
@@ -577,7 +577,7 @@ namespace JalviZo.FormUI.FormsConsume
 
                 gridOrders.Rows.Add(item.Guid, item.CountID.ToString(), item.GInfo.Name,
                     item.GInfo.Price.ToString(),
-                    item.GInfo.MemPrice.ToString(), item.GInfo.GoodsType == 0 ?
+                    item.GInfo.MemPrice.ToString(), item.GInfo.GoodsType == GoodType.Normal ?
                             item.GInfo.Number - item.Number :
                             0, item.Number.ToString(),
                     item.GInfo.Point,
