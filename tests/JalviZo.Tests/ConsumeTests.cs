@@ -102,7 +102,7 @@ namespace JalviZo.Tests
 				ConsumeProduct form = Open(true, "1001", "1002", "1001");
 				// 35.5 x 2 x 0.9 = 63.90, 12 x 0.8 = 9.60: 73.50, floored to 73.
 				Assert.Equal(73m, Field<decimal>(form, "payableTotal"));
-				Assert.Equal(83m, Field<decimal>(form, "discountAmount"));
+				Assert.Equal(83m, Field<decimal>(form, "listPriceTotal"));
 				Assert.Equal("7", form.Controls.Find("lblDiscount", true)[0].Text);
 				// Spending 83 against a reach of 20 gives 4 x 5 points.
 				Assert.Equal(20m, Field<decimal>(form, "activityPoints"));

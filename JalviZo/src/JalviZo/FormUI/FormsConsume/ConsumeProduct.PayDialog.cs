@@ -339,7 +339,7 @@ namespace JalviZo.FormUI.FormsConsume
             string singlemail;
             if (isMemberless)//散客消费
             {
-                savedOrder = new ModelOrderLog(orderCode, 0, 0, "", "", originalMoney, discountAmount, needMoney,
+                savedOrder = new ModelOrderLog(orderCode, 0, 0, "", "", totalQuantity, listPriceTotal, needMoney,
                     amountSummary, pointnum, orderTime, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, type, "", "");
                 boolOrder = blld.Add(savedOrder, listOrderdd);
                 strmsg = ScrollNoticeMsg.分散客;
@@ -356,8 +356,8 @@ namespace JalviZo.FormUI.FormsConsume
                 {
                     strWhereId.Append((strWhereId.Length == 0 ? "" : ",") + mRule.ID);
                 }
-                savedOrder = new ModelOrderLog(orderCode, 0, MemInfo.ID, MemInfo.CardID, MemInfo.Name, originalMoney,
-                    discountAmount, needMoney, amountSummary, pointnum, orderTime,
+                savedOrder = new ModelOrderLog(orderCode, 0, MemInfo.ID, MemInfo.CardID, MemInfo.Name, totalQuantity,
+                    listPriceTotal, needMoney, amountSummary, pointnum, orderTime,
                     INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, type, strWhereId.ToString(), remarkTextBox.Text.Trim());//写积分
                 //推荐积分
                 int ordertoSub = 0;//推荐会员积分默认为0

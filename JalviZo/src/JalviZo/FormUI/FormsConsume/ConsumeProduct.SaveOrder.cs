@@ -195,7 +195,7 @@ namespace JalviZo.FormUI.FormsConsume
             // and it never creates a referrer reward.
             if (isMemberless)
             {
-                savedOrder = new ModelOrderLog(orderCode, 0, 0, "", "", originalMoney, discountAmount, payMoney, amountSummary, TotalPoint, orderTime,
+                savedOrder = new ModelOrderLog(orderCode, 0, 0, "", "", totalQuantity, listPriceTotal, payMoney, amountSummary, TotalPoint, orderTime,
                     INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, payType, "", remarkTextBox.Text.Trim());
                 m_go = bllOrderLog.Add(savedOrder, sOrderDetailList);
                 logs = string.Format(Properties.Resources.Log_OrderOneCardName, savedOrder.OrderCode, savedOrder.DiscountMoney);
@@ -212,7 +212,7 @@ namespace JalviZo.FormUI.FormsConsume
 
                 }
                 savedOrder = new ModelOrderLog(orderCode, 0, MemInfo.ID, MemInfo.CardID, MemInfo.Name,
-                    originalMoney, discountAmount, payMoney, amountSummary, TotalPoint, orderTime, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, payType, AddStr, remarkTextBox.Text.Trim());
+                    totalQuantity, listPriceTotal, payMoney, amountSummary, TotalPoint, orderTime, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, payType, AddStr, remarkTextBox.Text.Trim());
 
                 int GavePoint = 0;
                 ModelPointLog refererPointLog = null;
@@ -458,7 +458,7 @@ namespace JalviZo.FormUI.FormsConsume
                 // remark text.
                 if (isMemberless)
                 {
-                    savedOrder = new ModelOrderLog(orderCode, 0, 0, "", "", originalMoney, discountAmount, payMoney, amountSummary, TotalPoint, orderTime,
+                    savedOrder = new ModelOrderLog(orderCode, 0, 0, "", "", totalQuantity, listPriceTotal, payMoney, amountSummary, TotalPoint, orderTime,
                         INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, payType, "", "");
                     m_go = orderLogBll.Add(savedOrder, sOrderDetailList);
                     logs = string.Format(Properties.Resources.Log_OrderOneCardName, savedOrder.OrderCode, savedOrder.DiscountMoney);
@@ -472,7 +472,7 @@ namespace JalviZo.FormUI.FormsConsume
                         AddStr += (AddStr == "" ? "" : ",") + item.ID;
                     }
                     savedOrder = new ModelOrderLog(orderCode, 0, MemInfo.ID, MemInfo.CardID, MemInfo.Name,
-                        originalMoney, discountAmount, payMoney, amountSummary, TotalPoint, orderTime, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, payType, AddStr, remarkTextBox.Text.Trim());
+                        totalQuantity, listPriceTotal, payMoney, amountSummary, TotalPoint, orderTime, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, payType, AddStr, remarkTextBox.Text.Trim());
 
                     int GavePoint = 0;
                     ModelPointLog refererPointLog = null;

@@ -26,14 +26,10 @@ namespace JalviZo.FormUI.FormsConsume
             // again.
             gridOrders.Rows.Clear();
             decimal disCount = 1;
-            // Despite its name, discountAmount holds the total at list price (Price × Number),
-            // before any discount.
-            discountAmount = 0;//交易金额
+            listPriceTotal = 0;//交易金额
             payableTotal = 0;//实价交易金额
             pointBase = 0;//积分
-            // Despite its name, originalMoney holds the total quantity of all lines, not an
-            // amount.
-            originalMoney = 0;//交易份数
+            totalQuantity = 0;//交易份数
             // The member-day check runs once per rebuild, so every line in this pass uses the same
             // member-day state.
             bool isMemDay = CheckIsMemDay();
@@ -86,8 +82,8 @@ namespace JalviZo.FormUI.FormsConsume
                 }
                 #endregion 计算折扣
 
-                discountAmount += item.GInfo.Price * item.Number;
-                originalMoney += item.Number;
+                listPriceTotal += item.GInfo.Price * item.Number;
+                totalQuantity += item.Number;
                 // When UpdateDiscountMoney is set, the stored DiscountPrice is kept as it is. It
                 // still counts toward payableTotal and, below, toward points.
                 if (!item.UpdateDiscountMoney)
@@ -177,8 +173,8 @@ namespace JalviZo.FormUI.FormsConsume
                 payableTotal = Math.Round(payableTotal, 0, MidpointRounding.AwayFromZero);
             }
 
-            lblPayableTotal.Text = discountAmount.ToString();//显示交易金额
-            lblChangeAmount.Text = originalMoney.ToString();//显示交易份数
+            lblPayableTotal.Text = listPriceTotal.ToString();//显示交易金额
+            lblChangeAmount.Text = totalQuantity.ToString();//显示交易份数
             // Points are floored only for display, so pointBase keeps its fraction.
             lblDiscount.Text = Math.Floor(pointBase).ToString();//获取积分
             lblPaidAmount.Text = payableTotal.ToString();//实际交易
@@ -201,7 +197,7 @@ namespace JalviZo.FormUI.FormsConsume
                         // One threshold amount is shared by every rule: either the discounted
                         // payable total or the list-price total, depending on
                         // Activity_DiscountMoney.
-                        decimal moneyTemp = JalviZo.FormUI.Class.INTConfig.Activity_DiscountMoney ? payableTotal : discountAmount;//是否已折后金额计算门槛
+                        decimal moneyTemp = JalviZo.FormUI.Class.INTConfig.Activity_DiscountMoney ? payableTotal : listPriceTotal;//是否已折后金额计算门槛
                         // Rules are not exclusive. Every rule whose Reach is met adds to the
                         // totals.
                         if (moneyTemp >= MAR.Reach)
@@ -274,10 +270,10 @@ namespace JalviZo.FormUI.FormsConsume
             // rate, except on member day.
             gridOrders.Rows.Clear();
             decimal disCount = 1;
-            discountAmount = 0;//交易金额
+            listPriceTotal = 0;//交易金额
             payableTotal = 0;//实价交易金额
             pointBase = 0;//积分
-            originalMoney = 0;//交易份数
+            totalQuantity = 0;//交易份数
             bool isMemDay = CheckIsMemDay();
             ModelGoodsDiscount modelDiscount = null;
             #region 遍历历史订单数据
@@ -304,8 +300,8 @@ namespace JalviZo.FormUI.FormsConsume
                 }
                 #endregion 折扣
 
-                discountAmount += item.GInfo.Price * item.Number;
-                originalMoney += item.Number;
+                listPriceTotal += item.GInfo.Price * item.Number;
+                totalQuantity += item.Number;
                 if (!item.UpdateDiscountMoney)
                 {
                     if (JalviZo.FormUI.Class.INTConfig.SysIsMemPrice
@@ -387,8 +383,8 @@ namespace JalviZo.FormUI.FormsConsume
                 payableTotal = Math.Round(payableTotal, 0, MidpointRounding.AwayFromZero);
             }
 
-            lblPayableTotal.Text = discountAmount.ToString();//显示交易金额
-            lblChangeAmount.Text = originalMoney.ToString();//显示交易份数
+            lblPayableTotal.Text = listPriceTotal.ToString();//显示交易金额
+            lblChangeAmount.Text = totalQuantity.ToString();//显示交易份数
             lblDiscount.Text = Math.Floor(pointBase).ToString();//获取积分
             lblPaidAmount.Text = payableTotal.ToString();//实际交易
 
@@ -407,7 +403,7 @@ namespace JalviZo.FormUI.FormsConsume
 
                     foreach (ModelActivityRule MAR in listActivity)
                     {
-                        decimal moneyTemp = JalviZo.FormUI.Class.INTConfig.Activity_DiscountMoney ? payableTotal : discountAmount;//是否已折后金额计算门槛
+                        decimal moneyTemp = JalviZo.FormUI.Class.INTConfig.Activity_DiscountMoney ? payableTotal : listPriceTotal;//是否已折后金额计算门槛
                         if (moneyTemp >= MAR.Reach)
                         {
                             switch (MAR.RuleType)
@@ -485,10 +481,10 @@ namespace JalviZo.FormUI.FormsConsume
             gridOrders.Rows.Clear();
             // The rate starts at 0, but every branch below assigns it before it is used.
             decimal disCount = 0;
-            discountAmount = 0;//交易金额
+            listPriceTotal = 0;//交易金额
             payableTotal = 0;//实价交易金额
             pointBase = 0;//积分
-            originalMoney = 0;//交易份数
+            totalQuantity = 0;//交易份数
             bool isMemDay = CheckIsMemDay();
             ModelGoodsDiscount modelDiscount = null;
             #region 遍历历史订单数据
@@ -513,8 +509,8 @@ namespace JalviZo.FormUI.FormsConsume
                 }
                 #endregion 折扣
 
-                discountAmount += item.GInfo.Price * item.Number;
-                originalMoney += item.Number;
+                listPriceTotal += item.GInfo.Price * item.Number;
+                totalQuantity += item.Number;
                 if (!item.UpdateDiscountMoney)
                 {
                     if (JalviZo.FormUI.Class.INTConfig.SysIsMemPrice
@@ -627,8 +623,8 @@ namespace JalviZo.FormUI.FormsConsume
                 payableTotal = Math.Round(payableTotal, 0, MidpointRounding.AwayFromZero);
             }
 
-            lblPayableTotal.Text = discountAmount.ToString();//显示交易金额
-            lblChangeAmount.Text = originalMoney.ToString();//显示交易份数
+            lblPayableTotal.Text = listPriceTotal.ToString();//显示交易金额
+            lblChangeAmount.Text = totalQuantity.ToString();//显示交易份数
             lblDiscount.Text = Math.Floor(pointBase).ToString();//获取积分
             lblPaidAmount.Text = payableTotal.ToString();//实际交易
 
@@ -647,7 +643,7 @@ namespace JalviZo.FormUI.FormsConsume
 
                     foreach (ModelActivityRule MAR in listActivity)
                     {
-                        decimal moneyTemp = JalviZo.FormUI.Class.INTConfig.Activity_DiscountMoney ? payableTotal : discountAmount;//是否已折后金额计算门槛
+                        decimal moneyTemp = JalviZo.FormUI.Class.INTConfig.Activity_DiscountMoney ? payableTotal : listPriceTotal;//是否已折后金额计算门槛
                         if (moneyTemp >= MAR.Reach)
                         {
                             switch (MAR.RuleType)
@@ -886,9 +882,9 @@ namespace JalviZo.FormUI.FormsConsume
         /// </summary>
         private bool isMemberless;
         private decimal payableTotal;
-        private decimal discountAmount;
+        private decimal listPriceTotal;
         private decimal pointBase;
-        private decimal originalMoney;
+        private decimal totalQuantity;
         private decimal cashOffset;
         private decimal activityPoints;
         /// <summary>
@@ -1066,7 +1062,7 @@ namespace JalviZo.FormUI.FormsConsume
             listCount.Clear();
             TCM = null;
             gridOrders.Rows.Clear();
-            payableTotal = discountAmount = pointBase = originalMoney = cashOffset = activityPoints = 0;
+            payableTotal = listPriceTotal = pointBase = totalQuantity = cashOffset = activityPoints = 0;
             bonusPoints = 0;
             ClearTotals();
             ShowMemberInfo();
