@@ -583,7 +583,7 @@ namespace JalviZo.FormUI.FormsConsume
                 // Staff entries are attached only when CurAdd equals LastAdd.
                 if (JalviZo.FormUI.Class.INTConfig.IsStaffCommission && CurAdd == LastAdd)
                 {
-                    int dwConunt = 1;
+                    int staffNo = 1;
                     TempOrderStaffMoneyInfo tempModel = null;
                     //查询配方绑定的员工
                     DataRow[] dwRows = tableRecipeDeatail.Select("recipetag=" + recipeTag + " and goodsid =" + item.GInfo.ID);
@@ -597,13 +597,13 @@ namespace JalviZo.FormUI.FormsConsume
 
                             staffMoneyList.Remove(tempModel);
                             // Staff are numbered from 1 within each goods line.
-                            tempModel.StaffNo = dwConunt;
+                            tempModel.StaffNo = staffNo;
                             staffMoneyList.Add(tempModel);
                             CurrentOrderDetail = item;
                             // The line keeps a reference to the list built so far. The list is
                             // replaced below, not cleared, so the line's own list survives.
                             CurrentOrderDetail.StaffList = staffMoneyList;
-                            dwConunt++;
+                            staffNo++;
                         }
                     }
                     // A fresh list is started for each line, so staff entries never leak into the
