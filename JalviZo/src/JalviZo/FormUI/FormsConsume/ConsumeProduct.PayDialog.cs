@@ -42,12 +42,12 @@ namespace JalviZo.FormUI.FormsConsume
             {
                 case "removeProduct":
 
-                    ConsumeProductTempOrde Grder = GetOrderByGUID(guid);
+                    ConsumeProductTempOrde line = GetOrderByGUID(guid);
 
-                    if (Grder.GInfo != null)
+                    if (line.GInfo != null)
                     {
-                        selectedGoods = Grder.GInfo;
-                        ShowMemOrderRecord(Grder.Number);
+                        selectedGoods = line.GInfo;
+                        ShowMemOrderRecord(line.Number);
                     }
                     index = gridOrders.SelectedRows[0].Cells[0].RowIndex;
                     // Opens the editor on the fixed grid column for the action. The column indexes
@@ -375,8 +375,7 @@ namespace JalviZo.FormUI.FormsConsume
                     }
                     else
                     {
-                        int ops = savedOrder.GavePoint;
-                        double pr = Math.Floor(double.Parse(ops.ToString()) / INTConfig.Point_RefererOrderPercent);
+                        double pr = Math.Floor(double.Parse(savedOrder.GavePoint.ToString()) / INTConfig.Point_RefererOrderPercent);
                         ordertoSub = int.Parse(pr.ToString());
                     }
                     pointlog = new ModelPointLog(refererMemCard.RefererCard, refererMemCard.RefererName, ordertoSub, PointLogType.RefererOrderPoint,
