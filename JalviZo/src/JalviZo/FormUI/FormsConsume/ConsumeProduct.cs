@@ -26,14 +26,10 @@ namespace JalviZo.FormUI.FormsConsume
             // again.
             gridOrders.Rows.Clear();
             decimal disCount = 1;
-            // Despite its name, discountAmount holds the total at list price (Price × Number),
-            // before any discount.
-            discountAmount = 0;//交易金额
+            listPriceTotal = 0;//交易金额
             payableTotal = 0;//实价交易金额
             pointBase = 0;//积分
-            // Despite its name, originalMoney holds the total quantity of all lines, not an
-            // amount.
-            originalMoney = 0;//交易份数
+            totalQuantity = 0;//交易份数
             // The member-day check runs once per rebuild, so every line in this pass uses the same
             // member-day state.
             bool isMemDay = CheckIsMemDay();
@@ -86,8 +82,8 @@ namespace JalviZo.FormUI.FormsConsume
                 }
                 #endregion 计算折扣
 
-                discountAmount += item.GInfo.Price * item.Number;
-                originalMoney += item.Number;
+                listPriceTotal += item.GInfo.Price * item.Number;
+                totalQuantity += item.Number;
                 // When UpdateDiscountMoney is set, the stored DiscountPrice is kept as it is. It
                 // still counts toward payableTotal and, below, toward points.
                 if (!item.UpdateDiscountMoney)
@@ -141,7 +137,7 @@ namespace JalviZo.FormUI.FormsConsume
                     {//积分为零直接跳过
                         if (MemInfo.CardLevel.Point == 0)
                         {
-                            pointBase = pointBase;
+                            // A level Point of 0 gives the line no points.
                         }
                         else
                         {
@@ -155,7 +151,7 @@ namespace JalviZo.FormUI.FormsConsume
                 // Number), and only for GoodsType 0. Other types show 0.
                 gridOrders.Rows.Add(item.Guid, item.CountID.ToString(), item.GInfo.Name,
                     item.GInfo.Price.ToString(),
-                    item.GInfo.MemPrice.ToString(), item.GInfo.GoodsType == 0 ?
+                    item.GInfo.MemPrice.ToString(), item.GInfo.GoodsType == GoodType.Normal ?
                             item.GInfo.Number - item.Number :
                             0, item.Number.ToString(),
                     item.GInfo.Point,
@@ -177,8 +173,8 @@ namespace JalviZo.FormUI.FormsConsume
                 payableTotal = Math.Round(payableTotal, 0, MidpointRounding.AwayFromZero);
             }
 
-            lblPayableTotal.Text = discountAmount.ToString();//显示交易金额
-            lblChangeAmount.Text = originalMoney.ToString();//显示交易份数
+            lblPayableTotal.Text = listPriceTotal.ToString();//显示交易金额
+            lblChangeAmount.Text = totalQuantity.ToString();//显示交易份数
             // Points are floored only for display, so pointBase keeps its fraction.
             lblDiscount.Text = Math.Floor(pointBase).ToString();//获取积分
             lblPaidAmount.Text = payableTotal.ToString();//实际交易
@@ -201,7 +197,7 @@ namespace JalviZo.FormUI.FormsConsume
                         // One threshold amount is shared by every rule: either the discounted
                         // payable total or the list-price total, depending on
                         // Activity_DiscountMoney.
-                        decimal moneyTemp = JalviZo.FormUI.Class.INTConfig.Activity_DiscountMoney ? payableTotal : discountAmount;//是否已折后金额计算门槛
+                        decimal moneyTemp = JalviZo.FormUI.Class.INTConfig.Activity_DiscountMoney ? payableTotal : listPriceTotal;//是否已折后金额计算门槛
                         // Rules are not exclusive. Every rule whose Reach is met adds to the
                         // totals.
                         if (moneyTemp >= MAR.Reach)
@@ -274,10 +270,10 @@ namespace JalviZo.FormUI.FormsConsume
             // rate, except on member day.
             gridOrders.Rows.Clear();
             decimal disCount = 1;
-            discountAmount = 0;//交易金额
+            listPriceTotal = 0;//交易金额
             payableTotal = 0;//实价交易金额
             pointBase = 0;//积分
-            originalMoney = 0;//交易份数
+            totalQuantity = 0;//交易份数
             bool isMemDay = CheckIsMemDay();
             ModelGoodsDiscount modelDiscount = null;
             #region 遍历历史订单数据
@@ -304,8 +300,8 @@ namespace JalviZo.FormUI.FormsConsume
                 }
                 #endregion 折扣
 
-                discountAmount += item.GInfo.Price * item.Number;
-                originalMoney += item.Number;
+                listPriceTotal += item.GInfo.Price * item.Number;
+                totalQuantity += item.Number;
                 if (!item.UpdateDiscountMoney)
                 {
                     if (JalviZo.FormUI.Class.INTConfig.SysIsMemPrice
@@ -355,7 +351,7 @@ namespace JalviZo.FormUI.FormsConsume
                         {//积分为零直接跳过
                             if (MemInfo.CardLevel.Point == 0)
                             {
-                                pointBase = pointBase;
+                                // A level Point of 0 gives the line no points.
                             }
                             else
                             {
@@ -368,7 +364,7 @@ namespace JalviZo.FormUI.FormsConsume
 
                 gridOrders.Rows.Add(item.Guid, item.CountID.ToString(), item.GInfo.Name,
                     item.GInfo.Price.ToString(),
-                    item.GInfo.MemPrice.ToString(), item.GInfo.GoodsType == 0 ?
+                    item.GInfo.MemPrice.ToString(), item.GInfo.GoodsType == GoodType.Normal ?
                             item.GInfo.Number - item.Number :
                             0, item.Number.ToString(),
                     item.GInfo.Point,
@@ -387,8 +383,8 @@ namespace JalviZo.FormUI.FormsConsume
                 payableTotal = Math.Round(payableTotal, 0, MidpointRounding.AwayFromZero);
             }
 
-            lblPayableTotal.Text = discountAmount.ToString();//显示交易金额
-            lblChangeAmount.Text = originalMoney.ToString();//显示交易份数
+            lblPayableTotal.Text = listPriceTotal.ToString();//显示交易金额
+            lblChangeAmount.Text = totalQuantity.ToString();//显示交易份数
             lblDiscount.Text = Math.Floor(pointBase).ToString();//获取积分
             lblPaidAmount.Text = payableTotal.ToString();//实际交易
 
@@ -407,7 +403,7 @@ namespace JalviZo.FormUI.FormsConsume
 
                     foreach (ModelActivityRule MAR in listActivity)
                     {
-                        decimal moneyTemp = JalviZo.FormUI.Class.INTConfig.Activity_DiscountMoney ? payableTotal : discountAmount;//是否已折后金额计算门槛
+                        decimal moneyTemp = JalviZo.FormUI.Class.INTConfig.Activity_DiscountMoney ? payableTotal : listPriceTotal;//是否已折后金额计算门槛
                         if (moneyTemp >= MAR.Reach)
                         {
                             switch (MAR.RuleType)
@@ -485,10 +481,10 @@ namespace JalviZo.FormUI.FormsConsume
             gridOrders.Rows.Clear();
             // The rate starts at 0, but every branch below assigns it before it is used.
             decimal disCount = 0;
-            discountAmount = 0;//交易金额
+            listPriceTotal = 0;//交易金额
             payableTotal = 0;//实价交易金额
             pointBase = 0;//积分
-            originalMoney = 0;//交易份数
+            totalQuantity = 0;//交易份数
             bool isMemDay = CheckIsMemDay();
             ModelGoodsDiscount modelDiscount = null;
             #region 遍历历史订单数据
@@ -513,8 +509,8 @@ namespace JalviZo.FormUI.FormsConsume
                 }
                 #endregion 折扣
 
-                discountAmount += item.GInfo.Price * item.Number;
-                originalMoney += item.Number;
+                listPriceTotal += item.GInfo.Price * item.Number;
+                totalQuantity += item.Number;
                 if (!item.UpdateDiscountMoney)
                 {
                     if (JalviZo.FormUI.Class.INTConfig.SysIsMemPrice
@@ -555,7 +551,7 @@ namespace JalviZo.FormUI.FormsConsume
                     {//积分为零直接跳过
                         if (MemInfo.CardLevel.Point == 0)
                         {
-                            pointBase = pointBase;
+                            // A level Point of 0 gives the line no points.
                         }
                         else
                         {
@@ -577,7 +573,7 @@ namespace JalviZo.FormUI.FormsConsume
 
                 gridOrders.Rows.Add(item.Guid, item.CountID.ToString(), item.GInfo.Name,
                     item.GInfo.Price.ToString(),
-                    item.GInfo.MemPrice.ToString(), item.GInfo.GoodsType == 0 ?
+                    item.GInfo.MemPrice.ToString(), item.GInfo.GoodsType == GoodType.Normal ?
                             item.GInfo.Number - item.Number :
                             0, item.Number.ToString(),
                     item.GInfo.Point,
@@ -587,7 +583,7 @@ namespace JalviZo.FormUI.FormsConsume
                 // Staff entries are attached only when CurAdd equals LastAdd.
                 if (JalviZo.FormUI.Class.INTConfig.IsStaffCommission && CurAdd == LastAdd)
                 {
-                    int dwConunt = 1;
+                    int staffNo = 1;
                     TempOrderStaffMoneyInfo tempModel = null;
                     //查询配方绑定的员工
                     DataRow[] dwRows = tableRecipeDeatail.Select("recipetag=" + recipeTag + " and goodsid =" + item.GInfo.ID);
@@ -601,13 +597,13 @@ namespace JalviZo.FormUI.FormsConsume
 
                             staffMoneyList.Remove(tempModel);
                             // Staff are numbered from 1 within each goods line.
-                            tempModel.StaffNo = dwConunt;
+                            tempModel.StaffNo = staffNo;
                             staffMoneyList.Add(tempModel);
                             CurrentOrderDetail = item;
                             // The line keeps a reference to the list built so far. The list is
                             // replaced below, not cleared, so the line's own list survives.
                             CurrentOrderDetail.StaffList = staffMoneyList;
-                            dwConunt++;
+                            staffNo++;
                         }
                     }
                     // A fresh list is started for each line, so staff entries never leak into the
@@ -627,8 +623,8 @@ namespace JalviZo.FormUI.FormsConsume
                 payableTotal = Math.Round(payableTotal, 0, MidpointRounding.AwayFromZero);
             }
 
-            lblPayableTotal.Text = discountAmount.ToString();//显示交易金额
-            lblChangeAmount.Text = originalMoney.ToString();//显示交易份数
+            lblPayableTotal.Text = listPriceTotal.ToString();//显示交易金额
+            lblChangeAmount.Text = totalQuantity.ToString();//显示交易份数
             lblDiscount.Text = Math.Floor(pointBase).ToString();//获取积分
             lblPaidAmount.Text = payableTotal.ToString();//实际交易
 
@@ -647,7 +643,7 @@ namespace JalviZo.FormUI.FormsConsume
 
                     foreach (ModelActivityRule MAR in listActivity)
                     {
-                        decimal moneyTemp = JalviZo.FormUI.Class.INTConfig.Activity_DiscountMoney ? payableTotal : discountAmount;//是否已折后金额计算门槛
+                        decimal moneyTemp = JalviZo.FormUI.Class.INTConfig.Activity_DiscountMoney ? payableTotal : listPriceTotal;//是否已折后金额计算门槛
                         if (moneyTemp >= MAR.Reach)
                         {
                             switch (MAR.RuleType)
@@ -886,12 +882,16 @@ namespace JalviZo.FormUI.FormsConsume
         /// </summary>
         private bool isMemberless;
         private decimal payableTotal;
-        private decimal discountAmount;
+        private decimal listPriceTotal;
         private decimal pointBase;
-        private decimal originalMoney;
+        private decimal totalQuantity;
         private decimal cashOffset;
         private decimal activityPoints;
-        private decimal HmR4Bemr3w;
+        /// <summary>
+        /// Taken off the payable total of an open bill and off the first MoneyInfo slot; nothing
+        /// sets it, so it stays 0.
+        /// </summary>
+        private decimal payableDeduction;
         private int bonusPoints;
         private string amountSummary = "";
         /// <summary>
@@ -901,7 +901,7 @@ namespace JalviZo.FormUI.FormsConsume
         private int ChooseGoodsID;
         private List<ModelActivityRule> listActivity = new List<ModelActivityRule>();
         private DateTime? orderTime;
-        private ModelOrderLog png4L5hcxZ;
+        private ModelOrderLog savedOrder;
         private TempOrderCountInfo TCM;
         private List<TempOrderCountInfo> listCount = new List<TempOrderCountInfo>();
         private List<TempOrderStaffMoneyInfo> staffMoneyList = new List<TempOrderStaffMoneyInfo>();
@@ -964,7 +964,7 @@ namespace JalviZo.FormUI.FormsConsume
         /// 录入商品: the code typed in the input box adds its goods to the basket, or one more to its
         /// line, and the basket is priced again.
         /// </summary>
-        private void lBo18J0QC(object sender, EventArgs e)
+        private void AddTypedGoods(object sender, EventArgs e)
         {
             string code = txtSummaryInput.Text.Trim();
             if (code == "")
@@ -1041,11 +1041,11 @@ namespace JalviZo.FormUI.FormsConsume
         /// </summary>
         private void updateMemberMoney()
         {
-            if (png4L5hcxZ == null || png4L5hcxZ.MemID == 0)
+            if (savedOrder == null || savedOrder.MemID == 0)
             {
                 return;
             }
-            png4L5hcxZ = null;
+            savedOrder = null;
             if (MemInfo != null)
             {
                 refererMemCard = MemInfo;
@@ -1056,13 +1056,13 @@ namespace JalviZo.FormUI.FormsConsume
         /// <summary>
         /// 新开单: empties the basket and the totals for the next sale.
         /// </summary>
-        private void ofw89xioj()
+        private void ResetForNewSale()
         {
             listOrder = new List<ConsumeProductTempOrde>();
             listCount.Clear();
             TCM = null;
             gridOrders.Rows.Clear();
-            payableTotal = discountAmount = pointBase = originalMoney = cashOffset = activityPoints = 0;
+            payableTotal = listPriceTotal = pointBase = totalQuantity = cashOffset = activityPoints = 0;
             bonusPoints = 0;
             ClearTotals();
             ShowMemberInfo();
@@ -1071,7 +1071,7 @@ namespace JalviZo.FormUI.FormsConsume
         /// <summary>
         /// Puts the cursor where the next sale starts: the card box, or the goods box once a customer is chosen.
         /// </summary>
-        private void DgP4FD7iwT()
+        private void FocusSaleStart()
         {
             if (MemInfo == null && !isMemberless)
             {
@@ -1086,11 +1086,11 @@ namespace JalviZo.FormUI.FormsConsume
         /// <summary>
         /// After an open bill was saved again: the screen goes back to a new sale.
         /// </summary>
-        private void kIB4Qna8Ti()
+        private void ResetAfterOpenBillSaved()
         {
             CurrentOrderID = "";
-            ofw89xioj();
-            DgP4FD7iwT();
+            ResetForNewSale();
+            FocusSaleStart();
         }
 
         /// <summary>
@@ -1241,7 +1241,7 @@ namespace JalviZo.FormUI.FormsConsume
 
         private void ConsumeExpense_Activated(object sender, EventArgs e)
         {
-            DgP4FD7iwT();
+            FocusSaleStart();
         }
 
         /// <summary>

@@ -42,12 +42,12 @@ namespace JalviZo.FormUI.FormsConsume
             {
                 case "removeProduct":
 
-                    ConsumeProductTempOrde Grder = GetOrderByGUID(guid);
+                    ConsumeProductTempOrde line = GetOrderByGUID(guid);
 
-                    if (Grder.GInfo != null)
+                    if (line.GInfo != null)
                     {
-                        selectedGoods = Grder.GInfo;
-                        ShowMemOrderRecord(Grder.Number);
+                        selectedGoods = line.GInfo;
+                        ShowMemOrderRecord(line.Number);
                     }
                     index = gridOrders.SelectedRows[0].Cells[0].RowIndex;
                     // Opens the editor on the fixed grid column for the action. The column indexes
@@ -209,7 +209,7 @@ namespace JalviZo.FormUI.FormsConsume
                     // An order that is already identified is being re-entered, so it keeps its own
                     // ID and is saved through SaveOrder2. A new sale gets a time-based ID and is
                     // saved through SaveOrder.
-                    ConsumeBalance cb = new ConsumeBalance(payableTotal - HmR4Bemr3w, isMemberless, MemInfo, CurrentOrderID);
+                    ConsumeBalance cb = new ConsumeBalance(payableTotal - payableDeduction, isMemberless, MemInfo, CurrentOrderID);
                     cb.eventPayConfirm += new PayConfirmHandler(SaveOrder2);
                     cb.ShowDialog(this);
                 }
@@ -258,7 +258,7 @@ namespace JalviZo.FormUI.FormsConsume
             // The pipe-separated payment breakdown is stored with the order. Its first field is
             // discountMoney minus the same amount that was taken off the payable total before the
             // pay dialog opened.
-            amountSummary = (discountMoney - HmR4Bemr3w) + "|" + CashPayMoney + "|" + MemPayMoney
+            amountSummary = (discountMoney - payableDeduction) + "|" + CashPayMoney + "|" + MemPayMoney
                 + "|" + NcashPayMoney + "|" + NPointPayMoney + "|" + IntegralMoney + "|" + OrderSrcMoney + "|" + change;
 
             #region 返送积分计算
@@ -326,7 +326,7 @@ namespace JalviZo.FormUI.FormsConsume
                     listStaffMoney.Add(ModelStaffMoney);
                 }
                 ModelOrderDetail odd = new ModelOrderDetail(orderCode, temp.GInfo.ID, (int)temp.GInfo.GoodsType, temp.GInfo.GoodsCode, temp.GInfo.Name,
-                    temp.GInfo.Price, temp.DiscountPrice, temp.Number, temp.GInfo.GoodsType != 0);
+                    temp.GInfo.Price, temp.DiscountPrice, temp.Number, temp.GInfo.GoodsType != GoodType.Normal);
                 odd.StaffMoneyList = listStaffMoney;
                 listOrderdd.Add(odd);
             }
@@ -339,13 +339,13 @@ namespace JalviZo.FormUI.FormsConsume
             string singlemail;
             if (isMemberless)//散客消费
             {
-                png4L5hcxZ = new ModelOrderLog(orderCode, 0, 0, "", "", originalMoney, discountAmount, needMoney,
+                savedOrder = new ModelOrderLog(orderCode, 0, 0, "", "", totalQuantity, listPriceTotal, needMoney,
                     amountSummary, pointnum, orderTime, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, type, "", "");
-                boolOrder = blld.Add(png4L5hcxZ, listOrderdd);
+                boolOrder = blld.Add(savedOrder, listOrderdd);
                 strmsg = ScrollNoticeMsg.分散客;
                 sendmail = string.Format(INTConfig.SysLan["SaasWeb.Message.Consume_Single"].ToString(),
-                                            png4L5hcxZ.OrderCode, png4L5hcxZ.DiscountMoney);
-                singlemail = string.Format(INTConfig.SysLan["SaasWeb.Message.Consume_SingleAccount"].ToString(), png4L5hcxZ.DiscountMoney);
+                                            savedOrder.OrderCode, savedOrder.DiscountMoney);
+                singlemail = string.Format(INTConfig.SysLan["SaasWeb.Message.Consume_SingleAccount"].ToString(), savedOrder.DiscountMoney);
             }
             else
             {
@@ -356,8 +356,8 @@ namespace JalviZo.FormUI.FormsConsume
                 {
                     strWhereId.Append((strWhereId.Length == 0 ? "" : ",") + mRule.ID);
                 }
-                png4L5hcxZ = new ModelOrderLog(orderCode, 0, MemInfo.ID, MemInfo.CardID, MemInfo.Name, originalMoney,
-                    discountAmount, needMoney, amountSummary, pointnum, orderTime,
+                savedOrder = new ModelOrderLog(orderCode, 0, MemInfo.ID, MemInfo.CardID, MemInfo.Name, totalQuantity,
+                    listPriceTotal, needMoney, amountSummary, pointnum, orderTime,
                     INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, type, strWhereId.ToString(), remarkTextBox.Text.Trim());//写积分
                 //推荐积分
                 int ordertoSub = 0;//推荐会员积分默认为0
@@ -370,13 +370,12 @@ namespace JalviZo.FormUI.FormsConsume
                 {
                     if (INTConfig.Point_RefererOrderType == 0)//现金
                     {
-                        decimal pr = Math.Floor(png4L5hcxZ.DiscountMoney / (decimal)INTConfig.Point_RefererOrderPercent);
+                        decimal pr = Math.Floor(savedOrder.DiscountMoney / (decimal)INTConfig.Point_RefererOrderPercent);
                         ordertoSub = int.Parse(pr.ToString());
                     }
                     else
                     {
-                        int ops = png4L5hcxZ.GavePoint;
-                        double pr = Math.Floor(double.Parse(ops.ToString()) / INTConfig.Point_RefererOrderPercent);
+                        double pr = Math.Floor(double.Parse(savedOrder.GavePoint.ToString()) / INTConfig.Point_RefererOrderPercent);
                         ordertoSub = int.Parse(pr.ToString());
                     }
                     pointlog = new ModelPointLog(refererMemCard.RefererCard, refererMemCard.RefererName, ordertoSub, PointLogType.RefererOrderPoint,
@@ -385,12 +384,12 @@ namespace JalviZo.FormUI.FormsConsume
                 }//写入推荐会员积分值
                 // The order, its detail lines with staff commissions, and the optional referral
                 // point log go to the same Add call. pointlog stays null when no referral applies.
-                boolOrder = blld.Add(png4L5hcxZ, listOrderdd, pointlog);
+                boolOrder = blld.Add(savedOrder, listOrderdd, pointlog);
                 strmsg = ScrollNoticeMsg.消费会员;
                 sendmail = string.Format(INTConfig.SysLan["SaasWeb.Member_LastMessage"].ToString(),
-                                        png4L5hcxZ.OrderCode, png4L5hcxZ.CardID, png4L5hcxZ.MemName, png4L5hcxZ.DiscountMoney, png4L5hcxZ.GavePoint, png4L5hcxZ.PayType.ToString());
+                                        savedOrder.OrderCode, savedOrder.CardID, savedOrder.MemName, savedOrder.DiscountMoney, savedOrder.GavePoint, savedOrder.PayType.ToString());
                 singlemail = string.Format(INTConfig.SysLan["SaasWeb.Member_SingleMessage"].ToString(),
-                                        png4L5hcxZ.CardID, png4L5hcxZ.MemName, png4L5hcxZ.DiscountMoney, png4L5hcxZ.GavePoint, png4L5hcxZ.PayType.ToString());
+                                        savedOrder.CardID, savedOrder.MemName, savedOrder.DiscountMoney, savedOrder.GavePoint, savedOrder.PayType.ToString());
             }
             if (boolOrder)
             {
@@ -409,7 +408,7 @@ namespace JalviZo.FormUI.FormsConsume
                     if (INTConfig.EnableSMS && chkSendSms.Checked)
                     {
                         MemInfo = new BLL.MemCard().GetMemCardInfoByID(MemInfo.ID);//更新会员信息
-                        SMSFunction.SendSmsToMem(1, MemInfo, 0, needMoney, 0, png4L5hcxZ.GavePoint, "");
+                        SMSFunction.SendSmsToMem(1, MemInfo, 0, needMoney, 0, savedOrder.GavePoint, "");
                     }
                 }
 
@@ -435,7 +434,7 @@ namespace JalviZo.FormUI.FormsConsume
                 // failure the current items stay, so payment can be retried.
                 listOrder = new List<ConsumeProductTempOrde>();
                 CurrentOrderID = "";
-                png4L5hcxZ = null;//订单句柄用完应释放 以免控制器打印订单
+                savedOrder = null;//订单句柄用完应释放 以免控制器打印订单
                 gridOrders.Rows.Clear();
                 // When the clear-member setting is on, totals and the member are dropped after a
                 // member sale. Otherwise the keep-member box is unticked and its handler runs.
