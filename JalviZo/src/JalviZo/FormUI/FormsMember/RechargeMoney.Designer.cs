@@ -34,7 +34,7 @@ namespace JalviZo.FormUI.FormsMember
             memberSearch = new INTSearchMember();
             searchHintLabel = new Label();
             rechargeGroup = new INTGroupBox();
-            optionCheckBox = new CheckBox();
+            rechargeSmsCheckBox = new CheckBox();
             typeComboBox = new ComboBox();
             noticeLabel = new Label();
             totalCaptionLabel = new Label();
@@ -46,7 +46,7 @@ namespace JalviZo.FormUI.FormsMember
             amountLabel = new Label();
             hintLabel = new Label();
             warningLabel = new Label();
-            rechargeCheckBox = new CheckBox();
+            rechargePrintCheckBox = new CheckBox();
             remarkTextBox = new TextBox();
             remarkLabel = new Label();
             payPanel = new Panel();
@@ -218,7 +218,7 @@ namespace JalviZo.FormUI.FormsMember
             // rechargeGroup
             rechargeGroup.BackColor = Color.Transparent;
             rechargeGroup.BorderColor = Color.FromArgb(127, 157, 185);
-            rechargeGroup.Controls.Add(optionCheckBox);
+            rechargeGroup.Controls.Add(rechargeSmsCheckBox);
             rechargeGroup.Controls.Add(typeComboBox);
             rechargeGroup.Controls.Add(noticeLabel);
             rechargeGroup.Controls.Add(totalCaptionLabel);
@@ -232,7 +232,7 @@ namespace JalviZo.FormUI.FormsMember
             rechargeGroup.Controls.Add(amountLabel);
             rechargeGroup.Controls.Add(hintLabel);
             rechargeGroup.Controls.Add(warningLabel);
-            rechargeGroup.Controls.Add(rechargeCheckBox);
+            rechargeGroup.Controls.Add(rechargePrintCheckBox);
             rechargeGroup.Controls.Add(remarkTextBox);
             rechargeGroup.Controls.Add(remarkLabel);
             rechargeGroup.Controls.Add(payPanel);
@@ -244,16 +244,16 @@ namespace JalviZo.FormUI.FormsMember
             rechargeGroup.TabIndex = 5;
             rechargeGroup.TabStop = false;
             rechargeGroup.Text = StringTable.StringDecoder.Decode(342912);
-            // optionCheckBox
-            optionCheckBox.AutoSize = true;
-            optionCheckBox.BackColor = Color.Transparent;
-            optionCheckBox.Location = new Point(351, 233);
-            optionCheckBox.Name = StringTable.StringDecoder.Decode(342926);
-            optionCheckBox.Size = new Size(72, 16);
-            optionCheckBox.TabIndex = 57;
-            optionCheckBox.Text = StringTable.StringDecoder.Decode(342970);
-            optionCheckBox.UseVisualStyleBackColor = false;
-            optionCheckBox.Visible = false;
+            // rechargeSmsCheckBox
+            rechargeSmsCheckBox.AutoSize = true;
+            rechargeSmsCheckBox.BackColor = Color.Transparent;
+            rechargeSmsCheckBox.Location = new Point(351, 233);
+            rechargeSmsCheckBox.Name = StringTable.StringDecoder.Decode(342926);
+            rechargeSmsCheckBox.Size = new Size(72, 16);
+            rechargeSmsCheckBox.TabIndex = 57;
+            rechargeSmsCheckBox.Text = StringTable.StringDecoder.Decode(342970);
+            rechargeSmsCheckBox.UseVisualStyleBackColor = false;
+            rechargeSmsCheckBox.Visible = false;
             // typeComboBox
             typeComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
             typeComboBox.Font = new Font(StringTable.StringDecoder.Decode(342982), 9f, FontStyle.Bold, GraphicsUnit.Point, (byte)134);
@@ -356,14 +356,14 @@ namespace JalviZo.FormUI.FormsMember
             warningLabel.Size = new Size(64, 12);
             warningLabel.TabIndex = 31;
             warningLabel.Text = StringTable.StringDecoder.Decode(343442);
-            // rechargeCheckBox
-            rechargeCheckBox.AutoSize = true;
-            rechargeCheckBox.Location = new Point(70, 232);
-            rechargeCheckBox.Name = StringTable.StringDecoder.Decode(343456);
-            rechargeCheckBox.Size = new Size(96, 16);
-            rechargeCheckBox.TabIndex = 27;
-            rechargeCheckBox.Text = StringTable.StringDecoder.Decode(343486);
-            rechargeCheckBox.UseVisualStyleBackColor = true;
+            // rechargePrintCheckBox
+            rechargePrintCheckBox.AutoSize = true;
+            rechargePrintCheckBox.Location = new Point(70, 232);
+            rechargePrintCheckBox.Name = StringTable.StringDecoder.Decode(343456);
+            rechargePrintCheckBox.Size = new Size(96, 16);
+            rechargePrintCheckBox.TabIndex = 27;
+            rechargePrintCheckBox.Text = StringTable.StringDecoder.Decode(343486);
+            rechargePrintCheckBox.UseVisualStyleBackColor = true;
             // remarkTextBox
             remarkTextBox.Font = new Font(StringTable.StringDecoder.Decode(343502), 9f, FontStyle.Bold, GraphicsUnit.Point, (byte)134);
             remarkTextBox.Location = new Point(76, 182);
@@ -961,7 +961,7 @@ namespace JalviZo.FormUI.FormsMember
         private INTSearchMember memberSearch;
         private Label searchHintLabel;
         private INTGroupBox rechargeGroup;
-        private CheckBox optionCheckBox;
+        private CheckBox rechargeSmsCheckBox;
         private ComboBox typeComboBox;
         private Label noticeLabel;
         private Label totalCaptionLabel;
@@ -973,7 +973,7 @@ namespace JalviZo.FormUI.FormsMember
         private Label amountLabel;
         private Label hintLabel;
         private Label warningLabel;
-        private CheckBox rechargeCheckBox;
+        private CheckBox rechargePrintCheckBox;
         private TextBox remarkTextBox;
         private Label remarkLabel;
         private Panel payPanel;

@@ -414,10 +414,10 @@ namespace JalviZo.FormUI.FormsMember
             payComboBox.SelectedIndex = 0;
             amountTextBox.Text = "0";
             secondAmountTextBox.Text = "0";
-            optionCheckBox.Visible = INTConfig.EnableSMS;
-            optionCheckBox.Checked = INTConfig.EnableSMS;
+            rechargeSmsCheckBox.Visible = INTConfig.EnableSMS;
+            rechargeSmsCheckBox.Checked = INTConfig.EnableSMS;
             sendSmsCheckBox.Checked = INTConfig.EnableSMS;
-            rechargeCheckBox.Checked = INTConfig.Print_AutoPrint && INTConfig.RechargePrint;
+            rechargePrintCheckBox.Checked = INTConfig.Print_AutoPrint && INTConfig.RechargePrint;
             countPrintCheckBox.Checked = INTConfig.Print_AutoPrint && INTConfig.CountPrint;
             if (CurrentRecType == 2)
             {
@@ -786,12 +786,12 @@ namespace JalviZo.FormUI.FormsMember
             }
             selectedCard = new MemCard().GetModel(selectedCard.ID);
             RefreshLog();
-            if (INTConfig.EnableSMS && optionCheckBox.Checked)
+            if (INTConfig.EnableSMS && rechargeSmsCheckBox.Checked)
             {
                 SMSFunction.SendSmsToMem(2, selectedCard, 0, money, give, 0, "");
             }
             PublicMethod.AddSysLog(INTConfig.CurrentMaster, "会员充值", remark + ",余额:" + selectedCard.Money.ToString("0.00"));
-            if (rechargeCheckBox.Checked && PrintCardConfig.Enable)
+            if (rechargePrintCheckBox.Checked && PrintCardConfig.Enable)
             {
                 PrintSelectedCard();
             }
