@@ -69,9 +69,9 @@ namespace JalviZo.FormUI.FormsMember
             countPrintCheckBox = new CheckBox();
             countCloseButton = new INTButton();
             countRechargeButton = new INTButton();
-            secondLink = new LinkLabel();
-            thirdLink = new LinkLabel();
-            firstLink = new LinkLabel();
+            removeItemLink = new LinkLabel();
+            clearItemsLink = new LinkLabel();
+            addItemLink = new LinkLabel();
             historyTab = new TabPage();
             historyGrid = new DataGridView();
             historyColumn1 = new DataGridViewTextBoxColumn();
@@ -439,9 +439,9 @@ namespace JalviZo.FormUI.FormsMember
             countTab.Controls.Add(countPrintCheckBox);
             countTab.Controls.Add(countCloseButton);
             countTab.Controls.Add(countRechargeButton);
-            countTab.Controls.Add(secondLink);
-            countTab.Controls.Add(thirdLink);
-            countTab.Controls.Add(firstLink);
+            countTab.Controls.Add(removeItemLink);
+            countTab.Controls.Add(clearItemsLink);
+            countTab.Controls.Add(addItemLink);
             countTab.Location = new Point(4, 24);
             countTab.Margin = new Padding(0);
             countTab.Name = StringTable.StringDecoder.Decode(343812);
@@ -545,33 +545,33 @@ namespace JalviZo.FormUI.FormsMember
             countRechargeButton.Text = StringTable.StringDecoder.Decode(344606);
             countRechargeButton.UseVisualStyleBackColor = false;
             countRechargeButton.Click += new EventHandler(StartRecharge);
-            // secondLink
-            secondLink.AutoSize = true;
-            secondLink.Location = new Point(60, 211);
-            secondLink.Name = StringTable.StringDecoder.Decode(344618);
-            secondLink.Size = new Size(53, 12);
-            secondLink.TabIndex = 7;
-            secondLink.TabStop = true;
-            secondLink.Text = StringTable.StringDecoder.Decode(344662);
-            secondLink.LinkClicked += new LinkLabelLinkClickedEventHandler(HandleCountLinkClicked);
-            // thirdLink
-            thirdLink.AutoSize = true;
-            thirdLink.Location = new Point(113, 211);
-            thirdLink.Name = StringTable.StringDecoder.Decode(344674);
-            thirdLink.Size = new Size(53, 12);
-            thirdLink.TabIndex = 6;
-            thirdLink.TabStop = true;
-            thirdLink.Text = StringTable.StringDecoder.Decode(344716);
-            thirdLink.LinkClicked += new LinkLabelLinkClickedEventHandler(HandleCountLinkClicked);
-            // firstLink
-            firstLink.AutoSize = true;
-            firstLink.Location = new Point(5, 211);
-            firstLink.Name = StringTable.StringDecoder.Decode(344728);
-            firstLink.Size = new Size(53, 12);
-            firstLink.TabIndex = 5;
-            firstLink.TabStop = true;
-            firstLink.Text = StringTable.StringDecoder.Decode(344770);
-            firstLink.LinkClicked += new LinkLabelLinkClickedEventHandler(HandleCountLinkClicked);
+            // removeItemLink
+            removeItemLink.AutoSize = true;
+            removeItemLink.Location = new Point(60, 211);
+            removeItemLink.Name = StringTable.StringDecoder.Decode(344618);
+            removeItemLink.Size = new Size(53, 12);
+            removeItemLink.TabIndex = 7;
+            removeItemLink.TabStop = true;
+            removeItemLink.Text = StringTable.StringDecoder.Decode(344662);
+            removeItemLink.LinkClicked += new LinkLabelLinkClickedEventHandler(HandleCountLinkClicked);
+            // clearItemsLink
+            clearItemsLink.AutoSize = true;
+            clearItemsLink.Location = new Point(113, 211);
+            clearItemsLink.Name = StringTable.StringDecoder.Decode(344674);
+            clearItemsLink.Size = new Size(53, 12);
+            clearItemsLink.TabIndex = 6;
+            clearItemsLink.TabStop = true;
+            clearItemsLink.Text = StringTable.StringDecoder.Decode(344716);
+            clearItemsLink.LinkClicked += new LinkLabelLinkClickedEventHandler(HandleCountLinkClicked);
+            // addItemLink
+            addItemLink.AutoSize = true;
+            addItemLink.Location = new Point(5, 211);
+            addItemLink.Name = StringTable.StringDecoder.Decode(344728);
+            addItemLink.Size = new Size(53, 12);
+            addItemLink.TabIndex = 5;
+            addItemLink.TabStop = true;
+            addItemLink.Text = StringTable.StringDecoder.Decode(344770);
+            addItemLink.LinkClicked += new LinkLabelLinkClickedEventHandler(HandleCountLinkClicked);
             // historyTab
             historyTab.Controls.Add(historyGrid);
             historyTab.Location = new Point(4, 24);
@@ -996,9 +996,9 @@ namespace JalviZo.FormUI.FormsMember
         private CheckBox countPrintCheckBox;
         private INTButton countCloseButton;
         private INTButton countRechargeButton;
-        private LinkLabel secondLink;
-        private LinkLabel thirdLink;
-        private LinkLabel firstLink;
+        private LinkLabel removeItemLink;
+        private LinkLabel clearItemsLink;
+        private LinkLabel addItemLink;
         private TabPage historyTab;
         private DataGridView historyGrid;
         private DataGridViewTextBoxColumn historyColumn1;

@@ -578,11 +578,11 @@ namespace JalviZo.FormUI.FormsMember
         /// </summary>
         private void HandleCountLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            if (sender == firstLink)
+            if (sender == addItemLink)
             {
-                countGoodsMenu.Show(firstLink, new Point(0, firstLink.Height));
+                countGoodsMenu.Show(addItemLink, new Point(0, addItemLink.Height));
             }
-            else if (sender == secondLink)
+            else if (sender == removeItemLink)
             {
                 if (countGrid.CurrentRow != null)
                 {
