@@ -269,75 +269,75 @@ namespace JalviZo.FormUI.FormsMember
                 }
                 if (decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", "")) > 0.00m && this.cardlevelInfo.LevelType == 0)
                 {
-                    decimal initMoney1 = new decimal(0, 0, 0, false, 2);
-                    decimal initMoney2 = new decimal(0, 0, 0, false, 2);
-                    decimal initMoney3 = new decimal(0, 0, 0, false, 2);
-                    decimal initMoney4 = new decimal(0, 0, 0, false, 2);
-                    decimal initMoney5 = new decimal(0, 0, 0, false, 2);
-                    decimal initMoney6 = new decimal(0, 0, 0, false, 2);
-                    decimal initMoney7 = new decimal(0, 0, 0, false, 2);
-                    int initPayType = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
-                    if (initPayType == 1)
+                    decimal cardMoney = 0.00m;
+                    decimal cashMoney = 0.00m;
+                    decimal bankMoney = 0.00m;
+                    decimal wchatMoney = 0.00m;
+                    decimal alipayMoney = 0.00m;
+                    decimal otherMoney = 0.00m;
+                    decimal newPayMoney = 0.00m;
+                    int payType = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
+                    if (payType == 1)
                     {
-                        initMoney2 = decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", ""));
+                        cashMoney = decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", ""));
                     }
-                    if (initPayType == 6)
+                    if (payType == 6)
                     {
-                        initMoney3 = decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", ""));
+                        bankMoney = decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", ""));
                     }
-                    if (initPayType == 8)
+                    if (payType == 8)
                     {
-                        initMoney4 = decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", ""));
+                        wchatMoney = decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", ""));
                     }
-                    if (initPayType == 10)
+                    if (payType == 10)
                     {
-                        initMoney5 = decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", ""));
+                        alipayMoney = decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", ""));
                     }
-                    if (initPayType == 15)
+                    if (payType == 15)
                     {
-                        initMoney7 = decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", ""));
+                        newPayMoney = decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", ""));
                     }
-                    string initMoneyInfo = initMoney1 + "元,现金支付:" + initMoney2 + "元,银联支付:" + initMoney3 + "元,微信支付:" + initMoney4 + "元,支付宝支付:" + initMoney5 + "元," + initMoney6 + "元," + initMoney7;
-                    JalviZo.Model.ModelRechargeLog modelRechargeLog3 = new JalviZo.Model.ModelRechargeLog(RechargeType.CardInitMoney, decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", "")), new decimal(0), initMoneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "办理会员卡,充原金额,所持用户:" + cardData.cardInfo.Name + ",充原金额:" + this.txtMemCardLabelCardMoney.Text);
+                    string moneyInfo = cardMoney + "元,现金支付:" + cashMoney + "元,银联支付:" + bankMoney + "元,微信支付:" + wchatMoney + "元,支付宝支付:" + alipayMoney + "元," + otherMoney + "元," + newPayMoney;
+                    JalviZo.Model.ModelRechargeLog modelRechargeLog3 = new JalviZo.Model.ModelRechargeLog(RechargeType.CardInitMoney, decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", "")), 0M, moneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "办理会员卡,充原金额,所持用户:" + cardData.cardInfo.Name + ",充原金额:" + this.txtMemCardLabelCardMoney.Text);
                     totalRechargeMoney += modelRechargeLog3.Money;
                     rechargeLogs.Add(modelRechargeLog3);
                 }
-                decimal feeMoney1 = new decimal(0, 0, 0, false, 2);
-                decimal feeMoney2 = new decimal(0, 0, 0, false, 2);
-                decimal feeMoney3 = new decimal(0, 0, 0, false, 2);
-                decimal feeMoney4 = new decimal(0, 0, 0, false, 2);
-                decimal feeMoney5 = new decimal(0, 0, 0, false, 2);
-                decimal feeMoney6 = new decimal(0, 0, 0, false, 2);
-                decimal feeMoney7 = new decimal(0, 0, 0, false, 2);
+                decimal feeCardMoney = 0.00m;
+                decimal feeCashMoney = 0.00m;
+                decimal feeBankMoney = 0.00m;
+                decimal feeWchatMoney = 0.00m;
+                decimal feeAlipayMoney = 0.00m;
+                decimal feeOtherMoney = 0.00m;
+                decimal feeNewPayMoney = 0.00m;
                 decimal feePayMoney = decimal.Parse(this.txtMemCardLabelPayMoney.Text.Replace("￥", ""));
                 RechargeType feeType = RechargeType.RechargeCash;
                 int feePayType = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
                 if (feePayType == 1)
                 {
                     feeType = RechargeType.RechargeCash;
-                    feeMoney2 = feePayMoney;
+                    feeCashMoney = feePayMoney;
                 }
                 if (feePayType == 6)
                 {
                     feeType = RechargeType.RechargeBank;
-                    feeMoney3 = feePayMoney;
+                    feeBankMoney = feePayMoney;
                 }
                 if (feePayType == 8)
                 {
                     feeType = RechargeType.RechangeWchat;
-                    feeMoney4 = feePayMoney;
+                    feeWchatMoney = feePayMoney;
                 }
                 if (feePayType == 10)
                 {
                     feeType = RechargeType.RechargeAlipay;
-                    feeMoney5 = feePayMoney;
+                    feeAlipayMoney = feePayMoney;
                 }
                 if (feePayType == 15)
                 {
                     feeType = RechargeType.RechargeNewPay;
-                    feeMoney7 = feePayMoney;
+                    feeNewPayMoney = feePayMoney;
                 }
-                string feeMoneyInfo = feeMoney1 + "元,现金支付:" + feeMoney2 + "元,银联支付:" + feeMoney3 + "元,微信支付:" + feeMoney4 + "元,支付宝支付:" + feeMoney5 + "元," + feeMoney6 + "元," + feeMoney7;
+                string feeMoneyInfo = feeCardMoney + "元,现金支付:" + feeCashMoney + "元,银联支付:" + feeBankMoney + "元,微信支付:" + feeWchatMoney + "元,支付宝支付:" + feeAlipayMoney + "元," + feeOtherMoney + "元," + feeNewPayMoney;
                 ModelRechargeLog feeRechargeLog = new ModelRechargeLog(feeType, feePayMoney, decimal.Parse(this.txtMemCardLabelFeeGiveMoney.Text.Replace("￥", "")), feeMoneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "办理会员卡,所持用户:" + cardData.cardInfo.Name + ",缴纳会费:" + this.txtMemCardLabelFeeMoney.Text);
                 totalRechargeMoney += feeRechargeLog.Money;
                 totalGiveMoney += feeRechargeLog.GiveMoney;
