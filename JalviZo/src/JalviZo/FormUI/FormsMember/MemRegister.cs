@@ -556,31 +556,30 @@ namespace JalviZo.FormUI.FormsMember
                     }
                     if (this.listCountInfo != null && this.listCountInfo.Count > 0)
                     {
-                        int num16 = 0;
-                        string text2 = "";
+                        int totalCount = 0;
+                        string itemsText = "";
                         foreach (TempCountInfo tempCountInfo3 in this.listCountInfo)
                         {
-                            num16 += tempCountInfo3.CountInfo.TotalCount;
-                            string str3 = text2;
-                            object obj;
-                            if (text2 != "")
+                            totalCount += tempCountInfo3.CountInfo.TotalCount;
+                            object separator;
+                            if (itemsText != "")
                             {
-                                obj = "_";
+                                separator = "_";
                             }
                             else
                             {
-                                obj = "";
+                                separator = "";
                             }
-                            text2 = string.Concat(new object[]
+                            itemsText = string.Concat(new object[]
 							{
-								str3,
-								obj,
+								itemsText,
+								separator,
 								tempCountInfo3.CountInfo.Msg,
 								tempCountInfo3.CountInfo.TotalCount,
 								"(次)"
 							});
                         }
-                        SMSFunction.SendSmsToMem(3, cardData.cardInfo, num16, countMoney, 0M, 0, text2);
+                        SMSFunction.SendSmsToMem(3, cardData.cardInfo, totalCount, countMoney, 0M, 0, itemsText);
                     }
                 }
                 PublicMethod.AddSysLog(INTConfig.CurrentMaster, "办理会员", string.Format("办理会员,卡号:{0},会员:{1}[卡级别:{2}]", cardData.cardInfo.CardID, cardData.cardInfo.Name, Program.LevelIDToName(cardData.cardInfo.LevelID)));
