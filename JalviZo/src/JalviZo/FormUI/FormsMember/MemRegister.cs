@@ -611,9 +611,9 @@ namespace JalviZo.FormUI.FormsMember
                     return;
                 }
                 List<ModelRemindRule> remindRules = new List<ModelRemindRule>();
-                foreach (TempRemind tempRemind2 in this.RegisterlistRemind)
+                foreach (TempRemind tempRemind in this.RegisterlistRemind)
                 {
-                    remindRules.Add(tempRemind2.RemindruleInfo);
+                    remindRules.Add(tempRemind.RemindruleInfo);
                 }
                 cardData.cardInfo.ID = this.Meminfo.ID;
                 bool updateMem = true;
@@ -654,35 +654,35 @@ namespace JalviZo.FormUI.FormsMember
                 decimal otherMoney = 0.00m;
                 decimal newPayMoney = 0.00m;
                 decimal payMoney = decimal.Parse(this.txtMemCardLabelPayMoney.Text.Replace("￥", ""));
-                RechargeType type2 = RechargeType.RechargeCash;
+                RechargeType feeType = RechargeType.RechargeCash;
                 int payType = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
                 if (payType == 1)
                 {
-                    type2 = RechargeType.RechargeCash;
+                    feeType = RechargeType.RechargeCash;
                     cashMoney = payMoney;
                 }
                 if (payType == 6)
                 {
-                    type2 = RechargeType.RechargeBank;
+                    feeType = RechargeType.RechargeBank;
                     bankMoney = payMoney;
                 }
                 if (payType == 8)
                 {
-                    type2 = RechargeType.RechangeWchat;
+                    feeType = RechargeType.RechangeWchat;
                     wchatMoney = payMoney;
                 }
                 if (payType == 10)
                 {
-                    type2 = RechargeType.RechargeAlipay;
+                    feeType = RechargeType.RechargeAlipay;
                     alipayMoney = payMoney;
                 }
                 if (15 == payType)
                 {
-                    type2 = RechargeType.RechargeNewPay;
+                    feeType = RechargeType.RechargeNewPay;
                     newPayMoney = payMoney;
                 }
                 string moneyInfo = cardMoney + "元,现金支付:" + cashMoney + "元,银联支付:" + bankMoney + "元,微信支付:" + wchatMoney + "元,支付宝支付:" + alipayMoney + "元," + otherMoney + "元," + newPayMoney;
-                JalviZo.Model.ModelRechargeLog modelRechargeLog5 = new JalviZo.Model.ModelRechargeLog(cardData.cardInfo.ID, cardData.cardInfo.CardID, cardData.cardInfo.Name, type2, payMoney, moneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "修改会员卡信息,所持用户:" + cardData.cardInfo.Name + ",缴纳会费:" + this.txtMemCardLabelFeeMoney.Text, "", decimal.Parse(this.txtMemCardLabelFeeGiveMoney.Text.Replace("￥", "")));
+                JalviZo.Model.ModelRechargeLog modelRechargeLog5 = new JalviZo.Model.ModelRechargeLog(cardData.cardInfo.ID, cardData.cardInfo.CardID, cardData.cardInfo.Name, feeType, payMoney, moneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "修改会员卡信息,所持用户:" + cardData.cardInfo.Name + ",缴纳会费:" + this.txtMemCardLabelFeeMoney.Text, "", decimal.Parse(this.txtMemCardLabelFeeGiveMoney.Text.Replace("￥", "")));
                 if (modelRechargeLog5.Money > 0.00m || modelRechargeLog5.GiveMoney > 0.00m)
                 {
                     this.RegisterRecharge = modelRechargeLog5;
@@ -692,15 +692,14 @@ namespace JalviZo.FormUI.FormsMember
                 {
                     this.RechargePrint();
                 }
-                string text4 = string.Format("修改会员卡信息,卡号:{0}/会员:{1}[级别:{2},余额:{3}元,积分:{4}]", new object[]
+                PublicMethod.AddSysLog(INTConfig.CurrentMaster, "修改会员卡信息", string.Format("修改会员卡信息,卡号:{0}/会员:{1}[级别:{2},余额:{3}元,积分:{4}]", new object[]
 				{
 					cardData.cardInfo.CardID,
 					cardData.cardInfo.Name,
 					Program.LevelIDToName(cardData.cardInfo.LevelID),
 					cardData.cardInfo.Money,
 					cardData.cardInfo.Point
-				});
-                PublicMethod.AddSysLog(INTConfig.CurrentMaster, "修改会员卡信息", text4);
+				}));
                 if (this.MemListRefresh != null)
                 {
                     this.MemListRefresh();
