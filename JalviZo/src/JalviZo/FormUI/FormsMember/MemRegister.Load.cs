@@ -40,7 +40,7 @@ namespace JalviZo.FormUI.FormsMember
         private bool IsModify;
         private bool bAddMemResult;
         private MemCard bllMem = new MemCard();
-        private byte[] fingerType;
+        private byte[] fingerCode;
         private ModelCardLevel cardlevelInfo;
         private string PayMoneyInfo = "";
         private ModelMemCard RegisterMem;
@@ -313,9 +313,9 @@ namespace JalviZo.FormUI.FormsMember
         /// <summary>
         /// Whether an enrolled fingerprint template is held.
         /// </summary>
-        private bool GetFinegerFlag()
+        private bool GetFingerFlag()
         {
-            return fingerType != null && fingerType.Any(b => b != 0);
+            return fingerCode != null && fingerCode.Any(b => b != 0);
         }
 
         /// <summary>

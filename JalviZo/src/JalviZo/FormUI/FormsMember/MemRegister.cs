@@ -46,12 +46,12 @@ namespace JalviZo.FormUI.FormsMember
             {
                 if (this.Meminfo == null)
                 {
-                    if (this.fingerType == null)
+                    if (this.fingerCode == null)
                     {
                         INTConfig.AutoClosingMessageBox.Show("请先录入指纹！");
                         return;
                     }
-                    if (!this.GetFinegerFlag())
+                    if (!this.GetFingerFlag())
                     {
                         INTConfig.AutoClosingMessageBox.Show("指纹录入异常，请联系管理员！");
                         return;
@@ -59,20 +59,20 @@ namespace JalviZo.FormUI.FormsMember
                 }
                 else
                 {
-                    if (this.fingerType == null && this.Meminfo.FingerCode == null)
+                    if (this.fingerCode == null && this.Meminfo.FingerCode == null)
                     {
                         INTConfig.AutoClosingMessageBox.Show("请先录入指纹！");
                         return;
                     }
-                    if (!this.IsModify || this.fingerType == null)
+                    if (!this.IsModify || this.fingerCode == null)
                     {
-                        this.fingerType = this.Meminfo.FingerCode;
+                        this.fingerCode = this.Meminfo.FingerCode;
                     }
                 }
             }
             else
             {
-                this.fingerType = new byte[512];
+                this.fingerCode = new byte[512];
             }
             if (!this.IsValueLegal())
             {
@@ -140,7 +140,7 @@ namespace JalviZo.FormUI.FormsMember
             cardData.cardInfo.EnableBirthday = enableBirthday;
             cardData.cardInfo.MasterID = INTConfig.CurrentMaster.ID;
             cardData.cardInfo.PastDay = pastDay;
-            cardData.cardInfo.FingerCode = this.fingerType;
+            cardData.cardInfo.FingerCode = this.fingerCode;
             cardData.cardInfo.CarNumber = this.txtMemCardLabelCarNumber.Text;
             cardData.cardInfo.CarBrand = this.txtMemCardLabelCarBrand.Text;
             if (this.Meminfo == null)
