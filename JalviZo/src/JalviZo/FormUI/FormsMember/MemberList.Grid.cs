@@ -78,8 +78,8 @@ namespace JalviZo.FormUI.FormsMember
                                         MessageBoxIcon.Information);
                         return;
                     }
-                    var frmSRW = new RechargeMoney(memId) { CurrentRecType = 2 };
-                    frmSRW.ShowDialog();
+                    var frmWithdraw = new RechargeMoney(memId) { CurrentRecType = 2 };
+                    frmWithdraw.ShowDialog();
                     break;
                 case "_tsmiRenew":
                     var frmMemRenew = new MemRenew()
