@@ -46,12 +46,12 @@ namespace JalviZo.FormUI.FormsMember
             {
                 if (this.Meminfo == null)
                 {
-                    if (this.fingerType == null)
+                    if (this.fingerCode == null)
                     {
                         INTConfig.AutoClosingMessageBox.Show("请先录入指纹！");
                         return;
                     }
-                    if (!this.GetFinegerFlag())
+                    if (!this.GetFingerFlag())
                     {
                         INTConfig.AutoClosingMessageBox.Show("指纹录入异常，请联系管理员！");
                         return;
@@ -59,20 +59,20 @@ namespace JalviZo.FormUI.FormsMember
                 }
                 else
                 {
-                    if (this.fingerType == null && this.Meminfo.FingerCode == null)
+                    if (this.fingerCode == null && this.Meminfo.FingerCode == null)
                     {
                         INTConfig.AutoClosingMessageBox.Show("请先录入指纹！");
                         return;
                     }
-                    if (!this.IsModify || this.fingerType == null)
+                    if (!this.IsModify || this.fingerCode == null)
                     {
-                        this.fingerType = this.Meminfo.FingerCode;
+                        this.fingerCode = this.Meminfo.FingerCode;
                     }
                 }
             }
             else
             {
-                this.fingerType = new byte[512];
+                this.fingerCode = new byte[512];
             }
             if (!this.IsValueLegal())
             {
@@ -140,7 +140,7 @@ namespace JalviZo.FormUI.FormsMember
             cardData.cardInfo.EnableBirthday = enableBirthday;
             cardData.cardInfo.MasterID = INTConfig.CurrentMaster.ID;
             cardData.cardInfo.PastDay = pastDay;
-            cardData.cardInfo.FingerCode = this.fingerType;
+            cardData.cardInfo.FingerCode = this.fingerCode;
             cardData.cardInfo.CarNumber = this.txtMemCardLabelCarNumber.Text;
             cardData.cardInfo.CarBrand = this.txtMemCardLabelCarBrand.Text;
             if (this.Meminfo == null)
@@ -269,75 +269,75 @@ namespace JalviZo.FormUI.FormsMember
                 }
                 if (decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", "")) > 0.00m && this.cardlevelInfo.LevelType == 0)
                 {
-                    decimal initMoney1 = new decimal(0, 0, 0, false, 2);
-                    decimal initMoney2 = new decimal(0, 0, 0, false, 2);
-                    decimal initMoney3 = new decimal(0, 0, 0, false, 2);
-                    decimal initMoney4 = new decimal(0, 0, 0, false, 2);
-                    decimal initMoney5 = new decimal(0, 0, 0, false, 2);
-                    decimal initMoney6 = new decimal(0, 0, 0, false, 2);
-                    decimal initMoney7 = new decimal(0, 0, 0, false, 2);
-                    int initPayType = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
-                    if (initPayType == 1)
+                    decimal cardMoney = 0.00m;
+                    decimal cashMoney = 0.00m;
+                    decimal bankMoney = 0.00m;
+                    decimal wchatMoney = 0.00m;
+                    decimal alipayMoney = 0.00m;
+                    decimal otherMoney = 0.00m;
+                    decimal newPayMoney = 0.00m;
+                    int payType = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
+                    if (payType == 1)
                     {
-                        initMoney2 = decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", ""));
+                        cashMoney = decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", ""));
                     }
-                    if (initPayType == 6)
+                    if (payType == 6)
                     {
-                        initMoney3 = decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", ""));
+                        bankMoney = decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", ""));
                     }
-                    if (initPayType == 8)
+                    if (payType == 8)
                     {
-                        initMoney4 = decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", ""));
+                        wchatMoney = decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", ""));
                     }
-                    if (initPayType == 10)
+                    if (payType == 10)
                     {
-                        initMoney5 = decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", ""));
+                        alipayMoney = decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", ""));
                     }
-                    if (initPayType == 15)
+                    if (payType == 15)
                     {
-                        initMoney7 = decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", ""));
+                        newPayMoney = decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", ""));
                     }
-                    string initMoneyInfo = initMoney1 + "元,现金支付:" + initMoney2 + "元,银联支付:" + initMoney3 + "元,微信支付:" + initMoney4 + "元,支付宝支付:" + initMoney5 + "元," + initMoney6 + "元," + initMoney7;
-                    JalviZo.Model.ModelRechargeLog modelRechargeLog3 = new JalviZo.Model.ModelRechargeLog(RechargeType.CardInitMoney, decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", "")), new decimal(0), initMoneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "办理会员卡,充原金额,所持用户:" + cardData.cardInfo.Name + ",充原金额:" + this.txtMemCardLabelCardMoney.Text);
+                    string moneyInfo = cardMoney + "元,现金支付:" + cashMoney + "元,银联支付:" + bankMoney + "元,微信支付:" + wchatMoney + "元,支付宝支付:" + alipayMoney + "元," + otherMoney + "元," + newPayMoney;
+                    JalviZo.Model.ModelRechargeLog modelRechargeLog3 = new JalviZo.Model.ModelRechargeLog(RechargeType.CardInitMoney, decimal.Parse(this.txtMemCardLabelCardMoney.Text.Replace("￥", "")), 0M, moneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "办理会员卡,充原金额,所持用户:" + cardData.cardInfo.Name + ",充原金额:" + this.txtMemCardLabelCardMoney.Text);
                     totalRechargeMoney += modelRechargeLog3.Money;
                     rechargeLogs.Add(modelRechargeLog3);
                 }
-                decimal feeMoney1 = new decimal(0, 0, 0, false, 2);
-                decimal feeMoney2 = new decimal(0, 0, 0, false, 2);
-                decimal feeMoney3 = new decimal(0, 0, 0, false, 2);
-                decimal feeMoney4 = new decimal(0, 0, 0, false, 2);
-                decimal feeMoney5 = new decimal(0, 0, 0, false, 2);
-                decimal feeMoney6 = new decimal(0, 0, 0, false, 2);
-                decimal feeMoney7 = new decimal(0, 0, 0, false, 2);
+                decimal feeCardMoney = 0.00m;
+                decimal feeCashMoney = 0.00m;
+                decimal feeBankMoney = 0.00m;
+                decimal feeWchatMoney = 0.00m;
+                decimal feeAlipayMoney = 0.00m;
+                decimal feeOtherMoney = 0.00m;
+                decimal feeNewPayMoney = 0.00m;
                 decimal feePayMoney = decimal.Parse(this.txtMemCardLabelPayMoney.Text.Replace("￥", ""));
                 RechargeType feeType = RechargeType.RechargeCash;
                 int feePayType = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
                 if (feePayType == 1)
                 {
                     feeType = RechargeType.RechargeCash;
-                    feeMoney2 = feePayMoney;
+                    feeCashMoney = feePayMoney;
                 }
                 if (feePayType == 6)
                 {
                     feeType = RechargeType.RechargeBank;
-                    feeMoney3 = feePayMoney;
+                    feeBankMoney = feePayMoney;
                 }
                 if (feePayType == 8)
                 {
                     feeType = RechargeType.RechangeWchat;
-                    feeMoney4 = feePayMoney;
+                    feeWchatMoney = feePayMoney;
                 }
                 if (feePayType == 10)
                 {
                     feeType = RechargeType.RechargeAlipay;
-                    feeMoney5 = feePayMoney;
+                    feeAlipayMoney = feePayMoney;
                 }
                 if (feePayType == 15)
                 {
                     feeType = RechargeType.RechargeNewPay;
-                    feeMoney7 = feePayMoney;
+                    feeNewPayMoney = feePayMoney;
                 }
-                string feeMoneyInfo = feeMoney1 + "元,现金支付:" + feeMoney2 + "元,银联支付:" + feeMoney3 + "元,微信支付:" + feeMoney4 + "元,支付宝支付:" + feeMoney5 + "元," + feeMoney6 + "元," + feeMoney7;
+                string feeMoneyInfo = feeCardMoney + "元,现金支付:" + feeCashMoney + "元,银联支付:" + feeBankMoney + "元,微信支付:" + feeWchatMoney + "元,支付宝支付:" + feeAlipayMoney + "元," + feeOtherMoney + "元," + feeNewPayMoney;
                 ModelRechargeLog feeRechargeLog = new ModelRechargeLog(feeType, feePayMoney, decimal.Parse(this.txtMemCardLabelFeeGiveMoney.Text.Replace("￥", "")), feeMoneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "办理会员卡,所持用户:" + cardData.cardInfo.Name + ",缴纳会费:" + this.txtMemCardLabelFeeMoney.Text);
                 totalRechargeMoney += feeRechargeLog.Money;
                 totalGiveMoney += feeRechargeLog.GiveMoney;
@@ -556,31 +556,30 @@ namespace JalviZo.FormUI.FormsMember
                     }
                     if (this.listCountInfo != null && this.listCountInfo.Count > 0)
                     {
-                        int num16 = 0;
-                        string text2 = "";
+                        int totalCount = 0;
+                        string itemsText = "";
                         foreach (TempCountInfo tempCountInfo3 in this.listCountInfo)
                         {
-                            num16 += tempCountInfo3.CountInfo.TotalCount;
-                            string str3 = text2;
-                            object obj;
-                            if (text2 != "")
+                            totalCount += tempCountInfo3.CountInfo.TotalCount;
+                            object separator;
+                            if (itemsText != "")
                             {
-                                obj = "_";
+                                separator = "_";
                             }
                             else
                             {
-                                obj = "";
+                                separator = "";
                             }
-                            text2 = string.Concat(new object[]
+                            itemsText = string.Concat(new object[]
 							{
-								str3,
-								obj,
+								itemsText,
+								separator,
 								tempCountInfo3.CountInfo.Msg,
 								tempCountInfo3.CountInfo.TotalCount,
 								"(次)"
 							});
                         }
-                        SMSFunction.SendSmsToMem(3, cardData.cardInfo, num16, countMoney, 0M, 0, text2);
+                        SMSFunction.SendSmsToMem(3, cardData.cardInfo, totalCount, countMoney, 0M, 0, itemsText);
                     }
                 }
                 PublicMethod.AddSysLog(INTConfig.CurrentMaster, "办理会员", string.Format("办理会员,卡号:{0},会员:{1}[卡级别:{2}]", cardData.cardInfo.CardID, cardData.cardInfo.Name, Program.LevelIDToName(cardData.cardInfo.LevelID)));
@@ -612,9 +611,9 @@ namespace JalviZo.FormUI.FormsMember
                     return;
                 }
                 List<ModelRemindRule> remindRules = new List<ModelRemindRule>();
-                foreach (TempRemind tempRemind2 in this.RegisterlistRemind)
+                foreach (TempRemind tempRemind in this.RegisterlistRemind)
                 {
-                    remindRules.Add(tempRemind2.RemindruleInfo);
+                    remindRules.Add(tempRemind.RemindruleInfo);
                 }
                 cardData.cardInfo.ID = this.Meminfo.ID;
                 bool updateMem = true;
@@ -655,35 +654,35 @@ namespace JalviZo.FormUI.FormsMember
                 decimal otherMoney = 0.00m;
                 decimal newPayMoney = 0.00m;
                 decimal payMoney = decimal.Parse(this.txtMemCardLabelPayMoney.Text.Replace("￥", ""));
-                RechargeType type2 = RechargeType.RechargeCash;
+                RechargeType feeType = RechargeType.RechargeCash;
                 int payType = int.Parse(((DictionaryEntry)this.cbPayType.SelectedItem).Value.ToString());
                 if (payType == 1)
                 {
-                    type2 = RechargeType.RechargeCash;
+                    feeType = RechargeType.RechargeCash;
                     cashMoney = payMoney;
                 }
                 if (payType == 6)
                 {
-                    type2 = RechargeType.RechargeBank;
+                    feeType = RechargeType.RechargeBank;
                     bankMoney = payMoney;
                 }
                 if (payType == 8)
                 {
-                    type2 = RechargeType.RechangeWchat;
+                    feeType = RechargeType.RechangeWchat;
                     wchatMoney = payMoney;
                 }
                 if (payType == 10)
                 {
-                    type2 = RechargeType.RechargeAlipay;
+                    feeType = RechargeType.RechargeAlipay;
                     alipayMoney = payMoney;
                 }
                 if (15 == payType)
                 {
-                    type2 = RechargeType.RechargeNewPay;
+                    feeType = RechargeType.RechargeNewPay;
                     newPayMoney = payMoney;
                 }
                 string moneyInfo = cardMoney + "元,现金支付:" + cashMoney + "元,银联支付:" + bankMoney + "元,微信支付:" + wchatMoney + "元,支付宝支付:" + alipayMoney + "元," + otherMoney + "元," + newPayMoney;
-                JalviZo.Model.ModelRechargeLog modelRechargeLog5 = new JalviZo.Model.ModelRechargeLog(cardData.cardInfo.ID, cardData.cardInfo.CardID, cardData.cardInfo.Name, type2, payMoney, moneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "修改会员卡信息,所持用户:" + cardData.cardInfo.Name + ",缴纳会费:" + this.txtMemCardLabelFeeMoney.Text, "", decimal.Parse(this.txtMemCardLabelFeeGiveMoney.Text.Replace("￥", "")));
+                JalviZo.Model.ModelRechargeLog modelRechargeLog5 = new JalviZo.Model.ModelRechargeLog(cardData.cardInfo.ID, cardData.cardInfo.CardID, cardData.cardInfo.Name, feeType, payMoney, moneyInfo, "", INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, "修改会员卡信息,所持用户:" + cardData.cardInfo.Name + ",缴纳会费:" + this.txtMemCardLabelFeeMoney.Text, "", decimal.Parse(this.txtMemCardLabelFeeGiveMoney.Text.Replace("￥", "")));
                 if (modelRechargeLog5.Money > 0.00m || modelRechargeLog5.GiveMoney > 0.00m)
                 {
                     this.RegisterRecharge = modelRechargeLog5;
@@ -693,15 +692,14 @@ namespace JalviZo.FormUI.FormsMember
                 {
                     this.RechargePrint();
                 }
-                string text4 = string.Format("修改会员卡信息,卡号:{0}/会员:{1}[级别:{2},余额:{3}元,积分:{4}]", new object[]
+                PublicMethod.AddSysLog(INTConfig.CurrentMaster, "修改会员卡信息", string.Format("修改会员卡信息,卡号:{0}/会员:{1}[级别:{2},余额:{3}元,积分:{4}]", new object[]
 				{
 					cardData.cardInfo.CardID,
 					cardData.cardInfo.Name,
 					Program.LevelIDToName(cardData.cardInfo.LevelID),
 					cardData.cardInfo.Money,
 					cardData.cardInfo.Point
-				});
-                PublicMethod.AddSysLog(INTConfig.CurrentMaster, "修改会员卡信息", text4);
+				}));
                 if (this.MemListRefresh != null)
                 {
                     this.MemListRefresh();
