@@ -47,7 +47,7 @@ namespace JalviZo.FormUI.FormsConsume
                     if (line.GInfo != null)
                     {
                         selectedGoods = line.GInfo;
-                        ShowMemOrderRecord(line.Number);
+                        ShowGoodsAndNumber(line.Number);
                     }
                     index = gridOrders.SelectedRows[0].Cells[0].RowIndex;
                     // Opens the editor on the fixed grid column for the action. The column indexes
@@ -412,11 +412,11 @@ namespace JalviZo.FormUI.FormsConsume
                     }
                 }
 
-                // EmptyBills orders skip the member balance and points update.
+                // EmptyBills orders skip showing the member again after the save.
                 if (type != OrderPayType.EmptyBills)
                 {//空瓶不进入会员消费
-                    updateMemberMoney();
-                }//修改会员余额,积分;
+                    ShowMemberAfterSave();
+                }
                 INTConfig.AutoClosingMessageBox.Show(JalviZo.FormUI.Class.INTConfig.SysLan["SaasWeb.Message.Member_BillPrintfLast"].ToString());//"会员消费订单打印中，请稍等！");
                 lblPayableTotal.Text = "";
                 lblPaidAmount.Text = "";

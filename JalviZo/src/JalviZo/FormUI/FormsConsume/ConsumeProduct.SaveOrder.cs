@@ -291,7 +291,7 @@ namespace JalviZo.FormUI.FormsConsume
                     }
                 }
 
-                updateMemberMoney();
+                ShowMemberAfterSave();
 
 
 
@@ -377,7 +377,7 @@ namespace JalviZo.FormUI.FormsConsume
             string orderNo = GetCurrentTimeText();
             SaveOrder(OrderPayType.LendMoney, payableTotal, 0, 0, 0, 0, 0, 0, 0, 0, orderNo);
 
-            updateMemberMoney();
+            ShowMemberAfterSave();
 
         }
 
@@ -525,7 +525,7 @@ namespace JalviZo.FormUI.FormsConsume
                             savedOrder.GavePoint, "");
                     }
 
-                    updateMemberMoney();
+                    ShowMemberAfterSave();
 
                     //窗体提示
                     INTConfig.AutoClosingMessageBox.Show(Properties.Resources.SellSuccess);

@@ -1037,9 +1037,9 @@ namespace JalviZo.FormUI.FormsConsume
 
         /// <summary>
         /// 会员余额与积分: the order's save took the balance share off the member and added its points,
-        /// and the member was read again after it; this shows the member once per saved order.
+        /// and the member was read again after it; this forgets the saved order and shows the member once for it.
         /// </summary>
-        private void updateMemberMoney()
+        private void ShowMemberAfterSave()
         {
             if (savedOrder == null || savedOrder.MemID == 0)
             {
@@ -1096,7 +1096,7 @@ namespace JalviZo.FormUI.FormsConsume
         /// <summary>
         /// 退货数量: shows the goods and the number on the line before the number is edited.
         /// </summary>
-        private void ShowMemOrderRecord(int number)
+        private void ShowGoodsAndNumber(int number)
         {
             lblDoSend.Text = selectedGoods.Name + " × " + number;
         }
