@@ -197,10 +197,10 @@ namespace JalviZo.FormUI.FormsConsume
                         // One threshold amount is shared by every rule: either the discounted
                         // payable total or the list-price total, depending on
                         // Activity_DiscountMoney.
-                        decimal moneyTemp = JalviZo.FormUI.Class.INTConfig.Activity_DiscountMoney ? payableTotal : listPriceTotal;//是否已折后金额计算门槛
+                        decimal thresholdAmount = JalviZo.FormUI.Class.INTConfig.Activity_DiscountMoney ? payableTotal : listPriceTotal;//是否已折后金额计算门槛
                         // Rules are not exclusive. Every rule whose Reach is met adds to the
                         // totals.
-                        if (moneyTemp >= MAR.Reach)
+                        if (thresholdAmount >= MAR.Reach)
                         {
                             switch (MAR.RuleType)
                             {
@@ -210,20 +210,20 @@ namespace JalviZo.FormUI.FormsConsume
                                 case 0:
                                     //积分
                                     activityPoints += MAR.IsDouble == 1 ?
-                                        Math.Floor(moneyTemp / MAR.Reach)
+                                        Math.Floor(thresholdAmount / MAR.Reach)
                                         * MAR.Gave : MAR.Gave;
                                     break;
                                 case 1:
                                     //送商品
                                     bonusPoints += MAR.IsDouble == 1 ?
-                                        int.Parse(Math.Floor(Math.Floor(moneyTemp / MAR.Reach)
+                                        int.Parse(Math.Floor(Math.Floor(thresholdAmount / MAR.Reach)
                                         * MAR.Gave).ToString())
                                         : int.Parse(Math.Floor(MAR.Gave).ToString());
                                     break;
                                 default:
                                     //送代金券
                                     cashOffset += MAR.IsDouble == 1 ?
-                                        Math.Floor(moneyTemp / MAR.Reach) * MAR.Gave :
+                                        Math.Floor(thresholdAmount / MAR.Reach) * MAR.Gave :
                                         MAR.Gave;
                                     break;
                             }
@@ -403,28 +403,28 @@ namespace JalviZo.FormUI.FormsConsume
 
                     foreach (ModelActivityRule MAR in listActivity)
                     {
-                        decimal moneyTemp = JalviZo.FormUI.Class.INTConfig.Activity_DiscountMoney ? payableTotal : listPriceTotal;//是否已折后金额计算门槛
-                        if (moneyTemp >= MAR.Reach)
+                        decimal thresholdAmount = JalviZo.FormUI.Class.INTConfig.Activity_DiscountMoney ? payableTotal : listPriceTotal;//是否已折后金额计算门槛
+                        if (thresholdAmount >= MAR.Reach)
                         {
                             switch (MAR.RuleType)
                             {
                                 case 0:
                                     //积分
                                     activityPoints += MAR.IsDouble == 1 ?
-                                        Math.Floor(moneyTemp / MAR.Reach)
+                                        Math.Floor(thresholdAmount / MAR.Reach)
                                         * MAR.Gave : MAR.Gave;
                                     break;
                                 case 1:
                                     //送商品
                                     bonusPoints += MAR.IsDouble == 1 ?
-                                        int.Parse(Math.Floor(Math.Floor(moneyTemp / MAR.Reach)
+                                        int.Parse(Math.Floor(Math.Floor(thresholdAmount / MAR.Reach)
                                         * MAR.Gave).ToString())
                                         : int.Parse(Math.Floor(MAR.Gave).ToString());
                                     break;
                                 default:
                                     //送代金券
                                     cashOffset += MAR.IsDouble == 1 ?
-                                        Math.Floor(moneyTemp / MAR.Reach) * MAR.Gave :
+                                        Math.Floor(thresholdAmount / MAR.Reach) * MAR.Gave :
                                         MAR.Gave;
                                     break;
                             }
@@ -643,28 +643,28 @@ namespace JalviZo.FormUI.FormsConsume
 
                     foreach (ModelActivityRule MAR in listActivity)
                     {
-                        decimal moneyTemp = JalviZo.FormUI.Class.INTConfig.Activity_DiscountMoney ? payableTotal : listPriceTotal;//是否已折后金额计算门槛
-                        if (moneyTemp >= MAR.Reach)
+                        decimal thresholdAmount = JalviZo.FormUI.Class.INTConfig.Activity_DiscountMoney ? payableTotal : listPriceTotal;//是否已折后金额计算门槛
+                        if (thresholdAmount >= MAR.Reach)
                         {
                             switch (MAR.RuleType)
                             {
                                 case 0:
                                     //积分
                                     activityPoints += MAR.IsDouble == 1 ?
-                                        Math.Floor(moneyTemp / MAR.Reach)
+                                        Math.Floor(thresholdAmount / MAR.Reach)
                                         * MAR.Gave : MAR.Gave;
                                     break;
                                 case 1:
                                     //送商品
                                     bonusPoints += MAR.IsDouble == 1 ?
-                                        int.Parse(Math.Floor(Math.Floor(moneyTemp / MAR.Reach)
+                                        int.Parse(Math.Floor(Math.Floor(thresholdAmount / MAR.Reach)
                                         * MAR.Gave).ToString())
                                         : int.Parse(Math.Floor(MAR.Gave).ToString());
                                     break;
                                 default:
                                     //送代金券
                                     cashOffset += MAR.IsDouble == 1 ?
-                                        Math.Floor(moneyTemp / MAR.Reach) * MAR.Gave :
+                                        Math.Floor(thresholdAmount / MAR.Reach) * MAR.Gave :
                                         MAR.Gave;
                                     break;
                             }
