@@ -274,7 +274,7 @@ namespace JalviZo.FormUI.FormsConsume
             if (needMoney != payableTotal && MemInfo != null && JalviZo.FormUI.Class.INTConfig.Order_ChangeMoneyRePoint == true)
             {//如果整单积分不同原价 并且不是散客进
                 if (MemInfo.CardLevel.Point != 0)
-                    pointnum = MemInfo.CardLevel.Point != 0 ? int.Parse(Math.Floor(decimal.Parse(needMoney.ToString()) / MemInfo.CardLevel.Point).ToString()) : 0;//此处需判断! 被除数不能为0.
+                    pointnum = MemInfo.CardLevel.Point != 0 ? int.Parse(Math.Floor(needMoney / MemInfo.CardLevel.Point).ToString()) : 0;//此处需判断! 被除数不能为0.
                 else
                     pointnum = 0;
             }
@@ -375,7 +375,7 @@ namespace JalviZo.FormUI.FormsConsume
                     }
                     else
                     {
-                        double pr = Math.Floor(double.Parse(savedOrder.GavePoint.ToString()) / INTConfig.Point_RefererOrderPercent);
+                        double pr = Math.Floor(savedOrder.GavePoint / INTConfig.Point_RefererOrderPercent);
                         ordertoSub = int.Parse(pr.ToString());
                     }
                     pointlog = new ModelPointLog(refererMemCard.RefererCard, refererMemCard.RefererName, ordertoSub, PointLogType.RefererOrderPoint,

@@ -127,7 +127,7 @@ namespace JalviZo.FormUI.FormsConsume
                 {
                     int PointValue = MemInfo.CardLevel.Point == 0 ?
                                  0 :
-                                 int.Parse(System.Math.Floor(decimal.Parse(payMoney.ToString()) / MemInfo.CardLevel.Point).ToString());
+                                 int.Parse(System.Math.Floor(payMoney / MemInfo.CardLevel.Point).ToString());
                     TotalPoint = PointValue;
                 }
             }
@@ -229,7 +229,7 @@ namespace JalviZo.FormUI.FormsConsume
                     }
                     else
                     {
-                        GavePoint = int.Parse(System.Math.Floor(double.Parse(savedOrder.GavePoint.ToString()) / INTConfig.Point_RefererOrderPercent).ToString());
+                        GavePoint = int.Parse(System.Math.Floor(savedOrder.GavePoint / INTConfig.Point_RefererOrderPercent).ToString());
                     }
 
 
@@ -485,7 +485,7 @@ namespace JalviZo.FormUI.FormsConsume
                         }
                         else
                         {
-                            GavePoint = int.Parse(System.Math.Floor(double.Parse(savedOrder.GavePoint.ToString()) / INTConfig.Point_RefererOrderPercent).ToString());
+                            GavePoint = int.Parse(System.Math.Floor(savedOrder.GavePoint / INTConfig.Point_RefererOrderPercent).ToString());
                         }
 
                         refererPointLog = new ModelPointLog(MemInfo.RefererCard, MemInfo.RefererName, GavePoint,
