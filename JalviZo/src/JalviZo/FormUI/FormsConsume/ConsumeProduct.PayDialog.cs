@@ -207,10 +207,10 @@ namespace JalviZo.FormUI.FormsConsume
                 if (CurrentOrderID != "")//如果订单不为空证明是 正在补录的订单
                 {//重新修改订单状态并且付款
                     // An order that is already identified is being re-entered, so it keeps its own
-                    // ID and is saved through SaveOrder2. A new sale gets a time-based ID and is
+                    // ID and is saved through SaveReenteredOrder. A new sale gets a time-based ID and is
                     // saved through SaveOrder.
                     ConsumeBalance cb = new ConsumeBalance(payableTotal - payableDeduction, isMemberless, MemInfo, CurrentOrderID);
-                    cb.eventPayConfirm += new PayConfirmHandler(SaveOrder2);
+                    cb.eventPayConfirm += new PayConfirmHandler(SaveReenteredOrder);
                     cb.ShowDialog(this);
                 }
                 else
@@ -232,7 +232,7 @@ namespace JalviZo.FormUI.FormsConsume
         /// <summary>
         /// 付款完成
         /// </summary>
-        void SaveOrder2(OrderPayType type, decimal needMoney, decimal discountMoney
+        void SaveReenteredOrder(OrderPayType type, decimal needMoney, decimal discountMoney
             , decimal CashPayMoney, decimal MemPayMoney, decimal NcashPayMoney, decimal NPointPayMoney,
             decimal IntegralMoney, decimal OrderSrcMoney, decimal change,string orderCode)
         {
