@@ -187,7 +187,7 @@ namespace JalviZo.FormUI.FormsConsume
                 sOrderDetailList.Add(odModel);
             }
 
-            bool m_go = false;
+            bool orderAdded = false;
             string LogTitle = Properties.Resources.txtSellNoCarCommand;
             string logs = "";
             string logs2 = "";
@@ -197,7 +197,7 @@ namespace JalviZo.FormUI.FormsConsume
             {
                 savedOrder = new ModelOrderLog(orderCode, 0, 0, "", "", totalQuantity, listPriceTotal, payMoney, amountSummary, TotalPoint, orderTime,
                     INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, payType, "", remarkTextBox.Text.Trim());
-                m_go = bllOrderLog.Add(savedOrder, sOrderDetailList);
+                orderAdded = bllOrderLog.Add(savedOrder, sOrderDetailList);
                 logs = string.Format(Properties.Resources.Log_OrderOneCardName, savedOrder.OrderCode, savedOrder.DiscountMoney);
                 logs2 = string.Format(Properties.Resources.Log_OrderOneCardNameCard, savedOrder.DiscountMoney);
             }
@@ -238,8 +238,8 @@ namespace JalviZo.FormUI.FormsConsume
                         DateTime.Now, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, orderCode, refererMemCard.CardID);
                 }
                 // The order, its details and the optional referrer point log are passed to Add
-                // together, and m_go reports the result.
-                m_go = bllOrderLog.Add(savedOrder, sOrderDetailList, refererPointLog);
+                // together, and orderAdded reports the result.
+                orderAdded = bllOrderLog.Add(savedOrder, sOrderDetailList, refererPointLog);
                 if (savedOrder.PayType == OrderPayType.EmptyBills)
                 {
                     logs = string.Format(Properties.Resources.Log_OrderNameLend, savedOrder.OrderCode,
@@ -265,7 +265,7 @@ namespace JalviZo.FormUI.FormsConsume
                 }
             }
 
-            if (m_go)
+            if (orderAdded)
             {
 
                 //窗体提示
@@ -450,7 +450,7 @@ namespace JalviZo.FormUI.FormsConsume
                 }
 
                 BLL.OrderLog orderLogBll = new BLL.OrderLog();
-                bool m_go = false;
+                bool orderAdded = false;
                 string LogTitle = Properties.Resources.txtSellNoCarCommand;
                 string logs = "";
                 string logs2 = "";
@@ -460,7 +460,7 @@ namespace JalviZo.FormUI.FormsConsume
                 {
                     savedOrder = new ModelOrderLog(orderCode, 0, 0, "", "", totalQuantity, listPriceTotal, payMoney, amountSummary, TotalPoint, orderTime,
                         INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, payType, "", "");
-                    m_go = orderLogBll.Add(savedOrder, sOrderDetailList);
+                    orderAdded = orderLogBll.Add(savedOrder, sOrderDetailList);
                     logs = string.Format(Properties.Resources.Log_OrderOneCardName, savedOrder.OrderCode, savedOrder.DiscountMoney);
                     logs2 = string.Format(Properties.Resources.Log_OrderOneCardNameCard, savedOrder.DiscountMoney);
                 }
@@ -492,14 +492,14 @@ namespace JalviZo.FormUI.FormsConsume
                             PointLogType.RefererOrderPoint, Properties.Resources.Log_MemberConsumption + refererMemCard.Name + Properties.Resources.Log_OrderReward,
                             DateTime.Now, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, orderCode, refererMemCard.CardID);
                     }
-                    m_go = orderLogBll.Add(savedOrder, sOrderDetailList, refererPointLog);
+                    orderAdded = orderLogBll.Add(savedOrder, sOrderDetailList, refererPointLog);
                     logs = string.Format(Properties.Resources.Log_OrderName, savedOrder.OrderCode, savedOrder.CardID,
                         savedOrder.MemName, savedOrder.DiscountMoney, savedOrder.GavePoint, savedOrder.PayType.ToString());
                     logs2 = string.Format(Properties.Resources.Log_CardSaveCardNameMoney, savedOrder.CardID,
                         savedOrder.MemName, savedOrder.DiscountMoney, savedOrder.GavePoint, savedOrder.PayType.ToString());
                 }
 
-                if (m_go)
+                if (orderAdded)
                 {
                     SysLog LogBLLSM = new SysLog();
                     LogBLLSM.Add(new ModelSysLog(INTConfig.CurrentMaster,
