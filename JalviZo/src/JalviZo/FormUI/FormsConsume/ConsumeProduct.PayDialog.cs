@@ -59,8 +59,8 @@ namespace JalviZo.FormUI.FormsConsume
                     // Ends any open cell edit before the list is rebuilt, so a pending edit is not
                     // committed against a row that no longer exists.
                     gridOrders.EndEdit();
-                    int gi = 0;
-                    // The selected row's guid must be present in listOrder. If it is not, gi ends
+                    int lineIndex = 0;
+                    // The selected row's guid must be present in listOrder. If it is not, lineIndex ends
                     // equal to listOrder.Count and RemoveAt throws.
                     foreach (ConsumeProductTempOrde temp in listOrder)
                     {
@@ -68,9 +68,9 @@ namespace JalviZo.FormUI.FormsConsume
                         {
                             break;
                         }
-                        gi++;
+                        lineIndex++;
                     }           
-                    listOrder.RemoveAt(gi);
+                    listOrder.RemoveAt(lineIndex);
                     RebuildOrderRowsAndSelect("");
                     if (gridOrders.Rows.Count > 0)
                     {
