@@ -203,16 +203,16 @@ namespace JalviZo.FormUI.FormsConsume
             }
             else
             {
-                string AddStr = "";
+                string activityIds = "";
                 // The applied activity IDs are stored as a comma-separated list, for example
                 // "3,7". An empty listActivity leaves the field empty.
                 foreach (var item in listActivity)
                 {
-                    AddStr += (AddStr == "" ? "" : ",") + item.ID;
+                    activityIds += (activityIds == "" ? "" : ",") + item.ID;
 
                 }
                 savedOrder = new ModelOrderLog(orderCode, 0, MemInfo.ID, MemInfo.CardID, MemInfo.Name,
-                    totalQuantity, listPriceTotal, payMoney, amountSummary, TotalPoint, orderTime, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, payType, AddStr, remarkTextBox.Text.Trim());
+                    totalQuantity, listPriceTotal, payMoney, amountSummary, TotalPoint, orderTime, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, payType, activityIds, remarkTextBox.Text.Trim());
 
                 int GavePoint = 0;
                 ModelPointLog refererPointLog = null;
@@ -466,13 +466,13 @@ namespace JalviZo.FormUI.FormsConsume
                 }
                 else
                 {
-                    string AddStr = "";
+                    string activityIds = "";
                     foreach (var item in listActivity)
                     {
-                        AddStr += (AddStr == "" ? "" : ",") + item.ID;
+                        activityIds += (activityIds == "" ? "" : ",") + item.ID;
                     }
                     savedOrder = new ModelOrderLog(orderCode, 0, MemInfo.ID, MemInfo.CardID, MemInfo.Name,
-                        totalQuantity, listPriceTotal, payMoney, amountSummary, TotalPoint, orderTime, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, payType, AddStr, remarkTextBox.Text.Trim());
+                        totalQuantity, listPriceTotal, payMoney, amountSummary, TotalPoint, orderTime, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, payType, activityIds, remarkTextBox.Text.Trim());
 
                     int GavePoint = 0;
                     ModelPointLog refererPointLog = null;
