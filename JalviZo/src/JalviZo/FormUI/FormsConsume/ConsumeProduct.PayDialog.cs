@@ -360,7 +360,7 @@ namespace JalviZo.FormUI.FormsConsume
                     listPriceTotal, needMoney, amountSummary, pointnum, orderTime,
                     INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, type, strWhereId.ToString(), remarkTextBox.Text.Trim());//写积分
                 //推荐积分
-                int ordertoSub = 0;//推荐会员积分默认为0
+                int refererPoints = 0;//推荐会员积分默认为0
                 ModelPointLog pointlog = null;
                 // Referral points are written only when the member has a referrer card and the
                 // percent setting is non-zero, which also keeps the divisor non-zero. Type 0
@@ -371,15 +371,15 @@ namespace JalviZo.FormUI.FormsConsume
                     if (INTConfig.Point_RefererOrderType == 0)//现金
                     {
                         decimal pr = Math.Floor(savedOrder.DiscountMoney / (decimal)INTConfig.Point_RefererOrderPercent);
-                        ordertoSub = int.Parse(pr.ToString());
+                        refererPoints = int.Parse(pr.ToString());
                     }
                     else
                     {
                         double pr = Math.Floor(savedOrder.GavePoint / INTConfig.Point_RefererOrderPercent);
-                        ordertoSub = int.Parse(pr.ToString());
+                        refererPoints = int.Parse(pr.ToString());
                     }
-                    pointlog = new ModelPointLog(refererMemCard.RefererCard, refererMemCard.RefererName, ordertoSub, PointLogType.RefererOrderPoint,
-                        INTConfig.SysLan["SaasWeb.Message.RefererCard"].ToString() + ordertoSub.ToString(), DateTime.Now, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name,
+                    pointlog = new ModelPointLog(refererMemCard.RefererCard, refererMemCard.RefererName, refererPoints, PointLogType.RefererOrderPoint,
+                        INTConfig.SysLan["SaasWeb.Message.RefererCard"].ToString() + refererPoints.ToString(), DateTime.Now, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name,
                         orderCode, refererMemCard.CardID);
                 }//写入推荐会员积分值
                 // The order, its detail lines with staff commissions, and the optional referral
