@@ -370,13 +370,11 @@ namespace JalviZo.FormUI.FormsConsume
                 {
                     if (INTConfig.Point_RefererOrderType == 0)//现金
                     {
-                        decimal pr = Math.Floor(savedOrder.DiscountMoney / (decimal)INTConfig.Point_RefererOrderPercent);
-                        refererPoints = int.Parse(pr.ToString());
+                        refererPoints = int.Parse(Math.Floor(savedOrder.DiscountMoney / (decimal)INTConfig.Point_RefererOrderPercent).ToString());
                     }
                     else
                     {
-                        double pr = Math.Floor(savedOrder.GavePoint / INTConfig.Point_RefererOrderPercent);
-                        refererPoints = int.Parse(pr.ToString());
+                        refererPoints = int.Parse(Math.Floor(savedOrder.GavePoint / INTConfig.Point_RefererOrderPercent).ToString());
                     }
                     pointlog = new ModelPointLog(refererMemCard.RefererCard, refererMemCard.RefererName, refererPoints, PointLogType.RefererOrderPoint,
                         INTConfig.SysLan["SaasWeb.Message.RefererCard"].ToString() + refererPoints.ToString(), DateTime.Now, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name,
