@@ -200,9 +200,9 @@ namespace JalviZo.FormUI.FormsConsume
                 memberSearch.Select();//输入框获取焦点
             }
         }
-        void ShowPayDialog(bool e)
+        void ShowPayDialog(bool confirmed)
         {
-            if (e)
+            if (confirmed)
             {
                 if (CurrentOrderID != "")//如果订单不为空证明是 正在补录的订单
                 {//重新修改订单状态并且付款

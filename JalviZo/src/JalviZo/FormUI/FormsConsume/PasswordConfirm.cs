@@ -10,7 +10,7 @@ namespace JalviZo.FormUI.FormsConsume
 	/// <summary>
 	/// 密码验证结果: true when the member's password was given right.
 	/// </summary>
-	public delegate void EnterHandler(bool e);
+	public delegate void EnterHandler(bool confirmed);
 
 	/// <summary>
 	/// 会员密码验证: the member types the card password before paying. A right password raises
