@@ -784,14 +784,14 @@ namespace JalviZo.FormUI.FormsConsume
         /// <summary>
         /// 显示并滚动到现行产品
         /// </summary>
-        /// <param name="cpto"></param>
-        private void SelectOrderRow(ConsumeProductTempOrde cpto)
+        /// <param name="line"></param>
+        private void SelectOrderRow(ConsumeProductTempOrde line)
         {
             foreach (DataGridViewRow dr in gridOrders.Rows)
             {
                 // Every row whose column 0 equals the line's Guid is selected. Editing then starts
                 // on column 2 of the selected row.
-                if (dr.Cells[0].Value.ToString() == cpto.Guid)
+                if (dr.Cells[0].Value.ToString() == line.Guid)
                 {
                     dr.Selected = true;
                     int index = gridOrders.SelectedRows[0].Cells[0].RowIndex;
