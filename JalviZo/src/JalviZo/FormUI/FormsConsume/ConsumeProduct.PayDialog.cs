@@ -47,7 +47,7 @@ namespace JalviZo.FormUI.FormsConsume
                     if (line.GInfo != null)
                     {
                         selectedGoods = line.GInfo;
-                        ShowMemOrderRecord(line.Number);
+                        ShowGoodsAndNumber(line.Number);
                     }
                     index = gridOrders.SelectedRows[0].Cells[0].RowIndex;
                     // Opens the editor on the fixed grid column for the action. The column indexes
@@ -59,8 +59,8 @@ namespace JalviZo.FormUI.FormsConsume
                     // Ends any open cell edit before the list is rebuilt, so a pending edit is not
                     // committed against a row that no longer exists.
                     gridOrders.EndEdit();
-                    int gi = 0;
-                    // The selected row's guid must be present in listOrder. If it is not, gi ends
+                    int lineIndex = 0;
+                    // The selected row's guid must be present in listOrder. If it is not, lineIndex ends
                     // equal to listOrder.Count and RemoveAt throws.
                     foreach (ConsumeProductTempOrde temp in listOrder)
                     {
@@ -68,9 +68,9 @@ namespace JalviZo.FormUI.FormsConsume
                         {
                             break;
                         }
-                        gi++;
+                        lineIndex++;
                     }           
-                    listOrder.RemoveAt(gi);
+                    listOrder.RemoveAt(lineIndex);
                     RebuildOrderRowsAndSelect("");
                     if (gridOrders.Rows.Count > 0)
                     {
@@ -200,17 +200,17 @@ namespace JalviZo.FormUI.FormsConsume
                 memberSearch.Select();//输入框获取焦点
             }
         }
-        void ShowPayDialog(bool e)
+        void ShowPayDialog(bool confirmed)
         {
-            if (e)
+            if (confirmed)
             {
                 if (CurrentOrderID != "")//如果订单不为空证明是 正在补录的订单
                 {//重新修改订单状态并且付款
                     // An order that is already identified is being re-entered, so it keeps its own
-                    // ID and is saved through SaveOrder2. A new sale gets a time-based ID and is
+                    // ID and is saved through SaveReenteredOrder. A new sale gets a time-based ID and is
                     // saved through SaveOrder.
                     ConsumeBalance cb = new ConsumeBalance(payableTotal - payableDeduction, isMemberless, MemInfo, CurrentOrderID);
-                    cb.eventPayConfirm += new PayConfirmHandler(SaveOrder2);
+                    cb.eventPayConfirm += new PayConfirmHandler(SaveReenteredOrder);
                     cb.ShowDialog(this);
                 }
                 else
@@ -232,7 +232,7 @@ namespace JalviZo.FormUI.FormsConsume
         /// <summary>
         /// 付款完成
         /// </summary>
-        void SaveOrder2(OrderPayType type, decimal needMoney, decimal discountMoney
+        void SaveReenteredOrder(OrderPayType type, decimal needMoney, decimal discountMoney
             , decimal CashPayMoney, decimal MemPayMoney, decimal NcashPayMoney, decimal NPointPayMoney,
             decimal IntegralMoney, decimal OrderSrcMoney, decimal change,string orderCode)
         {
@@ -274,7 +274,7 @@ namespace JalviZo.FormUI.FormsConsume
             if (needMoney != payableTotal && MemInfo != null && JalviZo.FormUI.Class.INTConfig.Order_ChangeMoneyRePoint == true)
             {//如果整单积分不同原价 并且不是散客进
                 if (MemInfo.CardLevel.Point != 0)
-                    pointnum = MemInfo.CardLevel.Point != 0 ? int.Parse(Math.Floor(decimal.Parse(needMoney.ToString()) / MemInfo.CardLevel.Point).ToString()) : 0;//此处需判断! 被除数不能为0.
+                    pointnum = MemInfo.CardLevel.Point != 0 ? int.Parse(Math.Floor(needMoney / MemInfo.CardLevel.Point).ToString()) : 0;//此处需判断! 被除数不能为0.
                 else
                     pointnum = 0;
             }
@@ -360,7 +360,7 @@ namespace JalviZo.FormUI.FormsConsume
                     listPriceTotal, needMoney, amountSummary, pointnum, orderTime,
                     INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, type, strWhereId.ToString(), remarkTextBox.Text.Trim());//写积分
                 //推荐积分
-                int ordertoSub = 0;//推荐会员积分默认为0
+                int refererPoints = 0;//推荐会员积分默认为0
                 ModelPointLog pointlog = null;
                 // Referral points are written only when the member has a referrer card and the
                 // percent setting is non-zero, which also keeps the divisor non-zero. Type 0
@@ -370,16 +370,14 @@ namespace JalviZo.FormUI.FormsConsume
                 {
                     if (INTConfig.Point_RefererOrderType == 0)//现金
                     {
-                        decimal pr = Math.Floor(savedOrder.DiscountMoney / (decimal)INTConfig.Point_RefererOrderPercent);
-                        ordertoSub = int.Parse(pr.ToString());
+                        refererPoints = int.Parse(Math.Floor(savedOrder.DiscountMoney / (decimal)INTConfig.Point_RefererOrderPercent).ToString());
                     }
                     else
                     {
-                        double pr = Math.Floor(double.Parse(savedOrder.GavePoint.ToString()) / INTConfig.Point_RefererOrderPercent);
-                        ordertoSub = int.Parse(pr.ToString());
+                        refererPoints = int.Parse(Math.Floor(savedOrder.GavePoint / INTConfig.Point_RefererOrderPercent).ToString());
                     }
-                    pointlog = new ModelPointLog(refererMemCard.RefererCard, refererMemCard.RefererName, ordertoSub, PointLogType.RefererOrderPoint,
-                        INTConfig.SysLan["SaasWeb.Message.RefererCard"].ToString() + ordertoSub.ToString(), DateTime.Now, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name,
+                    pointlog = new ModelPointLog(refererMemCard.RefererCard, refererMemCard.RefererName, refererPoints, PointLogType.RefererOrderPoint,
+                        INTConfig.SysLan["SaasWeb.Message.RefererCard"].ToString() + refererPoints.ToString(), DateTime.Now, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name,
                         orderCode, refererMemCard.CardID);
                 }//写入推荐会员积分值
                 // The order, its detail lines with staff commissions, and the optional referral
@@ -412,11 +410,11 @@ namespace JalviZo.FormUI.FormsConsume
                     }
                 }
 
-                // EmptyBills orders skip the member balance and points update.
+                // EmptyBills orders skip showing the member again after the save.
                 if (type != OrderPayType.EmptyBills)
                 {//空瓶不进入会员消费
-                    updateMemberMoney();
-                }//修改会员余额,积分;
+                    ShowMemberAfterSave();
+                }
                 INTConfig.AutoClosingMessageBox.Show(JalviZo.FormUI.Class.INTConfig.SysLan["SaasWeb.Message.Member_BillPrintfLast"].ToString());//"会员消费订单打印中，请稍等！");
                 lblPayableTotal.Text = "";
                 lblPaidAmount.Text = "";

@@ -127,7 +127,7 @@ namespace JalviZo.FormUI.FormsConsume
                 {
                     int PointValue = MemInfo.CardLevel.Point == 0 ?
                                  0 :
-                                 int.Parse(System.Math.Floor(decimal.Parse(payMoney.ToString()) / MemInfo.CardLevel.Point).ToString());
+                                 int.Parse(System.Math.Floor(payMoney / MemInfo.CardLevel.Point).ToString());
                     TotalPoint = PointValue;
                 }
             }
@@ -187,7 +187,7 @@ namespace JalviZo.FormUI.FormsConsume
                 sOrderDetailList.Add(odModel);
             }
 
-            bool m_go = false;
+            bool orderAdded = false;
             string LogTitle = Properties.Resources.txtSellNoCarCommand;
             string logs = "";
             string logs2 = "";
@@ -197,22 +197,22 @@ namespace JalviZo.FormUI.FormsConsume
             {
                 savedOrder = new ModelOrderLog(orderCode, 0, 0, "", "", totalQuantity, listPriceTotal, payMoney, amountSummary, TotalPoint, orderTime,
                     INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, payType, "", remarkTextBox.Text.Trim());
-                m_go = bllOrderLog.Add(savedOrder, sOrderDetailList);
+                orderAdded = bllOrderLog.Add(savedOrder, sOrderDetailList);
                 logs = string.Format(Properties.Resources.Log_OrderOneCardName, savedOrder.OrderCode, savedOrder.DiscountMoney);
                 logs2 = string.Format(Properties.Resources.Log_OrderOneCardNameCard, savedOrder.DiscountMoney);
             }
             else
             {
-                string AddStr = "";
+                string activityIds = "";
                 // The applied activity IDs are stored as a comma-separated list, for example
                 // "3,7". An empty listActivity leaves the field empty.
                 foreach (var item in listActivity)
                 {
-                    AddStr += (AddStr == "" ? "" : ",") + item.ID;
+                    activityIds += (activityIds == "" ? "" : ",") + item.ID;
 
                 }
                 savedOrder = new ModelOrderLog(orderCode, 0, MemInfo.ID, MemInfo.CardID, MemInfo.Name,
-                    totalQuantity, listPriceTotal, payMoney, amountSummary, TotalPoint, orderTime, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, payType, AddStr, remarkTextBox.Text.Trim());
+                    totalQuantity, listPriceTotal, payMoney, amountSummary, TotalPoint, orderTime, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, payType, activityIds, remarkTextBox.Text.Trim());
 
                 int GavePoint = 0;
                 ModelPointLog refererPointLog = null;
@@ -229,7 +229,7 @@ namespace JalviZo.FormUI.FormsConsume
                     }
                     else
                     {
-                        GavePoint = int.Parse(System.Math.Floor(double.Parse(savedOrder.GavePoint.ToString()) / INTConfig.Point_RefererOrderPercent).ToString());
+                        GavePoint = int.Parse(System.Math.Floor(savedOrder.GavePoint / INTConfig.Point_RefererOrderPercent).ToString());
                     }
 
 
@@ -238,8 +238,8 @@ namespace JalviZo.FormUI.FormsConsume
                         DateTime.Now, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, orderCode, refererMemCard.CardID);
                 }
                 // The order, its details and the optional referrer point log are passed to Add
-                // together, and m_go reports the result.
-                m_go = bllOrderLog.Add(savedOrder, sOrderDetailList, refererPointLog);
+                // together, and orderAdded reports the result.
+                orderAdded = bllOrderLog.Add(savedOrder, sOrderDetailList, refererPointLog);
                 if (savedOrder.PayType == OrderPayType.EmptyBills)
                 {
                     logs = string.Format(Properties.Resources.Log_OrderNameLend, savedOrder.OrderCode,
@@ -265,7 +265,7 @@ namespace JalviZo.FormUI.FormsConsume
                 }
             }
 
-            if (m_go)
+            if (orderAdded)
             {
 
                 //窗体提示
@@ -291,7 +291,7 @@ namespace JalviZo.FormUI.FormsConsume
                     }
                 }
 
-                updateMemberMoney();
+                ShowMemberAfterSave();
 
 
 
@@ -377,7 +377,7 @@ namespace JalviZo.FormUI.FormsConsume
             string orderNo = GetCurrentTimeText();
             SaveOrder(OrderPayType.LendMoney, payableTotal, 0, 0, 0, 0, 0, 0, 0, 0, orderNo);
 
-            updateMemberMoney();
+            ShowMemberAfterSave();
 
         }
 
@@ -450,7 +450,7 @@ namespace JalviZo.FormUI.FormsConsume
                 }
 
                 BLL.OrderLog orderLogBll = new BLL.OrderLog();
-                bool m_go = false;
+                bool orderAdded = false;
                 string LogTitle = Properties.Resources.txtSellNoCarCommand;
                 string logs = "";
                 string logs2 = "";
@@ -460,19 +460,19 @@ namespace JalviZo.FormUI.FormsConsume
                 {
                     savedOrder = new ModelOrderLog(orderCode, 0, 0, "", "", totalQuantity, listPriceTotal, payMoney, amountSummary, TotalPoint, orderTime,
                         INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, payType, "", "");
-                    m_go = orderLogBll.Add(savedOrder, sOrderDetailList);
+                    orderAdded = orderLogBll.Add(savedOrder, sOrderDetailList);
                     logs = string.Format(Properties.Resources.Log_OrderOneCardName, savedOrder.OrderCode, savedOrder.DiscountMoney);
                     logs2 = string.Format(Properties.Resources.Log_OrderOneCardNameCard, savedOrder.DiscountMoney);
                 }
                 else
                 {
-                    string AddStr = "";
+                    string activityIds = "";
                     foreach (var item in listActivity)
                     {
-                        AddStr += (AddStr == "" ? "" : ",") + item.ID;
+                        activityIds += (activityIds == "" ? "" : ",") + item.ID;
                     }
                     savedOrder = new ModelOrderLog(orderCode, 0, MemInfo.ID, MemInfo.CardID, MemInfo.Name,
-                        totalQuantity, listPriceTotal, payMoney, amountSummary, TotalPoint, orderTime, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, payType, AddStr, remarkTextBox.Text.Trim());
+                        totalQuantity, listPriceTotal, payMoney, amountSummary, TotalPoint, orderTime, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, payType, activityIds, remarkTextBox.Text.Trim());
 
                     int GavePoint = 0;
                     ModelPointLog refererPointLog = null;
@@ -485,21 +485,21 @@ namespace JalviZo.FormUI.FormsConsume
                         }
                         else
                         {
-                            GavePoint = int.Parse(System.Math.Floor(double.Parse(savedOrder.GavePoint.ToString()) / INTConfig.Point_RefererOrderPercent).ToString());
+                            GavePoint = int.Parse(System.Math.Floor(savedOrder.GavePoint / INTConfig.Point_RefererOrderPercent).ToString());
                         }
 
                         refererPointLog = new ModelPointLog(MemInfo.RefererCard, MemInfo.RefererName, GavePoint,
                             PointLogType.RefererOrderPoint, Properties.Resources.Log_MemberConsumption + refererMemCard.Name + Properties.Resources.Log_OrderReward,
                             DateTime.Now, INTConfig.CurrentMaster.ID, INTConfig.CurrentMaster.Name, orderCode, refererMemCard.CardID);
                     }
-                    m_go = orderLogBll.Add(savedOrder, sOrderDetailList, refererPointLog);
+                    orderAdded = orderLogBll.Add(savedOrder, sOrderDetailList, refererPointLog);
                     logs = string.Format(Properties.Resources.Log_OrderName, savedOrder.OrderCode, savedOrder.CardID,
                         savedOrder.MemName, savedOrder.DiscountMoney, savedOrder.GavePoint, savedOrder.PayType.ToString());
                     logs2 = string.Format(Properties.Resources.Log_CardSaveCardNameMoney, savedOrder.CardID,
                         savedOrder.MemName, savedOrder.DiscountMoney, savedOrder.GavePoint, savedOrder.PayType.ToString());
                 }
 
-                if (m_go)
+                if (orderAdded)
                 {
                     SysLog LogBLLSM = new SysLog();
                     LogBLLSM.Add(new ModelSysLog(INTConfig.CurrentMaster,
@@ -525,7 +525,7 @@ namespace JalviZo.FormUI.FormsConsume
                             savedOrder.GavePoint, "");
                     }
 
-                    updateMemberMoney();
+                    ShowMemberAfterSave();
 
                     //窗体提示
                     INTConfig.AutoClosingMessageBox.Show(Properties.Resources.SellSuccess);

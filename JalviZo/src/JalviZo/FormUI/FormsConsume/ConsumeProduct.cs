@@ -197,10 +197,10 @@ namespace JalviZo.FormUI.FormsConsume
                         // One threshold amount is shared by every rule: either the discounted
                         // payable total or the list-price total, depending on
                         // Activity_DiscountMoney.
-                        decimal moneyTemp = JalviZo.FormUI.Class.INTConfig.Activity_DiscountMoney ? payableTotal : listPriceTotal;//是否已折后金额计算门槛
+                        decimal thresholdAmount = JalviZo.FormUI.Class.INTConfig.Activity_DiscountMoney ? payableTotal : listPriceTotal;//是否已折后金额计算门槛
                         // Rules are not exclusive. Every rule whose Reach is met adds to the
                         // totals.
-                        if (moneyTemp >= MAR.Reach)
+                        if (thresholdAmount >= MAR.Reach)
                         {
                             switch (MAR.RuleType)
                             {
@@ -210,20 +210,20 @@ namespace JalviZo.FormUI.FormsConsume
                                 case 0:
                                     //积分
                                     activityPoints += MAR.IsDouble == 1 ?
-                                        Math.Floor(moneyTemp / MAR.Reach)
+                                        Math.Floor(thresholdAmount / MAR.Reach)
                                         * MAR.Gave : MAR.Gave;
                                     break;
                                 case 1:
                                     //送商品
                                     bonusPoints += MAR.IsDouble == 1 ?
-                                        int.Parse(Math.Floor(Math.Floor(moneyTemp / MAR.Reach)
+                                        int.Parse(Math.Floor(Math.Floor(thresholdAmount / MAR.Reach)
                                         * MAR.Gave).ToString())
                                         : int.Parse(Math.Floor(MAR.Gave).ToString());
                                     break;
                                 default:
                                     //送代金券
                                     cashOffset += MAR.IsDouble == 1 ?
-                                        Math.Floor(moneyTemp / MAR.Reach) * MAR.Gave :
+                                        Math.Floor(thresholdAmount / MAR.Reach) * MAR.Gave :
                                         MAR.Gave;
                                     break;
                             }
@@ -403,28 +403,28 @@ namespace JalviZo.FormUI.FormsConsume
 
                     foreach (ModelActivityRule MAR in listActivity)
                     {
-                        decimal moneyTemp = JalviZo.FormUI.Class.INTConfig.Activity_DiscountMoney ? payableTotal : listPriceTotal;//是否已折后金额计算门槛
-                        if (moneyTemp >= MAR.Reach)
+                        decimal thresholdAmount = JalviZo.FormUI.Class.INTConfig.Activity_DiscountMoney ? payableTotal : listPriceTotal;//是否已折后金额计算门槛
+                        if (thresholdAmount >= MAR.Reach)
                         {
                             switch (MAR.RuleType)
                             {
                                 case 0:
                                     //积分
                                     activityPoints += MAR.IsDouble == 1 ?
-                                        Math.Floor(moneyTemp / MAR.Reach)
+                                        Math.Floor(thresholdAmount / MAR.Reach)
                                         * MAR.Gave : MAR.Gave;
                                     break;
                                 case 1:
                                     //送商品
                                     bonusPoints += MAR.IsDouble == 1 ?
-                                        int.Parse(Math.Floor(Math.Floor(moneyTemp / MAR.Reach)
+                                        int.Parse(Math.Floor(Math.Floor(thresholdAmount / MAR.Reach)
                                         * MAR.Gave).ToString())
                                         : int.Parse(Math.Floor(MAR.Gave).ToString());
                                     break;
                                 default:
                                     //送代金券
                                     cashOffset += MAR.IsDouble == 1 ?
-                                        Math.Floor(moneyTemp / MAR.Reach) * MAR.Gave :
+                                        Math.Floor(thresholdAmount / MAR.Reach) * MAR.Gave :
                                         MAR.Gave;
                                     break;
                             }
@@ -643,28 +643,28 @@ namespace JalviZo.FormUI.FormsConsume
 
                     foreach (ModelActivityRule MAR in listActivity)
                     {
-                        decimal moneyTemp = JalviZo.FormUI.Class.INTConfig.Activity_DiscountMoney ? payableTotal : listPriceTotal;//是否已折后金额计算门槛
-                        if (moneyTemp >= MAR.Reach)
+                        decimal thresholdAmount = JalviZo.FormUI.Class.INTConfig.Activity_DiscountMoney ? payableTotal : listPriceTotal;//是否已折后金额计算门槛
+                        if (thresholdAmount >= MAR.Reach)
                         {
                             switch (MAR.RuleType)
                             {
                                 case 0:
                                     //积分
                                     activityPoints += MAR.IsDouble == 1 ?
-                                        Math.Floor(moneyTemp / MAR.Reach)
+                                        Math.Floor(thresholdAmount / MAR.Reach)
                                         * MAR.Gave : MAR.Gave;
                                     break;
                                 case 1:
                                     //送商品
                                     bonusPoints += MAR.IsDouble == 1 ?
-                                        int.Parse(Math.Floor(Math.Floor(moneyTemp / MAR.Reach)
+                                        int.Parse(Math.Floor(Math.Floor(thresholdAmount / MAR.Reach)
                                         * MAR.Gave).ToString())
                                         : int.Parse(Math.Floor(MAR.Gave).ToString());
                                     break;
                                 default:
                                     //送代金券
                                     cashOffset += MAR.IsDouble == 1 ?
-                                        Math.Floor(moneyTemp / MAR.Reach) * MAR.Gave :
+                                        Math.Floor(thresholdAmount / MAR.Reach) * MAR.Gave :
                                         MAR.Gave;
                                     break;
                             }
@@ -784,14 +784,14 @@ namespace JalviZo.FormUI.FormsConsume
         /// <summary>
         /// 显示并滚动到现行产品
         /// </summary>
-        /// <param name="cpto"></param>
-        private void SelectOrderRow(ConsumeProductTempOrde cpto)
+        /// <param name="line"></param>
+        private void SelectOrderRow(ConsumeProductTempOrde line)
         {
             foreach (DataGridViewRow dr in gridOrders.Rows)
             {
                 // Every row whose column 0 equals the line's Guid is selected. Editing then starts
                 // on column 2 of the selected row.
-                if (dr.Cells[0].Value.ToString() == cpto.Guid)
+                if (dr.Cells[0].Value.ToString() == line.Guid)
                 {
                     dr.Selected = true;
                     int index = gridOrders.SelectedRows[0].Cells[0].RowIndex;
@@ -1037,9 +1037,9 @@ namespace JalviZo.FormUI.FormsConsume
 
         /// <summary>
         /// 会员余额与积分: the order's save took the balance share off the member and added its points,
-        /// and the member was read again after it; this shows the member once per saved order.
+        /// and the member was read again after it; this forgets the saved order and shows the member once for it.
         /// </summary>
-        private void updateMemberMoney()
+        private void ShowMemberAfterSave()
         {
             if (savedOrder == null || savedOrder.MemID == 0)
             {
@@ -1096,7 +1096,7 @@ namespace JalviZo.FormUI.FormsConsume
         /// <summary>
         /// 退货数量: shows the goods and the number on the line before the number is edited.
         /// </summary>
-        private void ShowMemOrderRecord(int number)
+        private void ShowGoodsAndNumber(int number)
         {
             lblDoSend.Text = selectedGoods.Name + " × " + number;
         }
